@@ -7,7 +7,7 @@ using System.IO;
 
 namespace BianGengSQ
 {
-    class ExcelApp
+    partial class ExcelApp
     {
         /// <summary>
         /// Opens the Excel template, fills the sheets for one change application, and saves the

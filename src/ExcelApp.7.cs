@@ -9,7 +9,7 @@ using System.IO;
 
 namespace BianGengSQ
 {
-    internal class ExcelApp
+    internal partial class ExcelApp
     {
         //SQL 字符串转义
         private static string EscapeSql(string value)

@@ -494,13 +494,12 @@ namespace BianGengSQ
                     {
                         // Up to three "<a style=" … "</a>" spans are cut from the project block
                         // before it is repeated. The check Startindex > 0 skips a match at
-                        // position 0. The removal length is end − start + 3, which stops one
-                        // character short of the full "</a>" tag.
+                        // position 0. The removal runs to the end of the "</a>" tag.
                         Startindex = ShuJu.IndexOf("<a style=");
                         Endindex = ShuJu.IndexOf("</a>", Startindex);
                         if (Startindex > 0 && Endindex > 0)
                         {
-                            ShuJu = ShuJu.Remove(Startindex, Endindex - Startindex + 3);
+                            ShuJu = ShuJu.Remove(Startindex, Endindex - Startindex + 4);
                         }
                         else
                         {
@@ -1371,9 +1370,9 @@ namespace BianGengSQ
         public static string GetFileName(string FilePath)
         {
             if (FilePath.Trim() == "") return "";
-            // Only backslash counts as a separator. A path whose only backslash is at index 0 is
-            // returned whole, because j must be greater than 0.
-            int j = FilePath.LastIndexOf(Convert.ToChar("\\"));
+            // Backslash and slash both count as separators. A path whose only separator is at
+            // index 0 is returned whole, because j must be greater than 0.
+            int j = FilePath.LastIndexOfAny(new char[] { '\\', '/' });
             if (j > 0)
             {
                 return FilePath.Substring(j + 1, FilePath.Length - j - 1);
@@ -1465,9 +1464,7 @@ namespace BianGengSQ
             {
                 return;
             }
-            // The target must contain a backslash. Otherwise LastIndexOf returns -1 and Substring
-            // throws.
-            string FilePath = targetFile.Substring(0, targetFile.LastIndexOf("\\"));
+            string FilePath = Path.GetDirectoryName(targetFile);
             if (Directory.Exists(FilePath))
             {
                 // With DeleteFile true, the whole target folder and everything in it is removed
@@ -1968,10 +1965,7 @@ namespace BianGengSQ
                     tablestr = tablestr.Replace("@q4:xingming", "");
                     tablestr = tablestr.Replace("@q4:sfzhm", "");
                     tablestr = tablestr.Replace("@q4:xingbie", "");
-                    // The placeholder names here differ in letter case from the ones filled above
-                    // ("@q4:xueli"). Replace is case-sensitive, so this only clears the spelling
-                    // the template actually uses.
-                    tablestr = tablestr.Replace("@q4:xueLi", "");
+                    tablestr = tablestr.Replace("@q4:xueli", "");
                     tablestr = tablestr.Replace("@q4:zhuanye", "");
                     tablestr = tablestr.Replace("@q4:gznx", "");
                     tablestr = tablestr.Replace("@q4:zsmc", "");
@@ -2033,7 +2027,7 @@ namespace BianGengSQ
                     tablestr = tablestr.Replace("@q5:xingming", "");
                     tablestr = tablestr.Replace("@q5:sfzhm", "");
                     tablestr = tablestr.Replace("@q5:xingbie", "");
-                    tablestr = tablestr.Replace("@q5:xueLi", "");
+                    tablestr = tablestr.Replace("@q5:xueli", "");
                     tablestr = tablestr.Replace("@q5:zhuanye", "");
                     tablestr = tablestr.Replace("@q5:gznx", "");
                     tablestr = tablestr.Replace("@q5:zsmc", "");
@@ -2073,9 +2067,6 @@ namespace BianGengSQ
                 if (ds.Tables[0].Rows.Count > 0)
                 {
                     tablestr = tablestr.Replace("@q6:xingming", StrAddBland(ds.Tables[0].Rows[0]["XingMing"].ToString()));
-                    // The ID-number placeholder for this section is spelled "@q6:szfhm", and the
-                    // empty branch clears "@q6:sfzhm". Both strings are kept as the template uses
-                    // them.
                     tablestr = tablestr.Replace("@q6:szfhm", StrAddBland(ds.Tables[0].Rows[0]["ShengFenZHM"].ToString()));
 
                     if (ds.Tables[0].Rows[0]["XingBie"].ToString() == "1")
@@ -2095,10 +2086,10 @@ namespace BianGengSQ
                 }
                 else
                 {
-                    tablestr = tablestr.Replace("@q6:xingMing", "");
-                    tablestr = tablestr.Replace("@q6:sfzhm", "");
+                    tablestr = tablestr.Replace("@q6:xingming", "");
+                    tablestr = tablestr.Replace("@q6:szfhm", "");
                     tablestr = tablestr.Replace("@q6:xingbie", "");
-                    tablestr = tablestr.Replace("@q6:xueLi", "");
+                    tablestr = tablestr.Replace("@q6:xueli", "");
                     tablestr = tablestr.Replace("@q6:zhuanye", "");
                     tablestr = tablestr.Replace("@q6:gznx", "");
                     tablestr = tablestr.Replace("@q6:zsmc", "");
@@ -2661,7 +2652,7 @@ namespace BianGengSQ
                     tablestr = tablestr.Replace("@q4:xingming", "");
                     tablestr = tablestr.Replace("@q4:sfzhm", "");
                     tablestr = tablestr.Replace("@q4:xingbie", "");
-                    tablestr = tablestr.Replace("@q4:xueLi", "");
+                    tablestr = tablestr.Replace("@q4:xueli", "");
                     tablestr = tablestr.Replace("@q4:zhuanye", "");
                     tablestr = tablestr.Replace("@q4:gznx", "");
                     tablestr = tablestr.Replace("@q4:zsmc", "");
@@ -2723,7 +2714,7 @@ namespace BianGengSQ
                     tablestr = tablestr.Replace("@q5:xingming", "");
                     tablestr = tablestr.Replace("@q5:sfzhm", "");
                     tablestr = tablestr.Replace("@q5:xingbie", "");
-                    tablestr = tablestr.Replace("@q5:xueLi", "");
+                    tablestr = tablestr.Replace("@q5:xueli", "");
                     tablestr = tablestr.Replace("@q5:zhuanye", "");
                     tablestr = tablestr.Replace("@q5:gznx", "");
                     tablestr = tablestr.Replace("@q5:zsmc", "");
@@ -2782,10 +2773,10 @@ namespace BianGengSQ
                 }
                 else
                 {
-                    tablestr = tablestr.Replace("@q6:xingMing", "");
-                    tablestr = tablestr.Replace("@q6:sfzhm", "");
+                    tablestr = tablestr.Replace("@q6:xingming", "");
+                    tablestr = tablestr.Replace("@q6:szfhm", "");
                     tablestr = tablestr.Replace("@q6:xingbie", "");
-                    tablestr = tablestr.Replace("@q6:xueLi", "");
+                    tablestr = tablestr.Replace("@q6:xueli", "");
                     tablestr = tablestr.Replace("@q6:zhuanye", "");
                     tablestr = tablestr.Replace("@q6:gznx", "");
                     tablestr = tablestr.Replace("@q6:zsmc", "");
@@ -3261,7 +3252,7 @@ namespace BianGengSQ
                         tablestr = tablestr.Replace("@q4:xingming", "");
                         tablestr = tablestr.Replace("@q4:sfzhm", "");
                         tablestr = tablestr.Replace("@q4:xingbie", "");
-                        tablestr = tablestr.Replace("@q4:xueLi", "");
+                        tablestr = tablestr.Replace("@q4:xueli", "");
                         tablestr = tablestr.Replace("@q4:zhuanye", "");
                         tablestr = tablestr.Replace("@q4:gznx", "");
                         tablestr = tablestr.Replace("@q4:zsmc", "");
@@ -3323,7 +3314,7 @@ namespace BianGengSQ
                         tablestr = tablestr.Replace("@q5:xingming", "");
                         tablestr = tablestr.Replace("@q5:sfzhm", "");
                         tablestr = tablestr.Replace("@q5:xingbie", "");
-                        tablestr = tablestr.Replace("@q5:xueLi", "");
+                        tablestr = tablestr.Replace("@q5:xueli", "");
                         tablestr = tablestr.Replace("@q5:zhuanye", "");
                         tablestr = tablestr.Replace("@q5:gznx", "");
                         tablestr = tablestr.Replace("@q5:zsmc", "");
@@ -3382,10 +3373,10 @@ namespace BianGengSQ
                     }
                     else
                     {
-                        tablestr = tablestr.Replace("@q6:xingMing", "");
-                        tablestr = tablestr.Replace("@q6:sfzhm", "");
+                        tablestr = tablestr.Replace("@q6:xingming", "");
+                        tablestr = tablestr.Replace("@q6:szfhm", "");
                         tablestr = tablestr.Replace("@q6:xingbie", "");
-                        tablestr = tablestr.Replace("@q6:xueLi", "");
+                        tablestr = tablestr.Replace("@q6:xueli", "");
                         tablestr = tablestr.Replace("@q6:zhuanye", "");
                         tablestr = tablestr.Replace("@q6:gznx", "");
                         tablestr = tablestr.Replace("@q6:zsmc", "");

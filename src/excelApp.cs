@@ -9,7 +9,7 @@ namespace BianGengSQ
     /// Finds, confirms and force-closes spreadsheet processes by process name, and can open the
     /// export template workbook in a new spreadsheet instance.
     /// </summary>
-    class ExcelApp
+    partial class ExcelApp
     {
         #region 进程相关
         /// <summary>

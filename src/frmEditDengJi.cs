@@ -621,9 +621,7 @@ namespace BianGengSQ
             SaveFileDialog dlg = new SaveFileDialog();
             dlg.FileName = FileDesc;
             dlg.Filter = "zip 文件(*.zip)|*.zip";
-            // Takes the drive part of the system directory, e.g. "C:" from "C:\Windows\system32",
-            // and builds the user's documents folder from it.
-            dlg.InitialDirectory = System.Environment.SystemDirectory.Substring(0, System.Environment.SystemDirectory.IndexOf("\\")) + "\\Documents and Settings\\" + System.Environment.UserName + "\\My Documents";
+            dlg.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments);
 
             if (dlg.ShowDialog() == DialogResult.Cancel)
                 return;
@@ -991,7 +989,7 @@ namespace BianGengSQ
             }
             SaveFileDialog saveFileDialog1 = new SaveFileDialog();
             saveFileDialog1.Filter = "Excel表格(*.xls)|*.xls";
-            saveFileDialog1.InitialDirectory = System.Environment.SystemDirectory.Substring(0, System.Environment.SystemDirectory.IndexOf("\\")) + "\\Documents and Settings\\" + System.Environment.UserName + "\\My Documents";
+            saveFileDialog1.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments);
             saveFileDialog1.FilterIndex = 0;
             saveFileDialog1.FileName = txtShenQianR.Text.Trim() + ".xls";
             if (saveFileDialog1.ShowDialog() == DialogResult.Cancel)

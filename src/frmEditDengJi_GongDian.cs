@@ -466,11 +466,7 @@ namespace BianGengSQ
                 SaveFileDialog zipSaveFileDialog = new SaveFileDialog();
                 zipSaveFileDialog.FileName = fileName;
                 zipSaveFileDialog.Filter = "zip 文件(*.zip)|*.zip";
-                // The folder is built from the system drive plus the legacy "Documents and
-                // Settings" layout. If that folder is missing, the dialog falls back to its own
-                // default.
-                zipSaveFileDialog.InitialDirectory = Environment.SystemDirectory.Substring(0, Environment.SystemDirectory.IndexOf(
-                       "\\")) + "\\Documents and Settings\\" + System.Environment.UserName + "\\My Documents";
+                zipSaveFileDialog.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments);
 
                 if (zipSaveFileDialog.ShowDialog() == DialogResult.Cancel)
                 {
@@ -578,8 +574,7 @@ namespace BianGengSQ
                 }
                 SaveFileDialog filExcel = new SaveFileDialog();
                 filExcel.Filter = "Excel表格(*.xls)|*.xls";
-                filExcel.InitialDirectory = Environment.SystemDirectory.Substring(0, Environment.SystemDirectory.IndexOf(
-                  "\\")) + "\\Documents and Settings\\" + System.Environment.UserName + "\\My Documents";
+                filExcel.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments);
                  filExcel.FilterIndex = 0;
                 filExcel.FileName =this. txtShenQianR.Text.Trim()+".xls";
                 if (filExcel.ShowDialog() == DialogResult.Cancel)

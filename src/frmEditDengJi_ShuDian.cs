@@ -564,9 +564,7 @@ namespace BianGengSQ
             SaveFileDialog theSaveDialog = new SaveFileDialog();
             theSaveDialog.FileName = sFileName;
             theSaveDialog.Filter = "zip 文件(*.zip)|*.zip";
-            // The drive is taken from the system directory, for example "C:" from C:\Windows. The
-            // start folder is then built under Documents and Settings on that drive.
-            theSaveDialog.InitialDirectory = System.Environment.SystemDirectory.Substring(0 , System.Environment.SystemDirectory.IndexOf("\\")) + "\\Documents and Settings\\" + System.Environment.UserName + "\\My Documents";
+            theSaveDialog.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments);
             if (theSaveDialog.ShowDialog() == DialogResult.Cancel)
             {
                
@@ -708,7 +706,7 @@ namespace BianGengSQ
 
             SaveFileDialog theSaveDialog = new SaveFileDialog();
             theSaveDialog.Filter = "Excel表格(*.xls)|*.xls";
-            theSaveDialog.InitialDirectory = System.Environment.SystemDirectory.Substring(0 ,System.Environment.SystemDirectory.IndexOf("\\")) +"\\Documents and Settings\\" + System.Environment.UserName + "\\My Documents";
+            theSaveDialog.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments);
             theSaveDialog.FilterIndex = 0;
             theSaveDialog.FileName = this.txtShenQianR.Text.Trim() + ".xls";
             if (theSaveDialog.ShowDialog() == DialogResult.Cancel)

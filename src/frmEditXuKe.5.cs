@@ -64,7 +64,7 @@ namespace BianGengSQ
                     sql = "Insert into BG_BianGengFJ(BianHao,BianGengSQXXBH,FuJianLJ)values('" + BianHao + "','" + EditBGBH + "','" + FileName + "')";
                     cs.ExecNoQuery(sql);
                 }
-                if (first_txtFuJian.Text.IndexOf(':') > 0)
+                if (Path.IsPathRooted(first_txtFuJian.Text.Trim()))
                 {
                     PublicFunction.CopyFile(first_txtFuJian.Text.Trim(), frmMain.ProgramPath + "\\" + FileName, true);
                 }
@@ -147,7 +147,7 @@ namespace BianGengSQ
                         sql = "Insert Into BG_JiZuXJGJFJ(BianHao,BianGengSQXXBH,FuJianLJ)values('" + BianHao + "','" + EditBGBH + "','" + FileName + "')";
                         cs.ExecNoQuery(sql);
                     }
-                    if (third_txtFuJian.Text.IndexOf(':') > 0)
+                    if (Path.IsPathRooted(third_txtFuJian.Text.Trim()))
                     {
                         PublicFunction.CopyFile(third_txtFuJian.Text.Trim(), frmMain.ProgramPath + "\\" + FileName, true);
                     }
@@ -246,7 +246,7 @@ namespace BianGengSQ
                         sql = "Insert into BG_JiZuYYYFJ(BianHao,BianGengSQXXBH,FuJianLJ)values('" + BianHao + "','" + EditBGBH + "','" + FileName + "')";
                         cs.ExecNoQuery(sql);
                     }
-                    if (fourth_txtFuJian.Text.IndexOf(':') > 0)
+                    if (Path.IsPathRooted(fourth_txtFuJian.Text.Trim()))
                     {
                         PublicFunction.CopyFile(fourth_txtFuJian.Text.Trim(), frmMain.ProgramPath + "\\" + FileName, true);
                     }
@@ -320,7 +320,7 @@ namespace BianGengSQ
                         sql = "Insert Into BG_JiZuZRFJ(BianHao,BianGengSQXXBH,FuJianLJ) values('" + BianHao + "','" + EditBGBH + "','" + FileName + "')";
                         cs.ExecNoQuery(sql);
                     }
-                    if (fivths_txtFuJian.Text.IndexOf(':') > 0)
+                    if (Path.IsPathRooted(fivths_txtFuJian.Text.Trim()))
                     {
                         PublicFunction.CopyFile(fivths_txtFuJian.Text.Trim(), frmMain.ProgramPath + "\\" + FileName, true);
                     }
@@ -392,7 +392,7 @@ namespace BianGengSQ
                         sql = "Insert Into BG_JiZuTYFJ(BianHao,BianGengSQXXBH,FuJianLJ)values('" + BianHao + "','" + EditBGBH + "','" + FileName + "')";
                         cs.ExecNoQuery(sql);
                     }
-                    if (sixth_txtFuJian.Text.IndexOf(':') > 0)
+                    if (Path.IsPathRooted(sixth_txtFuJian.Text.Trim()))
                     {
                         PublicFunction.CopyFile(sixth_txtFuJian.Text.Trim(), frmMain.ProgramPath + "\\" + FileName, true);
                     }

@@ -455,9 +455,8 @@ namespace BianGengSQ
 			// yyyyMMddHHmm, then ".zip". Without a company it is just B plus the time.
 			text = text + DateTime.Now.ToString("yyyyMMddHHmm") + ".zip";
 			SaveFileDialog saveFileDialog = new SaveFileDialog();
-			// The folder is built from the system drive. A system directory of C:\Windows\system32
-			// gives C:\Documents and Settings\<user>\My Documents.
-			saveFileDialog.InitialDirectory = Environment.SystemDirectory.Substring(0, Environment.SystemDirectory.IndexOf("\\")) + "\\Documents and Settings\\" + Environment.UserName + "\\My Documents";
+			// Starts in the user's My Documents folder.
+			saveFileDialog.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments);
 			saveFileDialog.FileName = text;
 			saveFileDialog.Filter = "zip 文件(*.zip)|*.zip";
 			if (saveFileDialog.ShowDialog() == DialogResult.Cancel)
@@ -632,35 +631,35 @@ namespace BianGengSQ
 			{
 			case "first_btnOpenFJ":
 				text = this.first_txtFuJian.Text.Trim();
-				if (text != "" && text.IndexOf(':') < 0)
+				if (text != "" && !Path.IsPathRooted(text))
 				{
 					text = BianGengSQ.frmMain.ProgramPath + "\\upload\\" + this.EditBGBH + "\\BG_BianGengFJ\\" + text;
 				}
 				break;
 			case "third_btnOpenFJ":
 				text = this.third_txtFuJian.Text.Trim();
-				if (text != "" && text.IndexOf(':') < 0)
+				if (text != "" && !Path.IsPathRooted(text))
 				{
 					text = BianGengSQ.frmMain.ProgramPath + "\\upload\\" + this.EditBGBH + "\\BG_JiZuXJGJFJ\\" + text;
 				}
 				break;
 			case "fourth_btnOpenFJ":
 				text = this.fourth_txtFuJian.Text.Trim();
-				if (text != "" && text.IndexOf(':') < 0)
+				if (text != "" && !Path.IsPathRooted(text))
 				{
 					text = BianGengSQ.frmMain.ProgramPath + "\\upload\\" + this.EditBGBH + "\\BG_JiZuYYYFJ\\" + text;
 				}
 				break;
 			case "fivths_btnOpenFJ":
 				text = this.fivths_txtFuJian.Text.Trim();
-				if (text != "" && text.IndexOf(':') < 0)
+				if (text != "" && !Path.IsPathRooted(text))
 				{
 					text = BianGengSQ.frmMain.ProgramPath + "\\upload\\" + this.EditBGBH + "\\BG_JiZuZRFJ\\" + text;
 				}
 				break;
 			case "sixth_btnOpenFJ":
 				text = this.sixth_txtFuJian.Text.Trim();
-				if (text != "" && text.IndexOf(':') < 0)
+				if (text != "" && !Path.IsPathRooted(text))
 				{
 					text = BianGengSQ.frmMain.ProgramPath + "\\upload\\" + this.EditBGBH + "\\BG_JiZuTYFJ\\" + text;
 				}
@@ -695,35 +694,35 @@ namespace BianGengSQ
 				text = this.first_txtFuJian.Text.Trim();
 				// Same path rule as opening: a bare name is resolved inside this section's upload
 				// subfolder.
-				if (text != "" && text.IndexOf(':') < 0)
+				if (text != "" && !Path.IsPathRooted(text))
 				{
 					text = BianGengSQ.frmMain.ProgramPath + "\\upload\\" + this.EditBGBH + "\\BG_BianGengFJ\\" + text;
 				}
 				break;
 			case "third_btnCopyFJ":
 				text = this.third_txtFuJian.Text.Trim();
-				if (text != "" && text.IndexOf(':') < 0)
+				if (text != "" && !Path.IsPathRooted(text))
 				{
 					text = BianGengSQ.frmMain.ProgramPath + "\\upload\\" + this.EditBGBH + "\\BG_JiZuXJGJFJ\\" + text;
 				}
 				break;
 			case "fourth_btnCopyFJ":
 				text = this.fourth_txtFuJian.Text.Trim();
-				if (text != "" && text.IndexOf(':') < 0)
+				if (text != "" && !Path.IsPathRooted(text))
 				{
 					text = BianGengSQ.frmMain.ProgramPath + "\\upload\\" + this.EditBGBH + "\\BG_JiZuYYYFJ\\" + text;
 				}
 				break;
 			case "fivths_btnCopyFJ":
 				text = this.fivths_txtFuJian.Text.Trim();
-				if (text != "" && text.IndexOf(':') < 0)
+				if (text != "" && !Path.IsPathRooted(text))
 				{
 					text = BianGengSQ.frmMain.ProgramPath + "\\upload\\" + this.EditBGBH + "\\BG_JiZuZRFJ\\" + text;
 				}
 				break;
 			case "sixth_btnCopyFJ":
 				text = this.sixth_txtFuJian.Text.Trim();
-				if (text != "" && text.IndexOf(':') < 0)
+				if (text != "" && !Path.IsPathRooted(text))
 				{
 					text = BianGengSQ.frmMain.ProgramPath + "\\upload\\" + this.EditBGBH + "\\BG_JiZuTYFJ\\" + text;
 				}

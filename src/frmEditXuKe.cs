@@ -10,6 +10,17 @@ namespace BianGengSQ
         /// 许可类别
         /// </summary>
         public String XuKeLX = "1";
+        /// <summary>
+        /// 0 新建，1 修改（EditBGBH 为要修改的申请编号）
+        /// </summary>
+        public int frmState = 0;
+        // 各变更事项是否存在：新建项目、取得已运营机组、转让、退役
+        private bool HasXiangMuEx = false;
+        private bool HasQuDeYYY = false;
+        private bool HasZhuangRang = false;
+        private bool HasTurYi = false;
+        List<JiHeY> JiZhuLXList = new List<JiHeY>();
+        List<JiHeY> DianLiSCList = new List<JiHeY>();
         List<Items> ItemsList = new List<Items>();
         List<Items> DeleteItemsList = new List<Items>();
         List<ItemSet> DeleteItemSetList = new List<ItemSet>();
@@ -148,6 +159,9 @@ namespace BianGengSQ
         /// </summary>
         private void frmEditXuKe_FormClosing(object sender, FormClosingEventArgs e)
         {
+            // Mono clears each grid's rows when it is disposed; the row events must not relay out
+            // grids that are already emptied.
+            IsRefresh = false;
             JiZhuLXList.Clear();
             DianLiSCList.Clear();
             
@@ -183,7 +197,7 @@ namespace BianGengSQ
             {
                 if (tabControl1.TabPages.IndexOf(tabPage4) < 0)
                 {
-                    if (tabControl1.TabPages.IndexOf(tabPage3) > 0)
+                    if (tabControl1.TabPages.IndexOf(tabPage7) > 0)
                         tabControl1.TabPages.Insert(3, tabPage4);
                     else
                         tabControl1.TabPages.Insert(2, tabPage4);

@@ -204,10 +204,10 @@ namespace BianGengSQ
                     UpDateStr = "Insert into SQ_ShenQingFJ(BianHao,XuKeLX,FuJianLX,FuJianLJ,ShenQingXXBH,YeShu)values('" + FJ + "',3,1,'" + SqlStr(MyFileName) + "','" + EditXKBH + "'," + yeshu.ToString() + ")";
                     DPConnect.ExecNoQuery(UpDateStr);
                 }
-                // Only a path with a colon after its first character, such as a drive-letter path,
-                // is copied into the upload folder. A stored relative path has no colon, so an
-                // unchanged attachment is not copied again.
-                if (eighth_txtFuJian1.Text.IndexOf(':') > 0)
+                // Only a full path, as picked from this machine, is copied into the upload folder.
+                // A stored file name is not rooted, so an unchanged attachment is not copied
+                // again.
+                if (Path.IsPathRooted(eighth_txtFuJian1.Text.Trim()))
                     PublicFunction.CopyFile(eighth_txtFuJian1.Text.Trim(), frmMain.ProgramPath + "\\" + MyFileName, true);
             }
             else
@@ -240,7 +240,7 @@ namespace BianGengSQ
                     UpDateStr = "Insert into SQ_ShenQingFJ(BianHao,XuKeLX,FuJianLX,FuJianLJ,ShenQingXXBH,YeShu)values('" + FJ + "',3,2,'" + SqlStr(MyFileName) + "','" + EditXKBH + "'," + yeshu.ToString() + ")";
                     DPConnect.ExecNoQuery(UpDateStr);
                 }
-                if (eighth_txtFuJian2.Text.IndexOf(':') > 0)
+                if (Path.IsPathRooted(eighth_txtFuJian2.Text.Trim()))
                     PublicFunction.CopyFile(eighth_txtFuJian2.Text.Trim(), frmMain.ProgramPath + "\\" + MyFileName, true);
             }
             else
@@ -270,7 +270,7 @@ namespace BianGengSQ
                     UpDateStr = "Insert into SQ_ShenQingFJ(BianHao,XuKeLX,FuJianLX,FuJianLJ,ShenQingXXBH,YeShu)values('" + FJ + "',3,3,'" + SqlStr(MyFileName) + "','" + EditXKBH + "'," + yeshu.ToString() + ")";
                     DPConnect.ExecNoQuery(UpDateStr);
                 }
-                if (eighth_txtFuJian3.Text.IndexOf(':') > 0)
+                if (Path.IsPathRooted(eighth_txtFuJian3.Text.Trim()))
                     PublicFunction.CopyFile(eighth_txtFuJian3.Text.Trim(), frmMain.ProgramPath + "\\" + MyFileName, true);
             }
             else
@@ -300,7 +300,7 @@ namespace BianGengSQ
                     UpDateStr = "Insert into SQ_ShenQingFJ(BianHao,XuKeLX,FuJianLX,FuJianLJ,ShenQingXXBH,YeShu)values('" + FJ + "',3,4,'" + SqlStr(MyFileName) + "','" + EditXKBH + "'," + yeshu.ToString() + ")";
                     DPConnect.ExecNoQuery(UpDateStr);
                 }
-                if (eighth_txtFuJian4.Text.IndexOf(':') > 0)
+                if (Path.IsPathRooted(eighth_txtFuJian4.Text.Trim()))
                     PublicFunction.CopyFile(eighth_txtFuJian4.Text.Trim(), frmMain.ProgramPath + "\\" + MyFileName, true);
             }
             else
@@ -455,8 +455,7 @@ namespace BianGengSQ
                 FileNameStr = first_txtQiYeMC.Text.Trim() + "（" + FileNameStr + "）";
             FileNameStr = FileNameStr + DateTime.Now.ToString("yyyyMMddHHmm") + ".zip";
             SaveFileDialog saveFileDialog = new SaveFileDialog();
-            // The start folder is built from the drive of the system directory.
-            saveFileDialog.InitialDirectory = Environment.SystemDirectory.Substring(0, Environment.SystemDirectory.IndexOf("\\")) + "\\Documents and Settings\\" + Environment.UserName + "\\My Documents";
+            saveFileDialog.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments);
             saveFileDialog.FileName = FileNameStr;
             saveFileDialog.Filter = "zip 文件(*.zip)|*.zip";
             if (saveFileDialog.ShowDialog() == DialogResult.Cancel)
@@ -555,7 +554,7 @@ namespace BianGengSQ
             {
                 this.HasAera = frmSelectItem.HasAera;
                 this.HasGongDianSS = frmSelectItem.HasGongDianSS;
-                this.HasGongDianSS = true;
+                this.HasZuiGaoDY = frmSelectItem.HasZuiGaoDY;
                 SetTabPageVisible();
             }
 

@@ -38,8 +38,8 @@ namespace BianGengSQ
                         break;
                     }
 
-                    // Only the full local path is kept here. A colon in this text later marks it
-                    // as a new local file and not a stored one.
+                    // Only the full local path is kept here. A rooted path in this text later
+                    // marks it as a new local file and not a stored one.
                     eighth_txtFuJian1.Text = openFileDialog1.FileName;
                     break;
 
@@ -116,11 +116,10 @@ namespace BianGengSQ
                 case "eighth_btnFuJianDK1":
                     strFuJian = eighth_txtFuJian1.Text.Trim();
 
-                    // A text without a colon is read as a bare file name stored under the upload
-                    // folder for this licence and slot; a text with a colon, such as a drive
-                    // letter, is taken as a full path picked from this machine and used as it
-                    // stands.
-                    if (strFuJian != "" && strFuJian.IndexOf(':') < 0)
+                    // A text that is not a rooted path is read as a bare file name stored under
+                    // the upload folder for this licence and slot; a rooted path is taken as a
+                    // full path picked from this machine and used as it stands.
+                    if (strFuJian != "" && !Path.IsPathRooted(strFuJian))
                     {
                         strFuJian = frmMain.ProgramPath + "\\upload\\" + EditXKBH + "\\附件1\\" + strFuJian;
                     }
@@ -129,7 +128,7 @@ namespace BianGengSQ
                 case "eighth_btnFuJianDK2":
                     strFuJian = eighth_txtFuJian2.Text.Trim();
 
-                    if (strFuJian != "" && strFuJian.IndexOf(':') < 0)
+                    if (strFuJian != "" && !Path.IsPathRooted(strFuJian))
                     {
                         strFuJian = frmMain.ProgramPath + "\\upload\\" + EditXKBH + "\\附件2\\" + strFuJian;
                     }
@@ -138,7 +137,7 @@ namespace BianGengSQ
                 case "eighth_btnFuJianDK3":
                     strFuJian = eighth_txtFuJian3.Text.Trim();
 
-                    if (strFuJian != "" && strFuJian.IndexOf(':') < 0)
+                    if (strFuJian != "" && !Path.IsPathRooted(strFuJian))
                     {
                         strFuJian = frmMain.ProgramPath + "\\upload\\" + EditXKBH + "\\附件3\\" + strFuJian;
 
@@ -148,7 +147,7 @@ namespace BianGengSQ
                 case "eighth_btnFuJianDK4":
                     strFuJian = eighth_txtFuJian4.Text.Trim();
 
-                    if (strFuJian != "" && strFuJian.IndexOf(':') < 0)
+                    if (strFuJian != "" && !Path.IsPathRooted(strFuJian))
                     {
                         strFuJian = frmMain.ProgramPath + "\\upload\\" + EditXKBH + "\\附件4\\" + strFuJian;
                     }
@@ -192,7 +191,7 @@ namespace BianGengSQ
 
                     // Same path rule as opening: a bare name is resolved inside this licence's
                     // upload folder for the slot, and a full path is kept as it is.
-                    if (strFuJian != "" && strFuJian.IndexOf(':') < 0)
+                    if (strFuJian != "" && !Path.IsPathRooted(strFuJian))
                     {
                         strFuJian = frmMain.ProgramPath + "\\upload\\" + EditXKBH + "\\附件1\\" + strFuJian;
                     }
@@ -201,7 +200,7 @@ namespace BianGengSQ
                 case "eighth_btnFuJianDC2":
                     strFuJian = eighth_txtFuJian2.Text.Trim();
 
-                    if (strFuJian != "" && strFuJian.IndexOf(':') < 0)
+                    if (strFuJian != "" && !Path.IsPathRooted(strFuJian))
                     {
                         strFuJian = frmMain.ProgramPath + "\\upload\\" + EditXKBH + "\\附件2\\" + strFuJian;
                     }
@@ -210,7 +209,7 @@ namespace BianGengSQ
                 case "eighth_btnFuJianDC3":
                     strFuJian = eighth_txtFuJian3.Text.Trim();
 
-                    if (strFuJian != "" && strFuJian.IndexOf(':') < 0)
+                    if (strFuJian != "" && !Path.IsPathRooted(strFuJian))
                     {
                         strFuJian = frmMain.ProgramPath + "\\upload\\" + EditXKBH + "\\附件3\\" + strFuJian;
                     }
@@ -219,7 +218,7 @@ namespace BianGengSQ
                 case "eighth_btnFuJianDC4":
                     strFuJian = eighth_txtFuJian4.Text.Trim();
 
-                    if (strFuJian != "" && strFuJian.IndexOf(':') < 0)
+                    if (strFuJian != "" && !Path.IsPathRooted(strFuJian))
                     {
                         strFuJian = frmMain.ProgramPath + "\\upload\\" + EditXKBH + "\\附件4\\" + strFuJian;
                     }

@@ -16,6 +16,9 @@ namespace BianGengSQ
         /// This value matches the literal 3 used for XuKeLX in the attachment query in FillData.
         /// </summary>
         public string XuKeLX = "3";
+        public int frmState = 0;
+        public bool HasAera = false;
+        public bool HasGongDianSS = false;
 
         public frmEditXuKe_GongDian()
         {

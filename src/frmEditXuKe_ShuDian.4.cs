@@ -280,7 +280,7 @@ namespace BianGengSQ
             
                 //复制附件                
 
-                if (eighth_txtFuJian1.Text.IndexOf(':') > 0)
+                if (Path.IsPathRooted(eighth_txtFuJian1.Text.Trim()))
                     PublicFunction.CopyFile(eighth_txtFuJian1.Text.Trim(), frmMain.ProgramPath + "\\" + strNewFileName, true);
             }
             else//删除附件
@@ -328,7 +328,7 @@ namespace BianGengSQ
                     connService.ExecNoQuery(sqlstr);
                 }
                 //复制附件
-                if (eighth_txtFuJian2.Text.IndexOf(':') > 0)
+                if (Path.IsPathRooted(eighth_txtFuJian2.Text.Trim()))
                     PublicFunction.CopyFile(eighth_txtFuJian2.Text.Trim(), frmMain.ProgramPath + "\\" + strNewFileName, true);
             }
             else//删除附件
@@ -370,7 +370,7 @@ namespace BianGengSQ
                     connService.ExecNoQuery(sqlstr);
                 }
                 //复制文件
-                if (eighth_txtFuJian3.Text.IndexOf(':') > 0)
+                if (Path.IsPathRooted(eighth_txtFuJian3.Text.Trim()))
                     PublicFunction.CopyFile(eighth_txtFuJian3.Text.Trim(), frmMain.ProgramPath + "\\" + strNewFileName, true);
             }
             else//删除附件
@@ -412,7 +412,7 @@ namespace BianGengSQ
                     connService.ExecNoQuery(sqlstr);
                 }
                 //复制附件
-                if (eighth_txtFuJian4.Text.IndexOf(':') > 0)
+                if (Path.IsPathRooted(eighth_txtFuJian4.Text.Trim()))
                     PublicFunction.CopyFile(eighth_txtFuJian4.Text.Trim(), frmMain.ProgramPath + "\\" + strNewFileName, true);
 
             }
@@ -457,7 +457,7 @@ namespace BianGengSQ
                 }
                 //复制附件
 
-                if (eighth_txtFuJian5.Text.IndexOf(':') > 0)
+                if (Path.IsPathRooted(eighth_txtFuJian5.Text.Trim()))
                     PublicFunction.CopyFile(eighth_txtFuJian5.Text.Trim(), frmMain.ProgramPath + "\\" + strNewFileName, true);
 
             }
@@ -500,7 +500,7 @@ namespace BianGengSQ
                     connService.ExecNoQuery(sqlstr);
                 }
                 //复制附件
-                if (eighth_txtFuJian6.Text.IndexOf(':') > 0)
+                if (Path.IsPathRooted(eighth_txtFuJian6.Text.Trim()))
                     PublicFunction.CopyFile(eighth_txtFuJian6.Text.Trim(), frmMain.ProgramPath + "\\" + strNewFileName, true);
 
             }
@@ -543,7 +543,7 @@ namespace BianGengSQ
                     connService.ExecNoQuery(sqlstr);
                 }
                 //复制附件
-                if (eighth_txtFuJian7.Text.IndexOf(':') > 0)
+                if (Path.IsPathRooted(eighth_txtFuJian7.Text.Trim()))
                     PublicFunction.CopyFile(eighth_txtFuJian7.Text.Trim(), frmMain.ProgramPath + "\\" + strNewFileName, true);
             }
             else//删除附件
@@ -580,11 +580,8 @@ namespace BianGengSQ
             strFileName = strFileName + DateTime.Now.ToString("yyyyMMddHHmm") + ".zip";
 
             System.Windows.Forms.SaveFileDialog dlgSave = new System.Windows.Forms.SaveFileDialog();
-            // The drive is taken from the system directory; for example "C:\Windows\system32"
-            // gives "C:". The user's documents folder on that drive is then used as the starting
-            // folder.
-            dlgSave.InitialDirectory = Environment.SystemDirectory.Substring(0, Environment.SystemDirectory.IndexOf("\\"))
-                + "\\Documents and Settings\\" + Environment.UserName + "\\My Documents";
+            // The user's documents folder is used as the starting folder.
+            dlgSave.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments);
             dlgSave.FileName = strFileName;
             dlgSave.Filter = "zip 文件(*.zip)|*.zip";
             // Nothing is saved or exported if the dialog is cancelled.

@@ -27,7 +27,7 @@ namespace BianGengSQ
                 // checked, nothing opens and this form stays up.
                 if (rdXinShenQing.Checked)
                 {
-                    frmEditXSQ_FaDian frmXSQ_FaDian = new frmEditXSQ_FaDian();
+                    frmXiangDao_FaDian_XSQ frmXSQ_FaDian = new frmXiangDao_FaDian_XSQ();
                     // Each branch hides this form, shows the next one, then closes this one and
                     // returns, so only one form opens per click.
                     this.Hide();
@@ -75,11 +75,8 @@ namespace BianGengSQ
                 }
                 else if (rdBaoBei.Checked)
                 {
-                    frmBaoBei frmBaoBei = new frmBaoBei();
+                    frmXiangDao_BaoBei frmBaoBei = new frmXiangDao_BaoBei();
                     frmBaoBei.XuKeLX = "2";
-                    // "ADD" together with XuKeLX tells the filing form which category it is
-                    // creating a new entry for.
-                    frmBaoBei.frmState = "ADD";
                     this.Hide();
                     frmBaoBei.Show();
                     this.Close();
@@ -115,9 +112,8 @@ namespace BianGengSQ
                 }
                 else if (rdBaoBei.Checked)
                 {
-                    frmBaoBei frmBaoBei = new frmBaoBei();
+                    frmXiangDao_BaoBei frmBaoBei = new frmXiangDao_BaoBei();
                     frmBaoBei.XuKeLX = "3";
-                    frmBaoBei.frmState = "ADD";
                     this.Hide();
                     frmBaoBei.Show();
                     this.Close();
@@ -212,7 +208,7 @@ namespace BianGengSQ
             {
                 if (rdXinShenQing.Checked)
                 {
-                    frmXiangDao_ShuDian_XSQ frm = new frmXiangDao_ShuDian_XSQ();
+                    frmEditXSQ_ShuDian frm = new frmEditXSQ_ShuDian();
                     frm.frmState = 0;
                     frm.Show();
                 }
@@ -234,7 +230,7 @@ namespace BianGengSQ
             {
                 if (rdXinShenQing.Checked)
                 {
-                    frmXiangDao_GongDian_XSQ frm = new frmXiangDao_GongDian_XSQ();
+                    frmEditXSQ_GongDian frm = new frmEditXSQ_GongDian();
                     frm.frmState = 0;
                     frm.Show();
                 }
@@ -311,10 +307,8 @@ namespace BianGengSQ
                     p_xuke_shudian.Visible = false;
                     p_dengji_gongdian.Visible = true;
                     p_xuke_gongdian.Visible = true;
-                    rdBaoBei.Visible = false;
-                    p_BaoBei.Visible = false;
-                    // The filing text is set here while its label stays hidden, in every branch
-                    // that sets it.
+                    rdBaoBei.Visible = true;
+                    p_BaoBei.Visible = true;
                     p_BaoBei.Text = "新（扩）建、改建供电线路或者变电设施等投入运营前，按规定向电力监管机构提出报备登记。";
                 }
                 else if (cmbType.Text == "输电类")
@@ -326,8 +320,8 @@ namespace BianGengSQ
                     p_xuke_shudian.Visible = true;
                     p_dengji_gongdian.Visible = false;
                     p_xuke_gongdian.Visible = false;
-                    rdBaoBei.Visible = false;
-                    p_BaoBei.Visible = false;
+                    rdBaoBei.Visible = true;
+                    p_BaoBei.Visible = true;
                     p_BaoBei.Text = "新（扩）建、改建输电线路或者变电设施等投入运营前，按规定向电力监管机构提出报备登记。";
                 }
             }

@@ -310,9 +310,9 @@ namespace BianGengSQ
             {
                 for (int i = 0; i < fourth_gvQuDeYYJZ.Rows.Count; i++)
                 {
-                    // The grid's trailing new row is skipped, so the blank entry line is never
-                    // saved.
-                    if (fourth_gvQuDeYYJZ.Rows[i].IsNewRow==false)
+                    // The grid's trailing new row and rows hidden by 删除行 are skipped, so
+                    // neither the blank entry line nor a deleted row is saved.
+                    if (fourth_gvQuDeYYJZ.Rows[i].IsNewRow==false && fourth_gvQuDeYYJZ.Rows[i].Visible)
                     {
                         string qdjzBH = PublicFunction.GetBianHao("BG_JiZuYYYD", "BGQD");
                         // Cells are read by position, so the grid's column order must match the
@@ -329,7 +329,7 @@ namespace BianGengSQ
                 }
                 for (int i = 0; i < fourth_gvJiBenQK.Rows.Count; i++)
                 {
-                    if (fourth_gvJiBenQK.Rows[i].IsNewRow==false)
+                    if (fourth_gvJiBenQK.Rows[i].IsNewRow==false && fourth_gvJiBenQK.Rows[i].Visible)
                     {
                         string jbqkBH = PublicFunction.GetBianHao("BG_YiYunYJZQK", "QDQK");
                         sqlstr = "Insert into BG_YiYunYJZQK(BianHao,JiZuMC,SuoZaiDCDZ,SuoYouR,JiZuLX,JiZuRL,TouChanRQ,SheJiSM,DiaoDuGX,SuoCanYDDLSC,BianGengSQXXBH)"
@@ -362,7 +362,7 @@ namespace BianGengSQ
             {
                 for (int i = 0; i < fivths_gvZhuangRang.Rows.Count; i++)
                 {
-                    if (fivths_gvZhuangRang.Rows[i].IsNewRow==false)
+                    if (fivths_gvZhuangRang.Rows[i].IsNewRow==false && fivths_gvZhuangRang.Rows[i].Visible)
                     {
                         string zrBH = PublicFunction.GetBianHao("BG_JiZuZR", "BGZR");
                         sqlstr = "Insert Into BG_JiZuZR(BianHao,BianGengSQXXBH,XuHao,JiZuSRR,JiZuMC,JiZuRl,ZhuanRangSJ) values('"
@@ -390,7 +390,7 @@ namespace BianGengSQ
             {
                 for (int i = 0; i < sixth_gvTurYi.Rows.Count; i++)
                 {
-                    if (sixth_gvTurYi.Rows[i].IsNewRow==false)
+                    if (sixth_gvTurYi.Rows[i].IsNewRow==false && sixth_gvTurYi.Rows[i].Visible)
                     {
                         string tyBH = PublicFunction.GetBianHao("BG_JiZuTY", "BGTY");
                         sqlstr = "Insert Into BG_JiZuTY(BianHao,BianGengSQXXBH,XuHao,JiZuMC,JiZuRL,TuiYiSJ)values('"

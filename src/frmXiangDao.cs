@@ -13,6 +13,20 @@ namespace BianGengSQ
             InitializeComponent();
         }
 
+        public int frmState = 0;
+
+        public string XuKeLX = "1";
+
+        public string XuKeLXMC = "发电类";
+
+        private int JinDu = 1;
+
+        private string BianGengBH = "";
+
+        private List<JiHeY> JiZhuLXList = new List<JiHeY>();
+
+        private List<JiHeY> DianLiSCList = new List<JiHeY>();
+
         /// <summary>
         /// This is the last page the forward step may reach. The default 6 allows every page.
         /// </summary>
@@ -345,7 +359,6 @@ namespace BianGengSQ
                 case 4:
                     grpXuKe.Text = "取得已运营的发电机组";
 
-                    // Pages 4 and 5 share plFourth; only the group title tells them apart.
                     plFourth.Top = 15;
                     plFourth.Left = 10;
                     break;
@@ -361,8 +374,8 @@ namespace BianGengSQ
 
                     grpXuKe.Text = "转让已运营的发电机组";
 
-                    plFourth.Top = 15;
-                    plFourth.Left = 10;
+                    plFivths.Top = 15;
+                    plFivths.Left = 10;
                     break;
                 case 6:
                     if (this.Width < 800)
@@ -374,8 +387,8 @@ namespace BianGengSQ
 
                     grpXuKe.Text = "退役发电机组";
                     grpXuKe.Width = this.Width - 30;
-                    plFivths.Top = 15;
-                    plFivths.Left = 10;
+                    plSixth.Top = 15;
+                    plSixth.Left = 10;
                     break;
 
                 default:

@@ -6,7 +6,6 @@ using System.Security.Cryptography;
 
 using System.IO;
 
-using Xw;
 
 namespace BianGengSQ
 {

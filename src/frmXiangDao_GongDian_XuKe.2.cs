@@ -14,8 +14,8 @@ namespace BianGengSQ
         /// </summary>
         private bool ProofEnter()
         {
-            // Minimum length 0 lets the legal-person name be left blank; only the 100-character
-            // upper bound is enforced here.
+            // The second argument 0 makes the legal-person name required; it may hold at most
+            // 100 bytes.
             if (!PublicFunction.ProofTextLeng(first_txtFaRenMC.Text.Trim(), 0, 100, "法人名称"))
             {
                 CurrentStep = 1;
@@ -32,8 +32,8 @@ namespace BianGengSQ
                 first_txtQiYeMC.Focus();
                 return false;
             }
-            // Contact fields on step 2 use a minimum of 1, so unlike the step 1 names they are
-            // required.
+            // Contact fields on step 2 pass 1, so unlike the step 1 names they may be left
+            // empty; only their length is checked.
             if (!PublicFunction.ProofTextLeng(second_txtLianXiR.Text.Trim(), 1, 20, "联系人"))
             {
                 CurrentStep = 2;
@@ -402,8 +402,8 @@ namespace BianGengSQ
                 {
                     if (grid_zuigaoDY.Rows[i].Visible == true && grid_zuigaoDY.Rows[i].IsNewRow == false)
                     {
-                        // Columns 1 to 4 are checked with minimum 0, so every cell in this grid
-                        // may be left empty.
+                        // Columns 1 to 4 are checked with 0, so every cell of a filled row is
+                        // required.
                         if (!PublicFunction.ProofTextLeng(PublicFunction.NullToString(grid_zuigaoDY.Rows[i].Cells[1].Value), 0, 20, "序号"))
                         {
                             CurrentStep = 5;

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Windows.Forms;
-using BianGengSQ.Cls;
 
 namespace BianGengSQ
 {
@@ -345,7 +344,7 @@ namespace BianGengSQ
                 case "eighth_btnFuJianTJ3":
                     if (fileExist.Length > 10 * 1024 * 1024)
                     {
-                        MessageBox.Show("附件不能超过1MB！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        MessageBox.Show("附件不能超过10MB！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
                     }
                     eighth_txtFuJian3.Text = openFileDialog1.FileName;
@@ -353,7 +352,7 @@ namespace BianGengSQ
                 case "eighth_btnFuJianTJ4":
                     if (fileExist.Length > 10 * 1024 * 1024)
                     {
-                        MessageBox.Show("附件不能超过1MB！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        MessageBox.Show("附件不能超过10MB！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
                     }
                     eighth_txtFuJian4.Text = openFileDialog1.FileName;
