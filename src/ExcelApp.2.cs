@@ -69,14 +69,14 @@ Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
                         // Otherwise the template cell is left as it was, since Convert.ToDateTime
                         // would throw on an empty string.
                         if (PublicFunction.NullToString(myds.Tables[0].Rows[0]["QiYeBLRYQZRQ"])!="")
-                        xlWorkSheet.Cells[1, 6] = Convert.ToDateTime(myds.Tables[0].Rows[0]["QiYeBLRYQZRQ"].ToString()).ToString("yyyy-MM-dd hh:mm:ss");
+                        xlWorkSheet.Cells[1, 6] = Convert.ToDateTime(myds.Tables[0].Rows[0]["QiYeBLRYQZRQ"].ToString()).ToString("yyyy-MM-dd HH:mm:ss");
                         if (PublicFunction.NullToString(myds.Tables[0].Rows[0]["TianBiaoRQ"])!="")
-                        xlWorkSheet.Cells[1, 7] = Convert.ToDateTime(myds.Tables[0].Rows[0]["TianBiaoRQ"].ToString()).ToString("yyyy-MM-dd hh:mm:ss");
+                        xlWorkSheet.Cells[1, 7] = Convert.ToDateTime(myds.Tables[0].Rows[0]["TianBiaoRQ"].ToString()).ToString("yyyy-MM-dd HH:mm:ss");
                         xlWorkSheet.Cells[1, 8] = myds.Tables[0].Rows[0]["FaDingDBR"].ToString();
                         xlWorkSheet.Cells[1, 9] = myds.Tables[0].Rows[0]["FaRenSFZHM"].ToString();
                         xlWorkSheet.Cells[1, 10] = myds.Tables[0].Rows[0]["FaDingDBRQZ"].ToString();
                         if (PublicFunction.NullToString(myds.Tables[0].Rows[0]["FaDingDBRQZRQ"])!="")
-                        xlWorkSheet.Cells[1, 11] = Convert.ToDateTime(myds.Tables[0].Rows[0]["FaDingDBRQZRQ"].ToString()).ToString("yyyy-MM-dd hh:mm:ss");
+                        xlWorkSheet.Cells[1, 11] = Convert.ToDateTime(myds.Tables[0].Rows[0]["FaDingDBRQZRQ"].ToString()).ToString("yyyy-MM-dd HH:mm:ss");
                         xlWorkSheet.Cells[1, 12] = myds.Tables[0].Rows[0]["ZuZhiJGDM"].ToString();
                         xlWorkSheet.Cells[1, 13] = myds.Tables[0].Rows[0]["ZongZiC"].ToString();
                         xlWorkSheet.Cells[1, 14] =myds.Tables[0].Rows[0]["ShiFouWGNSSGS"].ToString();
@@ -98,8 +98,8 @@ Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
                         xlWorkSheet.Cells[1, 30] = myds.Tables[0].Rows[0]["QiYeFZR"].ToString();
                         xlWorkSheet.Cells[1, 31] = myds.Tables[0].Rows[0]["QiYeYYZS"].ToString();
                         xlWorkSheet.Cells[1, 32] =  myds.Tables[0].Rows[0]["FuZhiRSFZHM"].ToString();
-                        xlWorkSheet.Cells[1, 33] = myds.Tables[0].Rows[0]["zhuCeZB"].ToString();
-                        xlWorkSheet.Cells[1, 34] = myds.Tables[0].Rows[0]["QiYeYYZZZCH"].ToString();
+                        xlWorkSheet.Cells[1, 33] = myds.Tables[0].Rows[0]["FaRenYYZZZCH"].ToString();
+                        xlWorkSheet.Cells[1, 34] = myds.Tables[0].Rows[0]["zhuCeZB"].ToString();
                         xlWorkSheet.Cells[1, 35] = myds.Tables[0].Rows[0]["QiTa"].ToString();
                         xlWorkSheet.Cells[1, 36] = myds.Tables[0].Rows[0]["LianXiFS"].ToString();
                         xlWorkSheet.Cells[1, 37] = myds.Tables[0].Rows[0]["BeiZhu"].ToString();
@@ -132,7 +132,7 @@ Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
                         xlWorkSheet.Cells[i + 1, 4] = myds.Tables[0].Rows[i]["BianGengQ"].ToString();
                         xlWorkSheet.Cells[i + 1, 5] = myds.Tables[0].Rows[i]["BianGengH"].ToString();
                         if (PublicFunction.NullToString(myds.Tables[0].Rows[i]["BianGengSJ"])!="")
-                        xlWorkSheet.Cells[i + 1, 6] = Convert.ToDateTime(myds.Tables[0].Rows[i]["BianGengSJ"].ToString()).ToString("yyyy-MM-dd hh:mm:ss");
+                        xlWorkSheet.Cells[i + 1, 6] = Convert.ToDateTime(myds.Tables[0].Rows[i]["BianGengSJ"].ToString()).ToString("yyyy-MM-dd HH:mm:ss");
                         xlWorkSheet.Cells[i + 1, 7] = myds.Tables[0].Rows[i]["JiZuBH"].ToString();
                         xlWorkSheet.Cells[i + 1, 8] = myds.Tables[0].Rows[i]["FaSuGJZBM"].ToString();
                     }
@@ -155,7 +155,7 @@ Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
                         // This check calls ToString before NullToString, so a DBNull value becomes
                         // an empty string and is skipped the same way.
                         if (PublicFunction.NullToString(myds.Tables[0].Rows[i]["BianGengSHJ"].ToString())!="")
-                        xlWorkSheet.Cells[i + 1, 6] = Convert.ToDateTime(myds.Tables[0].Rows[i]["BianGengSHJ"].ToString()).ToString("yyyy-MM-dd hh:mm:ss");
+                        xlWorkSheet.Cells[i + 1, 6] = Convert.ToDateTime(myds.Tables[0].Rows[i]["BianGengSHJ"].ToString()).ToString("yyyy-MM-dd HH:mm:ss");
                     }
 
 
@@ -199,14 +199,14 @@ Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
                         xlWorkSheet1.Cells[1, 4] = myds.Tables[0].Rows[0]["XuKeZBH"].ToString();
                         xlWorkSheet1.Cells[1, 5] = myds.Tables[0].Rows[0]["QiYeBLRYQZ"].ToString();
                         if (PublicFunction.NullToString(myds.Tables[0].Rows[0]["QiYeBLRYQZRQ"])!="")
-                        xlWorkSheet1.Cells[1, 6] = Convert.ToDateTime(myds.Tables[0].Rows[0]["QiYeBLRYQZRQ"].ToString()).ToString("yyyy-MM-dd hh:mm:ss");
+                        xlWorkSheet1.Cells[1, 6] = Convert.ToDateTime(myds.Tables[0].Rows[0]["QiYeBLRYQZRQ"].ToString()).ToString("yyyy-MM-dd HH:mm:ss");
                         if (PublicFunction.NullToString(myds.Tables[0].Rows[0]["TianBiaoRQ"])!="")
-                            xlWorkSheet1.Cells[1, 7] = Convert.ToDateTime(myds.Tables[0].Rows[0]["TianBiaoRQ"].ToString()).ToString("yyyy-MM-dd hh:mm:ss");
+                            xlWorkSheet1.Cells[1, 7] = Convert.ToDateTime(myds.Tables[0].Rows[0]["TianBiaoRQ"].ToString()).ToString("yyyy-MM-dd HH:mm:ss");
                         xlWorkSheet1.Cells[1, 8] = myds.Tables[0].Rows[0]["FaDingDBR"].ToString();
                         xlWorkSheet1.Cells[1, 9] = myds.Tables[0].Rows[0]["FaRenSFZHM"].ToString();
                         xlWorkSheet1.Cells[1, 10] = myds.Tables[0].Rows[0]["FaDingDBRQZ"].ToString();
                         if (PublicFunction.NullToString(myds.Tables[0].Rows[0]["FaDingDBRQZRQ"])!="")
-                        xlWorkSheet1.Cells[1, 11] = Convert.ToDateTime(myds.Tables[0].Rows[0]["FaDingDBRQZRQ"].ToString()).ToString("yyyy-MM-dd hh:mm:ss");
+                        xlWorkSheet1.Cells[1, 11] = Convert.ToDateTime(myds.Tables[0].Rows[0]["FaDingDBRQZRQ"].ToString()).ToString("yyyy-MM-dd HH:mm:ss");
                         xlWorkSheet1.Cells[1, 12] = myds.Tables[0].Rows[0]["ZuZhiJGDM"].ToString();
                         xlWorkSheet1.Cells[1, 13] = myds.Tables[0].Rows[0]["ZongZiC"].ToString();
                         xlWorkSheet1.Cells[1, 14] = myds.Tables[0].Rows[0]["ShiFouWGNSSGS"].ToString();
@@ -228,8 +228,8 @@ Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
                         xlWorkSheet1.Cells[1, 30] = myds.Tables[0].Rows[0]["QiYeFZR"].ToString();
                         xlWorkSheet1.Cells[1, 31] = myds.Tables[0].Rows[0]["QiYeYYZS"].ToString();
                         xlWorkSheet1.Cells[1, 32] =  myds.Tables[0].Rows[0]["FuZhiRSFZHM"].ToString();
-                        xlWorkSheet1.Cells[1, 33] = myds.Tables[0].Rows[0]["zhuCeZB"].ToString();
-                        xlWorkSheet1.Cells[1, 34] = myds.Tables[0].Rows[0]["QiYeYYZZZCH"].ToString();
+                        xlWorkSheet1.Cells[1, 33] = myds.Tables[0].Rows[0]["FaRenYYZZZCH"].ToString();
+                        xlWorkSheet1.Cells[1, 34] = myds.Tables[0].Rows[0]["zhuCeZB"].ToString();
                         xlWorkSheet1.Cells[1, 35] = myds.Tables[0].Rows[0]["QiTa"].ToString();
                         xlWorkSheet1.Cells[1, 36] = myds.Tables[0].Rows[0]["LianXiFS"].ToString();
                         xlWorkSheet1.Cells[1, 37] = myds.Tables[0].Rows[0]["BeiZhu"].ToString();
@@ -288,7 +288,7 @@ Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
                         xlWorkSheet4.Cells[j + 1, 6] = myds.Tables[0].Rows[j]["JiZuLX"].ToString();
                         xlWorkSheet4.Cells[j + 1, 7] = myds.Tables[0].Rows[j]["JiZuRL"].ToString();
                         if (PublicFunction.NullToString(myds.Tables[0].Rows[j]["TouChanRQ"].ToString()) != "")
-                            xlWorkSheet4.Cells[j + 1, 8] = Convert.ToDateTime(myds.Tables[0].Rows[j]["TouChanRQ"].ToString()).ToString("yyyy-MM-dd hh:mm:ss");
+                            xlWorkSheet4.Cells[j + 1, 8] = Convert.ToDateTime(myds.Tables[0].Rows[j]["TouChanRQ"].ToString()).ToString("yyyy-MM-dd HH:mm:ss");
                         xlWorkSheet4.Cells[j + 1, 9] =  myds.Tables[0].Rows[j]["SheJiSM"].ToString();
                         xlWorkSheet4.Cells[j + 1, 10] =  myds.Tables[0].Rows[j]["DiaoDuGX"].ToString();
                         xlWorkSheet4.Cells[j + 1, 11] =  myds.Tables[0].Rows[j]["SuoCanYDDLSC"].ToString();
@@ -324,7 +324,7 @@ Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
                         xlWorkSheet6.Cells[j + 1, 4] = myds.Tables[0].Rows[j]["JiZuCRR"].ToString();
                         xlWorkSheet6.Cells[j + 1, 5] = myds.Tables[0].Rows[j]["JiZuMC"].ToString();
                             if (PublicFunction.NullToString(myds.Tables[0].Rows[j]["ZhuanRangSJ"].ToString()) != "")
-                            xlWorkSheet6.Cells[j + 1, 6] = Convert.ToDateTime(myds.Tables[0].Rows[j]["ZhuanRangSJ"].ToString()).ToString("yyyy-MM-dd hh:mm:ss");
+                            xlWorkSheet6.Cells[j + 1, 6] = Convert.ToDateTime(myds.Tables[0].Rows[j]["ZhuanRangSJ"].ToString()).ToString("yyyy-MM-dd HH:mm:ss");
                         xlWorkSheet6.Cells[j + 1, 7] = myds.Tables[0].Rows[j]["BianGengQSSXKZBH"].ToString();
                     }
                     // Unit rows are written in query order. Here the application number goes in
@@ -344,7 +344,7 @@ Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
                         xlWorkSheet7.Cells[j + 1, 5] = myds.Tables[0].Rows[j]["JiZuLX"].ToString();
                         xlWorkSheet7.Cells[j + 1, 6] = myds.Tables[0].Rows[j]["JiZuRL"].ToString();
                         if (PublicFunction.NullToString(myds.Tables[0].Rows[j]["TouChanRQ"]).ToString() != "")
-                            xlWorkSheet7.Cells[j + 1, 7] = Convert.ToDateTime(myds.Tables[0].Rows[j]["TouChanRQ"].ToString()).ToString("yyyy-MM-dd hh:mm:ss");
+                            xlWorkSheet7.Cells[j + 1, 7] = Convert.ToDateTime(myds.Tables[0].Rows[j]["TouChanRQ"].ToString()).ToString("yyyy-MM-dd HH:mm:ss");
                         xlWorkSheet7.Cells[j + 1, 8] = myds.Tables[0].Rows[j]["SheJiSM"].ToString();
                         xlWorkSheet7.Cells[j + 1, 9] = myds.Tables[0].Rows[j]["DiaoDuGX"].ToString();
                         xlWorkSheet7.Cells[j + 1, 10] = myds.Tables[0].Rows[j]["SuoCanYDDLSC"].ToString();
@@ -382,7 +382,7 @@ Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
                         xlWorkSheet9.Cells[j + 1, 5] =  myds.Tables[0].Rows[j]["JiZuMC"].ToString();
                         xlWorkSheet9.Cells[j + 1, 6] = myds.Tables[0].Rows[j]["JiZuRl"].ToString();
                         if (PublicFunction.NullToString(myds.Tables[0].Rows[j]["ZhuanRangSJ"].ToString()) != "")
-                            xlWorkSheet9.Cells[j + 1, 7] = Convert.ToDateTime(myds.Tables[0].Rows[j]["ZhuanRangSJ"].ToString()).ToString("yyyy-MM-dd hh:mm:ss");
+                            xlWorkSheet9.Cells[j + 1, 7] = Convert.ToDateTime(myds.Tables[0].Rows[j]["ZhuanRangSJ"].ToString()).ToString("yyyy-MM-dd HH:mm:ss");
                     }
                     // Only the first transfer attachment row is exported.
                     Querystring = "select * from BG_JiZuZRFJ where BianGengSQXXBH='" + sqlBianGengBH + "'";
@@ -412,7 +412,7 @@ Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
                         xlWorkSheet11.Cells[j + 1, 4] = myds.Tables[0].Rows[j]["JiZuMC"].ToString();
                         xlWorkSheet11.Cells[j + 1, 5] = myds.Tables[0].Rows[j]["JiZuRl"].ToString();
                         if (PublicFunction.NullToString(myds.Tables[0].Rows[j]["TuiYiSJ"].ToString()) != "")
-                            xlWorkSheet11.Cells[j + 1, 6] = Convert.ToDateTime(myds.Tables[0].Rows[j]["TuiYiSJ"].ToString()).ToString("yyyy-MM-dd hh:mm:ss");
+                            xlWorkSheet11.Cells[j + 1, 6] = Convert.ToDateTime(myds.Tables[0].Rows[j]["TuiYiSJ"].ToString()).ToString("yyyy-MM-dd HH:mm:ss");
 
                     }
 

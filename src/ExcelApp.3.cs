@@ -66,14 +66,14 @@ namespace BianGengSQ
                     // Convert.ToDateTime would throw on an empty string. Otherwise the template
                     // cell is left untouched.
                     if (PublicFunction.NullToString(ds.Tables[0].Rows[0]["QiYeBLRYQZRQ"]) != "")
-                        wst.Cells[1, 6] = Convert.ToDateTime(ds.Tables[0].Rows[0]["QiYeBLRYQZRQ"].ToString()).ToString("yyyy-MM-dd hh:mm:ss");
+                        wst.Cells[1, 6] = Convert.ToDateTime(ds.Tables[0].Rows[0]["QiYeBLRYQZRQ"].ToString()).ToString("yyyy-MM-dd HH:mm:ss");
                     if (PublicFunction.NullToString(ds.Tables[0].Rows[0]["TianBiaoRQ"]) != "")
-                        wst.Cells[1, 7] = Convert.ToDateTime(ds.Tables[0].Rows[0]["TianBiaoRQ"].ToString()).ToString("yyyy-MM-dd hh:mm:ss");
+                        wst.Cells[1, 7] = Convert.ToDateTime(ds.Tables[0].Rows[0]["TianBiaoRQ"].ToString()).ToString("yyyy-MM-dd HH:mm:ss");
                     wst.Cells[1, 8] = ds.Tables[0].Rows[0]["FaDingDBR"].ToString();
                     wst.Cells[1, 9] = ds.Tables[0].Rows[0]["FaRenSFZHM"].ToString();
                     wst.Cells[1, 10] = ds.Tables[0].Rows[0]["FaDingDBRQZ"].ToString();
                     if (PublicFunction.NullToString(ds.Tables[0].Rows[0]["FaDingDBRQZRQ"]) != "")
-                        wst.Cells[1, 11] = Convert.ToDateTime(ds.Tables[0].Rows[0]["FaDingDBRQZRQ"].ToString()).ToString("yyyy-MM-dd hh:mm:ss");
+                        wst.Cells[1, 11] = Convert.ToDateTime(ds.Tables[0].Rows[0]["FaDingDBRQZRQ"].ToString()).ToString("yyyy-MM-dd HH:mm:ss");
                     wst.Cells[1, 12] = ds.Tables[0].Rows[0]["ZuZhiJGDM"].ToString();
                     wst.Cells[1, 13] = ds.Tables[0].Rows[0]["ZongZiC"].ToString();
                     wst.Cells[1, 14] = ds.Tables[0].Rows[0]["ShiFouWGNSSGS"].ToString();
@@ -98,8 +98,8 @@ namespace BianGengSQ
                     wst.Cells[1, 30] = ds.Tables[0].Rows[0]["QiYeFZR"].ToString();
                     wst.Cells[1, 31] = ds.Tables[0].Rows[0]["QiYeYYZS"].ToString();
                     wst.Cells[1, 32] = ds.Tables[0].Rows[0]["FuZhiRSFZHM"].ToString();
-                    wst.Cells[1, 33] = ds.Tables[0].Rows[0]["zhuCeZB"].ToString();
-                    wst.Cells[1, 34] = ds.Tables[0].Rows[0]["QiYeYYZZZCH"].ToString();
+                    wst.Cells[1, 33] = ds.Tables[0].Rows[0]["FaRenYYZZZCH"].ToString();
+                    wst.Cells[1, 34] = ds.Tables[0].Rows[0]["zhuCeZB"].ToString();
                     wst.Cells[1, 35] = ds.Tables[0].Rows[0]["QiTa"].ToString();
                     wst.Cells[1, 36] = ds.Tables[0].Rows[0]["LianXiFS"].ToString();
                     wst.Cells[1, 37] = ds.Tables[0].Rows[0]["BeiZhu"].ToString();
@@ -124,7 +124,7 @@ namespace BianGengSQ
                     wst1.Cells[i + 1, 6] = ds.Tables[0].Rows[i]["SheShiSPHZDW"].ToString();
                     wst1.Cells[i + 1, 7] = ds.Tables[0].Rows[i]["HuanJingBHYSBM"].ToString();
                     if (PublicFunction.NullToString(ds.Tables[0].Rows[i]["TouChanSHJ"]) != "")
-                        wst1.Cells[i + 1, 8] = Convert.ToDateTime(ds.Tables[0].Rows[i]["TouChanSHJ"].ToString()).ToString("yyyy-MM-dd hh:mm:ss");
+                        wst1.Cells[i + 1, 8] = Convert.ToDateTime(ds.Tables[0].Rows[i]["TouChanSHJ"].ToString()).ToString("yyyy-MM-dd HH:mm:ss");
                     wst1.Cells[i + 1, 9] = ds.Tables[0].Rows[i]["JunGongYSDW"].ToString();
                     wst1.Cells[i + 1, 10] = ds.Tables[0].Rows[i]["ChanQuanDW"].ToString();
                     wst1.Cells[i + 1, 11] = ds.Tables[0].Rows[i]["BianGengLX"].ToString();
@@ -147,7 +147,7 @@ namespace BianGengSQ
                     // The value is turned into a string before the emptiness check, so a database
                     // null becomes an empty string and the date is skipped.
                     if (PublicFunction.NullToString(ds.Tables[0].Rows[i]["ZhongZhiYYSJ"].ToString()) != "")
-                        wst11.Cells[i + 1, 7] = Convert.ToDateTime(ds.Tables[0].Rows[i]["ZhongZhiYYSJ"].ToString()).ToString("yyyy-MM-dd hh:mm:ss");
+                        wst11.Cells[i + 1, 7] = Convert.ToDateTime(ds.Tables[0].Rows[i]["ZhongZhiYYSJ"].ToString()).ToString("yyyy-MM-dd HH:mm:ss");
                     wst11.Cells[i + 1, 8] = ds.Tables[0].Rows[i]["ZhuangTai"].ToString();
                 }
 
@@ -261,15 +261,15 @@ namespace BianGengSQ
                     // Dates are written only when present, so an empty value never reaches
                     // Convert.ToDateTime.
                     if (PublicFunction.NullToString(ds.Tables[0].Rows[0]["QiYeBLRYQZRQ"]) != "")
-                        wst.Cells[1, 6] = Convert.ToDateTime(ds.Tables[0].Rows[0]["QiYeBLRYQZRQ"].ToString()).ToString("yyyy-MM-dd hh:mm:ss");
+                        wst.Cells[1, 6] = Convert.ToDateTime(ds.Tables[0].Rows[0]["QiYeBLRYQZRQ"].ToString()).ToString("yyyy-MM-dd HH:mm:ss");
                     if (PublicFunction.NullToString(ds.Tables[0].Rows[0]["TianBiaoRQ"]) != "")
-                        wst.Cells[1, 7] = Convert.ToDateTime(ds.Tables[0].Rows[0]["TianBiaoRQ"].ToString()).ToString("yyyy-MM-dd hh:mm:ss");
+                        wst.Cells[1, 7] = Convert.ToDateTime(ds.Tables[0].Rows[0]["TianBiaoRQ"].ToString()).ToString("yyyy-MM-dd HH:mm:ss");
 
                     wst.Cells[1, 8] = ds.Tables[0].Rows[0]["FaDingDBR"].ToString();
                     wst.Cells[1, 9] = ds.Tables[0].Rows[0]["FaRenSFZHM"].ToString();
                     wst.Cells[1, 10] = ds.Tables[0].Rows[0]["FaDingDBRQZ"].ToString();
                     if (PublicFunction.NullToString(ds.Tables[0].Rows[0]["FaDingDBRQZRQ"]) != "")
-                        wst.Cells[1, 11] = Convert.ToDateTime(ds.Tables[0].Rows[0]["FaDingDBRQZRQ"].ToString()).ToString("yyyy-MM-dd hh:mm:ss");
+                        wst.Cells[1, 11] = Convert.ToDateTime(ds.Tables[0].Rows[0]["FaDingDBRQZRQ"].ToString()).ToString("yyyy-MM-dd HH:mm:ss");
 
                     wst.Cells[1, 12] = ds.Tables[0].Rows[0]["ZuZhiJGDM"].ToString();
                     wst.Cells[1, 13] = ds.Tables[0].Rows[0]["ZongZiC"].ToString();
@@ -296,8 +296,8 @@ namespace BianGengSQ
                     wst.Cells[1, 30] = ds.Tables[0].Rows[0]["QiYeFZR"].ToString();
                     wst.Cells[1, 31] = ds.Tables[0].Rows[0]["QiYeYYZS"].ToString();
                     wst.Cells[1, 32] = ds.Tables[0].Rows[0]["FuZhiRSFZHM"].ToString();
-                    wst.Cells[1, 33] = ds.Tables[0].Rows[0]["zhuCeZB"].ToString();
-                    wst.Cells[1, 34] = ds.Tables[0].Rows[0]["QiYeYYZZZCH"].ToString();
+                    wst.Cells[1, 33] = ds.Tables[0].Rows[0]["FaRenYYZZZCH"].ToString();
+                    wst.Cells[1, 34] = ds.Tables[0].Rows[0]["zhuCeZB"].ToString();
                     wst.Cells[1, 35] = ds.Tables[0].Rows[0]["QiTa"].ToString();
                     wst.Cells[1, 36] = ds.Tables[0].Rows[0]["LianXiFS"].ToString();
                     wst.Cells[1, 37] = ds.Tables[0].Rows[0]["BeiZhu"].ToString();
@@ -320,7 +320,7 @@ namespace BianGengSQ
                     wst5.Cells[i + 1, 7] = ds.Tables[0].Rows[i]["WenJian"].ToString();
                     // An empty date leaves column 8 as the template has it.
                     if (PublicFunction.NullToString(ds.Tables[0].Rows[i]["NiTouYYSJ"]) != "")
-                        wst5.Cells[i + 1, 8] = Convert.ToDateTime(ds.Tables[0].Rows[i]["NiTouYYSJ"].ToString()).ToString("yyyy-MM-dd hh:mm:ss");
+                        wst5.Cells[i + 1, 8] = Convert.ToDateTime(ds.Tables[0].Rows[i]["NiTouYYSJ"].ToString()).ToString("yyyy-MM-dd HH:mm:ss");
                     wst5.Cells[i + 1, 9] = ds.Tables[0].Rows[i]["DiaoDuDW"].ToString();
                     wst5.Cells[i + 1, 10] = ds.Tables[0].Rows[i]["ZhaoBiaoSJ"].ToString();
                     wst5.Cells[i + 1, 11] = ds.Tables[0].Rows[i]["ShiGongDW"].ToString();

@@ -50,18 +50,18 @@ namespace BianGengSQ
                     // Convert.ToDateTime cannot parse throws and aborts the export.
                     if (PublicFunction.NullToString(ds.Tables[0].Rows[0]["QiYeBLRYQZRQ"]) != "")
                     {
-                        excelWorkSheet.Cells[1, 6] = Convert.ToDateTime(ds.Tables[0].Rows[0]["QiYeBLRYQZRQ"].ToString()).ToString("yyyy-MM-dd hh:mm:ss");
+                        excelWorkSheet.Cells[1, 6] = Convert.ToDateTime(ds.Tables[0].Rows[0]["QiYeBLRYQZRQ"].ToString()).ToString("yyyy-MM-dd HH:mm:ss");
                     }
                     if (PublicFunction.NullToString(ds.Tables[0].Rows[0]["TianBiaoRQ"]) != "")
                     {
-                        excelWorkSheet.Cells[1, 7] = Convert.ToDateTime(ds.Tables[0].Rows[0]["TianBiaoRQ"].ToString()).ToString("yyyy-MM-dd hh:mm:ss");
+                        excelWorkSheet.Cells[1, 7] = Convert.ToDateTime(ds.Tables[0].Rows[0]["TianBiaoRQ"].ToString()).ToString("yyyy-MM-dd HH:mm:ss");
                     }
                     excelWorkSheet.Cells[1, 8] = ds.Tables[0].Rows[0]["FaDingDBR"].ToString();
                     excelWorkSheet.Cells[1, 9] = ds.Tables[0].Rows[0]["FaRenSFZHM"].ToString();
                     excelWorkSheet.Cells[1, 10] = ds.Tables[0].Rows[0]["FaDingDBRQZ"].ToString();
                     if (PublicFunction.NullToString(ds.Tables[0].Rows[0]["FaDingDBRQZRQ"]) != "")
                     {
-                        excelWorkSheet.Cells[1, 11] = Convert.ToDateTime(ds.Tables[0].Rows[0]["FaDingDBRQZRQ"].ToString()).ToString("yyyy-MM-dd hh:mm:ss");
+                        excelWorkSheet.Cells[1, 11] = Convert.ToDateTime(ds.Tables[0].Rows[0]["FaDingDBRQZRQ"].ToString()).ToString("yyyy-MM-dd HH:mm:ss");
                     }
                     excelWorkSheet.Cells[1, 12] = ds.Tables[0].Rows[0]["ZuZhiJGDM"].ToString();
                     excelWorkSheet.Cells[1, 13] = ds.Tables[0].Rows[0]["ZongZiC"].ToString();
@@ -84,8 +84,8 @@ namespace BianGengSQ
                     excelWorkSheet.Cells[1, 30] = ds.Tables[0].Rows[0]["QiYeFZR"].ToString();
                     excelWorkSheet.Cells[1, 31] = ds.Tables[0].Rows[0]["QiYeYYZS"].ToString();
                     excelWorkSheet.Cells[1, 32] = ds.Tables[0].Rows[0]["FuZhiRSFZHM"].ToString();
-                    excelWorkSheet.Cells[1, 33] = ds.Tables[0].Rows[0]["zhuCeZB"].ToString();
-                    excelWorkSheet.Cells[1, 34] = ds.Tables[0].Rows[0]["QiYeYYZZZCH"].ToString();
+                    excelWorkSheet.Cells[1, 33] = ds.Tables[0].Rows[0]["FaRenYYZZZCH"].ToString();
+                    excelWorkSheet.Cells[1, 34] = ds.Tables[0].Rows[0]["zhuCeZB"].ToString();
                     excelWorkSheet.Cells[1, 35] = ds.Tables[0].Rows[0]["QiTa"].ToString();
                     excelWorkSheet.Cells[1, 36] = ds.Tables[0].Rows[0]["LianXiFS"].ToString();
                     excelWorkSheet.Cells[1, 37] = ds.Tables[0].Rows[0]["BeiZhu"].ToString();
@@ -112,7 +112,7 @@ namespace BianGengSQ
                     excelWorkSheet1.Cells[inti + 1, 6] = ds.Tables[0].Rows[inti]["PiZhunDW"].ToString();
                     if (PublicFunction.NullToString(ds.Tables[0].Rows[inti]["BianGengSHJ"]) != "")
                     {
-                        excelWorkSheet1.Cells[inti + 1, 7] = Convert.ToDateTime(ds.Tables[0].Rows[inti]["BianGengSHJ"].ToString()).ToString("yyyy-MM-dd hh:mm:ss");
+                        excelWorkSheet1.Cells[inti + 1, 7] = Convert.ToDateTime(ds.Tables[0].Rows[inti]["BianGengSHJ"].ToString()).ToString("yyyy-MM-dd HH:mm:ss");
                     }
                     excelWorkSheet1.Cells[inti + 1, 8] = ds.Tables[0].Rows[inti]["BianGengLX"].ToString();
                 }
@@ -262,18 +262,18 @@ namespace BianGengSQ
                     // export stops.
                     if (PublicFunction.NullToString(ds.Tables[0].Rows[0]["QiYeBLRYQZRQ"]) != "")
                     {
-                        excelWorkSheet.Cells[1, 6] = Convert.ToDateTime(ds.Tables[0].Rows[0]["QiYeBLRYQZRQ"].ToString()).ToString("yyyy-MM-dd hh:mm:ss");
+                        excelWorkSheet.Cells[1, 6] = Convert.ToDateTime(ds.Tables[0].Rows[0]["QiYeBLRYQZRQ"].ToString()).ToString("yyyy-MM-dd HH:mm:ss");
                     }
                     if (PublicFunction.NullToString(ds.Tables[0].Rows[0]["TianBiaoRQ"]) != "")
                     {
-                        excelWorkSheet.Cells[1, 7] = Convert.ToDateTime(ds.Tables[0].Rows[0]["TianBiaoRQ"].ToString()).ToString("yyyy-MM-dd hh:mm:ss");
+                        excelWorkSheet.Cells[1, 7] = Convert.ToDateTime(ds.Tables[0].Rows[0]["TianBiaoRQ"].ToString()).ToString("yyyy-MM-dd HH:mm:ss");
                     }
                     excelWorkSheet.Cells[1, 8] = ds.Tables[0].Rows[0]["FaDingDBR"].ToString();
                     excelWorkSheet.Cells[1, 9] = ds.Tables[0].Rows[0]["FaRenSFZHM"].ToString();
-                    excelWorkSheet.Cells[1, 10] = ds.Tables[0].Rows[0]["FaDingDBR"].ToString();
+                    excelWorkSheet.Cells[1, 10] = ds.Tables[0].Rows[0]["FaDingDBRQZ"].ToString();
                     if (PublicFunction.NullToString(ds.Tables[0].Rows[0]["FaDingDBRQZRQ"]) != "")
                     {
-                        excelWorkSheet.Cells[1, 11] = Convert.ToDateTime(ds.Tables[0].Rows[0]["FaDingDBRQZRQ"].ToString()).ToString("yyyy-MM-dd hh:mm:ss");
+                        excelWorkSheet.Cells[1, 11] = Convert.ToDateTime(ds.Tables[0].Rows[0]["FaDingDBRQZRQ"].ToString()).ToString("yyyy-MM-dd HH:mm:ss");
                     }
                     excelWorkSheet.Cells[1, 12] = ds.Tables[0].Rows[0]["ZuZhiJGDM"].ToString();
                     excelWorkSheet.Cells[1, 13] = ds.Tables[0].Rows[0]["ZongZiC"].ToString();
@@ -326,7 +326,7 @@ namespace BianGengSQ
                     // template value.
                     if (PublicFunction.NullToString(ds.Tables[0].Rows[i - 1]["BianGengSHJ"]) != "")
                     {
-                        excelWorkSheet1.Cells[i, 6] = Convert.ToDateTime(ds.Tables[0].Rows[i - 1]["BianGengSHJ"].ToString()).ToString("yyyy-MM-dd hh:mm:ss");
+                        excelWorkSheet1.Cells[i, 6] = Convert.ToDateTime(ds.Tables[0].Rows[i - 1]["BianGengSHJ"].ToString()).ToString("yyyy-MM-dd HH:mm:ss");
                     }
                 }
                 #endregion

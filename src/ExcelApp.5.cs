@@ -877,12 +877,11 @@ namespace BianGengSQ
                                 BGH = PublicFunction.NullToString(((object[,])aRange.Value2)[j, 5]);
                                 try
                                 {
-                                    // Column 6 is expected as an Excel serial date number.
-                                    // double.Parse uses the current culture, and
+                                    // Column 6 is an Excel serial date number or date text.
                                     // DateTime.ToString() writes culture-dependent date-and-time
                                     // text. A blank or unparsable cell falls back to today's date
                                     // as yyyy-MM-dd.
-                                    temptime = DateTime.FromOADate(double.Parse(PublicFunction.NullToString(((object[,])aRange.Value2)[j, 6])));
+                                    temptime = ((object[,])aRange.Value2)[j, 6] is double ? DateTime.FromOADate((double)((object[,])aRange.Value2)[j, 6]) : Convert.ToDateTime(PublicFunction.NullToString(((object[,])aRange.Value2)[j, 6]));
                                     BGSHJ = temptime.ToString();
                                 }
                                 catch
@@ -1567,10 +1566,10 @@ namespace BianGengSQ
                             WenJian = PublicFunction.NullToString(((object[,])aRange.Value2)[j, 7]);
                             try
                             {
-                                // Column 8 is read as an Excel serial date. A blank or unparsable
+                                // Column 8 is an Excel serial date or date text. A blank or unparsable
                                 // value falls back to today's date as yyyy-MM-dd, and a parsed one
                                 // is written as culture-dependent date-and-time text.
-                                temptime = DateTime.FromOADate(double.Parse(PublicFunction.NullToString(((object[,])aRange.Value2)[j, 8])));
+                                temptime = ((object[,])aRange.Value2)[j, 8] is double ? DateTime.FromOADate((double)((object[,])aRange.Value2)[j, 8]) : Convert.ToDateTime(PublicFunction.NullToString(((object[,])aRange.Value2)[j, 8]));
                                 NiTouYYSJ = temptime.ToString();
                             }
                             catch

@@ -77,20 +77,18 @@ namespace BianGengSQ
                     // on an empty string would throw and abort the whole export.
                     if(PublicFunction.NullToString(ds.Tables[0].Rows[0]["QiYeBLRYQZRQ"])!="")
                     {
-                    // The format uses "hh", a 12-hour clock without an AM/PM marker, so 14:05 is
-                    // written as 02:05:00.
-                    xSheet.Cells[1, 6] = Convert.ToDateTime(ds.Tables[0].Rows[0]["QiYeBLRYQZRQ"].ToString()).ToString("yyyy-MM-dd hh:mm:ss");
+                    xSheet.Cells[1, 6] = Convert.ToDateTime(ds.Tables[0].Rows[0]["QiYeBLRYQZRQ"].ToString()).ToString("yyyy-MM-dd HH:mm:ss");
                     }
                     if (PublicFunction.NullToString(ds.Tables[0].Rows[0]["TianBiaoRQ"]) != "")
                     {
-                        xSheet.Cells[1, 7] = Convert.ToDateTime(ds.Tables[0].Rows[0]["TianBiaoRQ"].ToString()).ToString("yyyy-MM-dd hh:mm:ss");
+                        xSheet.Cells[1, 7] = Convert.ToDateTime(ds.Tables[0].Rows[0]["TianBiaoRQ"].ToString()).ToString("yyyy-MM-dd HH:mm:ss");
                     }
                     xSheet.Cells[1, 8] = ds.Tables[0].Rows[0]["FaDingDBR"].ToString();
                     xSheet.Cells[1, 9] = ds.Tables[0].Rows[0]["FaRenSFZHM"].ToString();
                     xSheet.Cells[1, 10] = ds.Tables[0].Rows[0]["FaDingDBRQZ"].ToString();
                     if (PublicFunction.NullToString(ds.Tables[0].Rows[0]["FaDingDBRQZRQ"]) != "")
                     {
-                        xSheet.Cells[1, 11] = Convert.ToDateTime(ds.Tables[0].Rows[0]["FaDingDBRQZRQ"].ToString()).ToString("yyyy-MM-dd hh:mm:ss");
+                        xSheet.Cells[1, 11] = Convert.ToDateTime(ds.Tables[0].Rows[0]["FaDingDBRQZRQ"].ToString()).ToString("yyyy-MM-dd HH:mm:ss");
                     }
                     xSheet.Cells[1, 12] = ds.Tables[0].Rows[0]["ZuZhiJGDM"].ToString();
                     xSheet.Cells[1, 13] = ds.Tables[0].Rows[0]["ZongZiC"].ToString();
@@ -109,7 +107,7 @@ namespace BianGengSQ
                     xSheet.Cells[1, 26] = ds.Tables[0].Rows[0]["ShiFouFRQY"].ToString();
                     if (PublicFunction.NullToString(ds.Tables[0].Rows[0]["XiuGaiSJ"]) != "")
                     {
-                        xSheet.Cells[1, 27] = Convert.ToDateTime(ds.Tables[0].Rows[0]["XiuGaiSJ"].ToString()).ToString("yyyy-MM-dd hh:mm:ss");
+                        xSheet.Cells[1, 27] = Convert.ToDateTime(ds.Tables[0].Rows[0]["XiuGaiSJ"].ToString()).ToString("yyyy-MM-dd HH:mm:ss");
 
                     }
                     xSheet.Cells[1, 28] = ds.Tables[0].Rows[0]["ZhuShu"].ToString();
@@ -225,7 +223,7 @@ namespace BianGengSQ
                         // date is skipped here instead of failing in Convert.
                         if(PublicFunction.NullToString(dr["TouChanRQ"].ToString())!="")
                         {
-                        xSheetXiangMuZKJZQK.Cells[i, 8] = Convert.ToDateTime(dr["TouChanRQ"]).ToString("yyyy-MM-dd hh:mm:ss");
+                        xSheetXiangMuZKJZQK.Cells[i, 8] = Convert.ToDateTime(dr["TouChanRQ"]).ToString("yyyy-MM-dd HH:mm:ss");
                         }
                         xSheetXiangMuZKJZQK.Cells[i, 9] = dr["SheJiSM"].ToString();
                         xSheetXiangMuZKJZQK.Cells[i, 10] = dr["DiaoDuGX"].ToString();
@@ -267,7 +265,7 @@ namespace BianGengSQ
                             xSheetshudianxmqk.Cells[i, 7] = dr["JunGongYSDW"].ToString();
                             if (PublicFunction.NullToString(dr["TouChanSJ"]) != "")
                             {
-                                xSheetshudianxmqk.Cells[i, 8] = Convert.ToDateTime(dr["TouChanSJ"].ToString()).ToString("yyyy-MM-dd hh:mm:ss");
+                                xSheetshudianxmqk.Cells[i, 8] = Convert.ToDateTime(dr["TouChanSJ"].ToString()).ToString("yyyy-MM-dd HH:mm:ss");
                             }
                             xSheetshudianxmqk.Cells[i, 9] = dr["ChanQuanDW"].ToString();
                             xSheetshudianxmqk.Cells[i, 10] = dr["ShenQingXXBH"].ToString();
@@ -322,7 +320,7 @@ namespace BianGengSQ
                             s_gdyyqjfzjg.Cells[i, 5] = dr["ShenQingXXBH"].ToString();
                             if (PublicFunction.NullToString(dr["FaZhengSJ"].ToString()) != "")
                             {
-                                s_gdyyqjfzjg.Cells[i, 6] = Convert.ToDateTime(dr["FaZhengSJ"].ToString()).ToString("yyyy-MM-dd hh:mm:ss");
+                                s_gdyyqjfzjg.Cells[i, 6] = Convert.ToDateTime(dr["FaZhengSJ"].ToString()).ToString("yyyy-MM-dd HH:mm:ss");
                             }
                         }
 

@@ -1685,9 +1685,7 @@ namespace BianGengSQ
                         }
                         else
                         {
-                            // Shown only when QiYeBLRYQZRQ has a value, but the date written is
-                            // taken from TianBiaoRQ. That column must also convert to a DateTime.
-                            tablestr = tablestr.Replace("@q4:blrq", Convert.ToDateTime(ds.Tables[0].Rows[0]["TianBiaoRQ"]).ToString("yyyy-MM-dd"));
+                            tablestr = tablestr.Replace("@q4:blrq", Convert.ToDateTime(ds.Tables[0].Rows[0]["QiYeBLRYQZRQ"]).ToString("yyyy-MM-dd"));
                         }
                     }
                     else

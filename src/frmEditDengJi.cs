@@ -256,10 +256,10 @@ namespace BianGengSQ
                             SqlStr = "Insert into BG_BianGengFJ(BianHao,BianGengSQXXBH,FuJianLJ)values('" + FJBianHao + "','" + EditBianHao + "','" + SqlText(FileName) + "')";
                             cs.ExecNoQuery(SqlStr);
                         }
-                        // A ':' means the box holds a full local path the user just picked, so the
-                        // file is copied. A bare file name means it was loaded from the stored
+                        // A rooted path is a full local path the user just picked, so the file is
+                        // copied. A bare file name means it was loaded from the stored
                         // attachment and is already in place.
-                        if (txtFuJian.Text.IndexOf(':') > 0)
+                        if (Path.IsPathRooted(txtFuJian.Text))
                             PublicFunction.CopyFile(txtFuJian.Text.Trim(), frmMain.ProgramPath + "\\" + FileName, true);
                     }
                     else
@@ -267,7 +267,7 @@ namespace BianGengSQ
                         // An empty box means the attachment was removed, so its row is deleted.
                         SqlStr = "Delete from BG_BianGengFJ where BianGengSQXXBH ='" + EditBianHao + "'";
                         cs.ExecNoQuery(SqlStr);
-                        String FileDir = "upload\\" + EditBianHao + "\\BG_BianGengFJ\\" + PublicFunction.GetFileName(txtFuJian.Text.Trim());
+                        String FileDir = frmMain.ProgramPath + "\\upload\\" + EditBianHao + "\\BG_BianGengFJ\\" + PublicFunction.GetFileName(txtFuJian.Text.Trim());
                         if (Directory.Exists(FileDir))
                             Directory.Delete(FileDir,true);
                     }
@@ -376,7 +376,7 @@ namespace BianGengSQ
             ds = cs.GetDataSet(SqlStr);
             if (ds.Tables[0].Rows.Count > 0)
             {
-                // Only the file name is shown, with no drive or ':', which is what the other
+                // Only the file name is shown, with no drive or folder, which is what the other
                 // attachment handlers use to tell a stored file from a newly picked one.
                 txtFuJian.Text = PublicFunction.GetFileName(ds.Tables[0].Rows[0]["FuJianLJ"].ToString());
             }
@@ -712,9 +712,8 @@ namespace BianGengSQ
             //变更事项
             for (int i = 0; i < gvBianGengSX.Rows.Count; i++)
             {
-                // Hidden rows are still checked here, because the test is on the grid's Visible,
-                // not the row's.
-                if (!gvBianGengSX.Rows[i].IsNewRow && gvBianGengSX.Visible)
+                // Hidden rows are deleted rows, which SaveDate skips, so they are not checked.
+                if (!gvBianGengSX.Rows[i].IsNewRow && gvBianGengSX.Rows[i].Visible)
                 {
                     if (!PublicFunction.ProofTextLeng(PublicFunction.NullToString(gvBianGengSX.Rows[i].Cells[1].Value), 0, 0, "变更事项"))
                     {
@@ -743,9 +742,9 @@ namespace BianGengSQ
             //机组事项
             for (int i = 0; i < gvJiZhuDJSXBG.Rows.Count; i++)
             {
-                if (!gvJiZhuDJSXBG.Rows[i].IsNewRow && gvJiZhuDJSXBG.Visible)
+                if (!gvJiZhuDJSXBG.Rows[i].IsNewRow && gvJiZhuDJSXBG.Rows[i].Visible)
                 {
-                    if (!PublicFunction.ProofTextLeng(PublicFunction.NullToString(gvJiZhuDJSXBG.Rows[i].Cells[1].Value), 20, 0, "机组编号"))
+                    if (!PublicFunction.ProofTextLeng(PublicFunction.NullToString(gvJiZhuDJSXBG.Rows[i].Cells[1].Value), 0, 20, "机组编号"))
                     {
                         gvJiZhuDJSXBG.CurrentCell = gvJiZhuDJSXBG.Rows[i].Cells[1];
                         return false;
@@ -847,7 +846,7 @@ namespace BianGengSQ
                 else
                 {
                     String FilePath = txtFuJian.Text.Trim();
-                    if (FilePath.IndexOf(':') < 0)
+                    if (!Path.IsPathRooted(FilePath))
                     {
                         FilePath = frmMain.ProgramPath + "\\upload\\" + EditBianHao + "\\BG_BianGengFJ\\" + FilePath;
                     }
@@ -899,15 +898,15 @@ namespace BianGengSQ
         }
 
         /// <summary>
-        /// The ':' test tells a freshly picked full path from a stored file name, which is then
-        /// resolved under the record's upload folder.
+        /// The rooted-path test tells a freshly picked full path from a stored file name, which is
+        /// then resolved under the record's upload folder.
         /// </summary>
         private void btnDaKaiFJ_Click(object sender, EventArgs e)
         {
             if (txtFuJian.Text.Trim() != "")
             {
                 string filePath = "";
-                if (txtFuJian.Text.IndexOf(':') > 0)
+                if (Path.IsPathRooted(txtFuJian.Text))
                 {
                     filePath = txtFuJian.Text;
                 }
@@ -945,7 +944,7 @@ namespace BianGengSQ
             if (txtFuJian.Text.Trim() != "")
             {
                 string filePath = "";
-                if (txtFuJian.Text.IndexOf(':') > 0)
+                if (Path.IsPathRooted(txtFuJian.Text))
                 {
                     filePath = txtFuJian.Text;
                 }

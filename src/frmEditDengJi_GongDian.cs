@@ -199,10 +199,10 @@ namespace BianGengSQ
                             connectionService.ExecNoQuery(QueryString);
                         }
 
-                        // A value with a colon, such as "C:\...", is a newly picked full path and
+                        // A rooted value, such as "C:\...", is a newly picked full path and
                         // needs copying. A bare file name came from FillData and already sits in
                         // the upload folder.
-                        if (txtFuJian.Text.IndexOf(":") > 0)
+                        if (Path.IsPathRooted(txtFuJian.Text))
                         {
                             PublicFunction.CopyFile(txtFuJian.Text.Trim(), frmMain.ProgramPath + "\\" + newFileName, true);
                         }
@@ -211,9 +211,8 @@ namespace BianGengSQ
                     {
                         QueryString = "Delete from SQ_ShenQingFJ where ShenQingXXBH ='" + EditBianHao + "'";
                         connectionService.ExecNoQuery(QueryString);
-                        // txtFuJian is empty here, so this path ends in the folder name. It is
-                        // also relative to the current working directory rather than ProgramPath.
-                        string newFileName1 = "upload\\" + EditBianHao + "\\BG_BianGengFJ\\" + PublicFunction.GetFileName(txtFuJian.Text.Trim());
+                        // txtFuJian is empty here, so this path ends in the folder name.
+                        string newFileName1 = frmMain.ProgramPath + "\\upload\\" + EditBianHao + "\\BG_BianGengFJ\\" + PublicFunction.GetFileName(txtFuJian.Text.Trim());
                         if (Directory.Exists(newFileName1))
                         {
                             Directory.Delete(newFileName1, true);
@@ -503,9 +502,9 @@ namespace BianGengSQ
             if (txtFuJian.Text.Trim() != "")
             {
                 string filepath;
-                // A colon after the first character marks an absolute path that has not been saved
+                // A rooted path is an absolute path that has not been saved
                 // yet. Otherwise the name is resolved inside the record's upload folder.
-                if (txtFuJian.Text.IndexOf(":") > 0)
+                if (Path.IsPathRooted(txtFuJian.Text))
                 {
                     filepath = txtFuJian.Text;
                 }
@@ -539,7 +538,7 @@ namespace BianGengSQ
             if (txtFuJian.Text.Trim() != "")
             {
                 string filepath;
-                if (txtFuJian.Text.IndexOf(":") > 0)
+                if (Path.IsPathRooted(txtFuJian.Text))
                 {
                     filepath = txtFuJian.Text;
                 }
@@ -640,9 +639,8 @@ namespace BianGengSQ
             }
             for (int i = 0; i < this.gvBianGengSX.Rows.Count; i++)
             {
-                // This tests the grid's Visible, not the row's, so hidden rows are still checked
-                // here even though SaveDate skips them.
-                if (!gvBianGengSX.Rows[i].IsNewRow && gvBianGengSX.Visible)
+                // Hidden rows are deleted rows, which SaveDate skips, so they are not checked.
+                if (!gvBianGengSX.Rows[i].IsNewRow && gvBianGengSX.Rows[i].Visible)
                 {
                     // The bounds 0, 0 are passed to the same helper as the other fields. How they
                     // are read depends on ProofTextLeng.
@@ -683,9 +681,9 @@ namespace BianGengSQ
                 else
                 {
                     string filepath = txtFuJian.Text.Trim();
-                    // This uses the same colon rule as the open and export handlers. A bare name
-                    // is looked up in this record's upload folder.
-                    if (filepath.IndexOf(":") < 0)
+                    // This uses the same rooted-path rule as the open and export handlers. A bare
+                    // name is looked up in this record's upload folder.
+                    if (!Path.IsPathRooted(filepath))
                     {
                         filepath = frmMain.ProgramPath + "\\upload\\" + this.EditBianHao + "\\BG_BianGengFJ\\" + filepath;
                     }

@@ -235,7 +235,7 @@ namespace BianGengSQ
                         // The file is copied only when the box holds a full local path. A bare
                         // name means the file is already in the upload folder from an earlier
                         // save.
-                        if (txtFuJian.Text.IndexOf(':') > 0)
+                        if (Path.IsPathRooted(txtFuJian.Text))
                             PublicFunction.CopyFile(this.txtFuJian.Text.Trim(), frmMain.ProgramPath + "\\" + sFuJianLJ, true);
                     }
                     else
@@ -244,7 +244,7 @@ namespace BianGengSQ
                         // for this request.
                         sSQL = "Delete from SQ_ShenQingFJ where ShenQingXXBH ='" + this.EditBianHao + "'";
                         MyJiChu.ExecNoQuery(sSQL);
-                        string sFuJianLJ = "upload\\" + this.EditBianHao + "\\BG_BianGengFJ\\" + PublicFunction.GetFileName(txtFuJian.Text.Trim());
+                        string sFuJianLJ = frmMain.ProgramPath + "\\upload\\" + this.EditBianHao + "\\BG_BianGengFJ\\" + PublicFunction.GetFileName(txtFuJian.Text.Trim());
                         if (Directory.Exists(sFuJianLJ) == true)
                         {
                             Directory.Delete(sFuJianLJ, true);
@@ -615,9 +615,9 @@ namespace BianGengSQ
             if (txtFuJian.Text.Trim() != "")
             {
                 string sFuJianLJ = "";
-                // A colon means the attachment has not been saved yet and still points to the
-                // original file. Otherwise it is looked up in the upload folder.
-                if (txtFuJian.Text.IndexOf(':') > 0)
+                // A rooted path means the attachment has not been saved yet and still points to
+                // the original file. Otherwise it is looked up in the upload folder.
+                if (Path.IsPathRooted(txtFuJian.Text))
                 {
                     sFuJianLJ = txtFuJian.Text;
                 }
@@ -662,7 +662,7 @@ namespace BianGengSQ
             if (this.txtFuJian.Text.Trim() != "")
             {
                 string sFuJianLJ = "";
-                if (this.txtFuJian.Text.IndexOf(':') > 0)
+                if (Path.IsPathRooted(this.txtFuJian.Text))
                 {
                     sFuJianLJ = this.txtFuJian.Text;
                 }
@@ -775,7 +775,7 @@ namespace BianGengSQ
             // change item, 2 before value, 3 after value, 4 change date.
             for (int i = 0; i < gvBianGengSX.Rows.Count; i++)
             {
-                if (gvBianGengSX.Rows[i].IsNewRow == false && gvBianGengSX.Visible == true)
+                if (gvBianGengSX.Rows[i].IsNewRow == false && gvBianGengSX.Rows[i].Visible == true)
                 {
 
 
@@ -826,9 +826,9 @@ namespace BianGengSQ
                 else
                 { 
                     string sFuJianLJ = txtFuJian.Text.Trim();
-                    // A colon marks a full path picked with the file dialog. Without one, the text
+                    // A rooted path is a full path picked with the file dialog. Otherwise the text
                     // is the bare name FillData put back from the stored path.
-                    if (sFuJianLJ.IndexOf(':') < 0)
+                    if (!Path.IsPathRooted(sFuJianLJ))
                     {
                         sFuJianLJ = frmMain.ProgramPath + "\\upload\\" + this.EditBianHao + "\\BG_BianGengFJ\\" + sFuJianLJ;
                     }

@@ -27,7 +27,7 @@ namespace BianGengSQ
         public void FillGrid()
         {
             ConnectionService cs = new ConnectionService();
-            DataSet ds = cs.GetDataSet("select BianHao,QiYeMC,XuKeLB,BianGengLX,TianBiaoRQ from BG_BianGengSQJBXX order by BianHao");
+            DataSet ds = cs.GetDataSet("select BianHao,ShenQingRMC,QiYeMC,XuKeLB,BianGengLX,TianBiaoRQ from BG_BianGengSQJBXX order by BianHao");
             gvList.Rows.Clear();
             if (ds == null)
             {
@@ -37,7 +37,90 @@ namespace BianGengSQ
             {
                 string XuKeLB = dr["XuKeLB"].ToString();
                 string BianGengLX = dr["BianGengLX"].ToString();
-                gvList.Rows.Add(dr["BianHao"].ToString(), dr["QiYeMC"].ToString(), GetXuKeLBMC(XuKeLB), GetBianGengLXMC(BianGengLX), dr["TianBiaoRQ"].ToString(), XuKeLB, BianGengLX);
+                // 报备只填了 QiYeMC
+                string ShenQingRMC = dr["ShenQingRMC"].ToString() != "" ? dr["ShenQingRMC"].ToString() : dr["QiYeMC"].ToString();
+                gvList.Rows.Add(dr["BianHao"].ToString(), ShenQingRMC, GetXuKeLBMC(XuKeLB), GetBianGengLXMC(BianGengLX), dr["TianBiaoRQ"].ToString(), XuKeLB, BianGengLX);
+            }
+        }
+
+        private void btnNew_Click(object sender, EventArgs e)
+        {
+            new frmSelectType().Show();
+        }
+
+        /// <summary>
+        /// 登记事项变更和许可事项变更的申请打开原来的窗体修改
+        /// </summary>
+        private void btnEdit_Click(object sender, EventArgs e)
+        {
+            if (gvList.CurrentRow == null)
+            {
+                MessageBox.Show("请选择要修改的申请！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+            DataGridViewRow row = gvList.CurrentRow;
+            string BianHao = row.Cells["colBianHao"].Value.ToString();
+            string XuKeLB = row.Cells["colXuKeLBDM"].Value.ToString();
+            string BianGengLX = row.Cells["colBianGengLXDM"].Value.ToString();
+            if (BianGengLX == "1")
+            {
+                if (XuKeLB == "2")
+                {
+                    frmEditDengJi_ShuDian frm = new frmEditDengJi_ShuDian();
+                    frm.frmState = 1;
+                    frm.EditBianHao = BianHao;
+                    frm.Show();
+                }
+                else if (XuKeLB == "3")
+                {
+                    frmEditDengJi_GongDian frm = new frmEditDengJi_GongDian();
+                    frm.frmState = 1;
+                    frm.EditBianHao = BianHao;
+                    frm.Show();
+                }
+                else
+                {
+                    frmEditDengJi frm = new frmEditDengJi();
+                    frm.frmState = 1;
+                    frm.EditBianHao = BianHao;
+                    frm.Show();
+                }
+            }
+            else if (BianGengLX == "2")
+            {
+                if (XuKeLB == "2")
+                {
+                    frmEditXuKe_ShuDian frm = new frmEditXuKe_ShuDian();
+                    frm.frmState = 1;
+                    frm.EditXKBH = BianHao;
+                    frm.Show();
+                }
+                else if (XuKeLB == "3")
+                {
+                    frmEditXuKe_GongDian frm = new frmEditXuKe_GongDian();
+                    frm.frmState = 1;
+                    frm.EditXKBH = BianHao;
+                    frm.Show();
+                }
+                else
+                {
+                    frmEditXuKe frm = new frmEditXuKe();
+                    frm.frmState = 1;
+                    frm.EditBGBH = BianHao;
+                    frm.Show();
+                }
+            }
+            else
+            {
+                MessageBox.Show("新申请和报备不能修改！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+        }
+
+        private void gvList_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex >= 0)
+            {
+                btnEdit_Click(sender, e);
             }
         }
 
@@ -73,7 +156,7 @@ namespace BianGengSQ
             string BianGengLX = row.Cells["colBianGengLXDM"].Value.ToString();
             SaveFileDialog dlg = new SaveFileDialog();
             dlg.Filter = "Word 文件(*.doc)|*.doc";
-            dlg.FileName = row.Cells["colQiYeMC"].Value.ToString() + row.Cells["colBianGengLX"].Value.ToString() + ".doc";
+            dlg.FileName = row.Cells["colShenQingRMC"].Value.ToString() + row.Cells["colBianGengLX"].Value.ToString() + ".doc";
             if (dlg.ShowDialog() != DialogResult.OK)
             {
                 return;
@@ -102,6 +185,70 @@ namespace BianGengSQ
                 default:
                     return pf.DaoChuBaoBeiWord(BianHao, SavePath);
             }
+        }
+
+        private void btnImport_Click(object sender, EventArgs e)
+        {
+            OpenFileDialog dlg = new OpenFileDialog();
+            dlg.Filter = "zip文件(*.zip)|*.zip";
+            if (dlg.ShowDialog() != DialogResult.OK)
+            {
+                return;
+            }
+            string msg = "";
+            new ExcelApp().InportExcel(dlg.FileName, ref msg);
+            FillGrid();
+            if (msg != "")
+            {
+                MessageBox.Show(msg, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+        }
+
+        /// <summary>
+        /// 新申请和报备导出数据包；登记事项变更和许可事项变更在各自的窗体中导出
+        /// </summary>
+        private void btnDaoChu_Click(object sender, EventArgs e)
+        {
+            if (gvList.CurrentRow == null)
+            {
+                MessageBox.Show("请选择要导出的申请！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+            DataGridViewRow row = gvList.CurrentRow;
+            string BianGengLX = row.Cells["colBianGengLXDM"].Value.ToString();
+            if (BianGengLX != "0" && BianGengLX != "3")
+            {
+                MessageBox.Show("请在修改窗体中导出变更申请的数据！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+            SaveFileDialog dlg = new SaveFileDialog();
+            dlg.Filter = "zip 文件(*.zip)|*.zip";
+            dlg.FileName = row.Cells["colShenQingRMC"].Value.ToString() + DateTime.Now.ToString("yyyyMMddHHmm") + ".zip";
+            if (dlg.ShowDialog() != DialogResult.OK)
+            {
+                return;
+            }
+            DaoChuShuJu(row.Cells["colBianHao"].Value.ToString(), row.Cells["colXuKeLBDM"].Value.ToString(), BianGengLX, dlg.FileName);
+            MessageBox.Show("导出成功！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        /// <summary>
+        /// 数据写入 upload\编号\导出数据模板.xls，再把这个文件夹压缩成数据包
+        /// </summary>
+        public void DaoChuShuJu(string BianHao, string XuKeLB, string BianGengLX, string ZipFile)
+        {
+            ExcelApp excel = new ExcelApp();
+            string SaveAsPath = ProgramPath + "\\upload\\" + BianHao + "\\导出数据模板.xls";
+            if (BianGengLX == "3")
+            {
+                excel.ExportToExcel_BaoBei(SaveAsPath, BianHao);
+            }
+            else
+            {
+                excel.NewApplyExportToExcel(Convert.ToInt32(XuKeLB), SaveAsPath, BianHao);
+            }
+            ZipClass zip = new ZipClass();
+            zip.ZipFileMainEx(new string[] { ProgramPath + "\\upload\\" + BianHao, ZipFile });
         }
 
         private string GetXuKeLBMC(string XuKeLB)

@@ -61,10 +61,10 @@ namespace BianGengSQ
                         ItemN.JiZhuLX = PublicFunction.NullToString(gvItemSub.Rows[i.Index].Cells[4].Value);
                         // When the capacity is not a number, it is stored as 0, so a blank cell
                         // and a real zero cannot be told apart afterwards.
-                        if (PublicFunction.ProofIsDouble(PublicFunction.NullToString(gvItemSub.Rows[i.Index].Cells[5].Value)))
+                        if (PublicFunction.ProofIsDouble(PublicFunction.ToDBC(PublicFunction.NullToString(gvItemSub.Rows[i.Index].Cells[5].Value))))
                         {
-                            // ToDBC runs only on the parse and not on the check before it; the
-                            // check has to accept the same text the conversion will see.
+                            // ToDBC runs on the check as well as on the parse, so full-width
+                            // digits are read as their number.
                             ItemN.JiZhuRL = Convert.ToDouble(PublicFunction.ToDBC(PublicFunction.NullToString(gvItemSub.Rows[i.Index].Cells[5].Value)));
                         }
                         else
@@ -463,6 +463,10 @@ namespace BianGengSQ
                 gvJiZhuColumnNameH, 
                 gvJiZhuColumnNameI,
                 gvJiZhuColumnNameJ});
+            // The unit grid starts with one empty row, and the new-row placeholder comes on top of
+            // it, since AllowUserToAddRows is left at its default. The row is added before the grid
+            // is shown, so the grid does not open on the placeholder and commit it as a second row.
+            dgNewJiZhu.Rows.Add();
             dgNewJiZhu.BackgroundColor = System.Drawing.SystemColors.ActiveCaptionText;
             dgNewJiZhu.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle21;
             dgNewJiZhu.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
@@ -483,9 +487,6 @@ namespace BianGengSQ
             dgNewJiZhu.RowsRemoved += new DataGridViewRowsRemovedEventHandler(gvJiZhuQK_RowsRemoved);
             dgNewJiZhu.RightToLeft = RightToLeft.No;
             gvParent.Controls.Add(dgNewJiZhu);
-            // The unit grid starts with one empty row, and the new-row placeholder comes on top of
-            // it, since AllowUserToAddRows is left at its default.
-            dgNewJiZhu.Rows.Add();
             dgNewJiZhu.Left = 0;
             dgNewJiZhu.Width = 743;
 
@@ -749,6 +750,8 @@ namespace BianGengSQ
                         gvItemSub.Rows[indexS].Cells[9].Value = ItemN.DianLiSC;
                     }
                 }
+                // The grid edits its current cell on entry; the edit takes the value set above.
+                gvItemSub.RefreshEdit();
                 SetGridHeight(gvItemSub, 1);
             }
             // IsRefresh goes back to true only after every grid is filled, so handlers that check

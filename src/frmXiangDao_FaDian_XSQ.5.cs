@@ -118,11 +118,11 @@ namespace BianGengSQ
                  ToSqlText(ShenQingBH) + "','01','" +
                  ToSqlText(third_txtXingMing.Text.Trim()) + "','" +
                  ToSqlText(third_txtShengFenZH.Text.Trim()) + "','" +
-                 NanNv + " ','" +
+                 NanNv + "','" +
                  ToSqlText(third_txtXuLi.Text.Trim()) + "','" +
                  ToSqlText(third_txtZhuanYe.Text.Trim()) + "'," +
                  GongZuoNX.ToString() + ",'" +
-                 ToSqlText(third_txtZhengShuMC.Text.Trim()) + " ','" +
+                 ToSqlText(third_txtZhengShuMC.Text.Trim()) + "','" +
                  ToSqlText(third_txtZhengShuBH.Text.Trim()) + "','" +
                  ToSqlText(third_txtFaZhengJG.Text.Trim()) + "')";
             // The person row has to exist before the loop below, because each work-history row
@@ -162,11 +162,11 @@ namespace BianGengSQ
                      ToSqlText(ShenQingBH) + "','02','" +
                      ToSqlText(fourth_txtXingMing.Text.Trim()) + "','" +
                      ToSqlText(fourth_txtShengFenZHM.Text.Trim()) + "','" +
-                     NanNv + " ','" +
+                     NanNv + "','" +
                      ToSqlText(fourth_txtXuLi.Text.Trim()) + "','" +
                      ToSqlText(fourth_txtZhuanYe.Text.Trim()) + "'," +
                      GongZuoNX.ToString() + ",'" +
-                     ToSqlText(fourth_txtZhengShuMC.Text.Trim()) + " ','" +
+                     ToSqlText(fourth_txtZhengShuMC.Text.Trim()) + "','" +
                      ToSqlText(fourth_txtZhengShuBH.Text.Trim()) + "','" +
                      ToSqlText(fourth_txtFaZhengJG.Text.Trim()) + "')";
             db.ExecNoQuery(strSql);
@@ -197,11 +197,11 @@ namespace BianGengSQ
                  ToSqlText(ShenQingBH) + "','03','" +
                  ToSqlText(fivth_txtXingMing.Text.Trim()) + "','" +
                  ToSqlText(fivth_txtShengFenZHM.Text.Trim()) + "','" +
-                 NanNv + " ','" +
+                 NanNv + "','" +
                  ToSqlText(fivth_txtXueLi.Text.Trim()) + "','" +
                  ToSqlText(fivth_txtZhuanYe.Text.Trim()) + "'," +
                  GongZuoNX.ToString() + ",'" +
-                 ToSqlText(fivth_txtZhengShuMC.Text.Trim()) + " ','" +
+                 ToSqlText(fivth_txtZhengShuMC.Text.Trim()) + "','" +
                  ToSqlText(fivth_ZhengShuBH.Text.Trim()) + "','" +
                  ToSqlText(fivth_txtFaZhengJG.Text.Trim()) + "')";
             db.ExecNoQuery(strSql);
@@ -232,11 +232,11 @@ namespace BianGengSQ
                  ToSqlText(ShenQingBH) + "','04','" +
                  ToSqlText(sixth_txtXingMing.Text.Trim()) + "','" +
                  ToSqlText(sixth_txtShengFenZHM.Text.Trim()) + "','" +
-                 NanNv + " ','" +
+                 NanNv + "','" +
                  ToSqlText(sixth_txtXueLi.Text.Trim()) + "','" +
                  ToSqlText(sixth_txtZhuanYe.Text.Trim()) + "'," +
                  GongZuoNX.ToString() + ",'" +
-                 ToSqlText(sixth_txtZhengShuMC.Text.Trim()) + " ','" +
+                 ToSqlText(sixth_txtZhengShuMC.Text.Trim()) + "','" +
                  ToSqlText(sixth_txtZhengShuBH.Text.Trim()) + "','" +
                  ToSqlText(sixth_txtFaZhengJG.Text.Trim()) + "')";
             db.ExecNoQuery(strSql);

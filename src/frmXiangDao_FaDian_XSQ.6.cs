@@ -467,7 +467,7 @@ namespace BianGengSQ
                     // database rows.
                     if (istX.XiangMuMC != "")
                     {
-                        QYRGZJLBH = PublicFunction.GetBianHao("BG_JiZuXJGJ", "XJGJ");
+                        QYRGZJLBH = PublicFunction.GetBianHao("SQ_YunYingFDXMQK", "SJ");
                         // The project is tied to this application through ShenQingXXBH = EditSQBH.
                         // The column order here puts XiangMuSHBM before HuanJingSHBM, matching the
                         // column list order.
@@ -553,11 +553,10 @@ namespace BianGengSQ
 
                 }
 
-                // A ':' after the first character means the box holds a full local path, such as
-                // C:\docs\a.pdf, that the user has just chosen, so the file is copied into the
-                // program folder. A relative path that is already stored has no ':' and is not
-                // copied again.
-                if (eighth_txtFuJian1.Text.IndexOf(':') > 0)
+                // A rooted path, such as C:\docs\a.pdf, means the box holds a full local path that
+                // the user has just chosen, so the file is copied into the program folder. A bare
+                // file name that is already stored is not copied again.
+                if (Path.IsPathRooted(eighth_txtFuJian1.Text.Trim()))
                 {
                     PublicFunction.CopyFile(eighth_txtFuJian1.Text.Trim(), frmMain.ProgramPath + "\\" + FuJianMC, true);
                 }
@@ -606,7 +605,7 @@ namespace BianGengSQ
                 }
 
                 // The file is copied only when a new full path has been chosen.
-                if (eighth_txtFuJian2.Text.IndexOf(':') > 0)
+                if (Path.IsPathRooted(eighth_txtFuJian2.Text.Trim()))
                 {
                     PublicFunction.CopyFile(eighth_txtFuJian2.Text.Trim(), frmMain.ProgramPath + "\\" + FuJianMC, true);
                 }
@@ -652,7 +651,7 @@ namespace BianGengSQ
                 }
 
                 // The file is copied only when a new full path has been chosen.
-                if (eighth_txtFuJian3.Text.IndexOf(':') > 0)
+                if (Path.IsPathRooted(eighth_txtFuJian3.Text.Trim()))
                 {
                     PublicFunction.CopyFile(eighth_txtFuJian3.Text.Trim(), frmMain.ProgramPath + "\\" + FuJianMC, true);
                 }
@@ -697,7 +696,7 @@ namespace BianGengSQ
                 }
 
                 // The file is copied only when a new full path has been chosen.
-                if (eighth_txtFuJian4.Text.IndexOf(':') > 0)
+                if (Path.IsPathRooted(eighth_txtFuJian4.Text.Trim()))
                 {
                     PublicFunction.CopyFile(eighth_txtFuJian4.Text.Trim(), frmMain.ProgramPath + "\\" + FuJianMC, true);
                 }
@@ -743,7 +742,7 @@ namespace BianGengSQ
                 }
 
                 // The file is copied only when a new full path has been chosen.
-                if (eighth_txtFuJian5.Text.IndexOf(':') > 0)
+                if (Path.IsPathRooted(eighth_txtFuJian5.Text.Trim()))
                 {
                     PublicFunction.CopyFile(eighth_txtFuJian5.Text.Trim(),frmMain.ProgramPath + "\\"+ FuJianMC, true);
                 }
@@ -788,7 +787,7 @@ namespace BianGengSQ
                 }
 
                 // The file is copied only when a new full path has been chosen.
-                if (eighth_txtFuJian6.Text.IndexOf(':') > 0)
+                if (Path.IsPathRooted(eighth_txtFuJian6.Text.Trim()))
                 {
                     PublicFunction.CopyFile(eighth_txtFuJian6.Text.Trim(), frmMain.ProgramPath + "\\" + FuJianMC, true);
                 }
@@ -834,7 +833,7 @@ namespace BianGengSQ
                 }
 
                 // The file is copied only when a new full path has been chosen.
-                if (eighth_txtFuJian7.Text.IndexOf(':') > 0)
+                if (Path.IsPathRooted(eighth_txtFuJian7.Text.Trim()))
                 {
                     PublicFunction.CopyFile(eighth_txtFuJian7.Text.Trim(), frmMain.ProgramPath + "\\" + FuJianMC, true);
                 }
@@ -880,7 +879,7 @@ namespace BianGengSQ
                 }
 
                 // The file is copied only when a new full path has been chosen.
-                if (eighth_txtFuJian8.Text.IndexOf(':') > 0)
+                if (Path.IsPathRooted(eighth_txtFuJian8.Text.Trim()))
                 {
                     PublicFunction.CopyFile(eighth_txtFuJian8.Text.Trim(), frmMain.ProgramPath + "\\" + FuJianMC, true);
                 }
@@ -924,7 +923,7 @@ namespace BianGengSQ
                 }
 
                 // The file is copied only when a new full path has been chosen.
-                if (eighth_txtFuJian9.Text.IndexOf(':') > 0)
+                if (Path.IsPathRooted(eighth_txtFuJian9.Text.Trim()))
                 {
                     PublicFunction.CopyFile(eighth_txtFuJian9.Text.Trim(), frmMain.ProgramPath + "\\" + FuJianMC, true);
                 }

@@ -131,7 +131,7 @@ namespace BianGengSQ
                 int i = 0;
                 foreach (System.Data.DataRow Tdr in theDataSet.Tables[0].Rows)
                 {
-                    i = dr.Table.Rows.IndexOf(dr);
+                    i = Tdr.Table.Rows.IndexOf(Tdr);
                     third_gvGongZuoJL.Rows[i].Cells[0].Value = Tdr["BianHao"].ToString();
                     third_gvGongZuoJL.Rows[i].Cells[1].Value = Tdr["QiZhiSJ"].ToString();
                     third_gvGongZuoJL.Rows[i].Cells[2].Value = Tdr["GongZuoDW"].ToString();
@@ -173,7 +173,7 @@ namespace BianGengSQ
                 int i = 0;
                 foreach (System.Data.DataRow Tdr in theDataSet.Tables[0].Rows)
                 {
-                    i = dr.Table.Rows.IndexOf(dr);
+                    i = Tdr.Table.Rows.IndexOf(Tdr);
                     fourth_gvGongZuoJL.Rows[i].Cells[0].Value = Tdr["BianHao"].ToString();
                     fourth_gvGongZuoJL.Rows[i].Cells[1].Value = Tdr["QiZhiSJ"].ToString();
                     fourth_gvGongZuoJL.Rows[i].Cells[2].Value = Tdr["GongZuoDW"].ToString();
@@ -214,7 +214,7 @@ namespace BianGengSQ
                 int i = 0;
                 foreach (System.Data.DataRow Tdr in theDataSet.Tables[0].Rows)
                 {
-                    i = dr.Table.Rows.IndexOf(dr);
+                    i = Tdr.Table.Rows.IndexOf(Tdr);
                     fivth_gvGongZuoJL.Rows[i].Cells[0].Value = Tdr["BianHao"].ToString();
                     fivth_gvGongZuoJL.Rows[i].Cells[1].Value = Tdr["QiZhiSJ"].ToString();
                     fivth_gvGongZuoJL.Rows[i].Cells[2].Value = Tdr["GongZuoDW"].ToString();
@@ -255,7 +255,7 @@ namespace BianGengSQ
                 int i = 0;
                 foreach (System.Data.DataRow Tdr in theDataSet.Tables[0].Rows)
                 {
-                    i = dr.Table.Rows.IndexOf(dr);
+                    i = Tdr.Table.Rows.IndexOf(Tdr);
                     sixth_gvGongZuoJL.Rows[i].Cells[0].Value = Tdr["BianHao"].ToString();
                     sixth_gvGongZuoJL.Rows[i].Cells[1].Value = Tdr["QiZhiSJ"].ToString();
                     sixth_gvGongZuoJL.Rows[i].Cells[2].Value = Tdr["GongZuoDW"].ToString();

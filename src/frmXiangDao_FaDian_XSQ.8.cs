@@ -124,39 +124,39 @@ namespace BianGengSQ
 			// is deleted from disk.
 			switch (CName)
 			{
-				case "eighth_btnFuJianCS1":
+				case "eight_btnFuJianSC1":
 					eighth_txtFuJian1.Text = "";
 					eighth_txtYeShu1.Text = "";
 					break;
-				case "eighth_btnFuJianCS2":
+				case "eighth_btnFuJianSC2":
 					eighth_txtFuJian2.Text = "";
 					eighth_txtYeShu2.Text = "";
 					break;
-				case "eighth_btnFuJianCS3":
+				case "eighth_btnFuJianSC3":
 					eighth_txtFuJian3.Text = "";
 					eighth_txtYeShu3.Text = "";
 					break;
-				case "eighth_btnFuJianCS4":
+				case "eighth_btnFuJianSC4":
 					eighth_txtFuJian4.Text = "";
 					eighth_txtYeShu4.Text = "";
 					break;
-				case "eighth_btnFuJianCS5":
+				case "eighth_btnFuJianSC5":
 					eighth_txtFuJian5.Text = "";
 					eighth_txtYeShu5.Text = "";
 					break;
-				case "eighth_btnFuJianCS6":
+				case "eighth_btnFuJianSC6":
 					eighth_txtFuJian6.Text = "";
 					eighth_txtYeShu6.Text = "";
 					break;
-				case "eighth_btnFuJianCS7":
+				case "eighth_btnFuJianSC7":
 					eighth_txtFuJian7.Text = "";
 					eighth_txtYeShu7.Text = "";
 					break;
-				case "eighth_btnFuJianCS8":
+				case "eighth_btnFuJianSC8":
 					eighth_txtFuJian8.Text = "";
 					eighth_txtYeShu8.Text = "";
 					break;
-				case "eighth_btnFuJianCS9":
+				case "eighth_btnFuJianSC9":
 					eighth_txtFuJian9.Text = "";
 					eighth_txtYeShu9.Text = "";
 					break;
@@ -380,6 +380,8 @@ namespace BianGengSQ
 			{
 				components.Dispose();
 			}
+			// Disposing the unit grids removes their rows; no relayout is run for that.
+			IsRefresh = false;
 			base.Dispose(disposing);
 		}
     }

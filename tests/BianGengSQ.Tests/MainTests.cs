@@ -7,7 +7,7 @@ namespace BianGengSQ.Tests
     {
         private static void SaveApplication(TestEnv env, string BianHao, string XuKeLB, string BianGengLX)
         {
-            env.Exec("Insert Into BG_BianGengSQJBXX(BianHao,ShenQingRMC,QiYeMC,XuKeLB,BianGengLX,TianBiaoRQ) values('" + BianHao + "','张三','测试电力公司','" + XuKeLB + "','" + BianGengLX + "','2026-12-13')",
+            env.Exec("Insert Into BG_BianGengSQJBXX(BianHao,ShenQingRMC,QiYeMC,XuKeLB,BianGengLX,TianBiaoRQ) values('" + BianHao + "','测试电力公司','','" + XuKeLB + "','" + BianGengLX + "','2026-12-13')",
                 "Insert into BG_DengJiSXBGSQ(BianHao,BianGengSQXXBH,BianGengSXMC) values('D1','" + BianHao + "','1')");
         }
 

@@ -33,6 +33,8 @@ namespace BianGengSQ.Tests
                 }
             }
             frmMain.ProgramPath = Dir;
+            // Mono's file dialogs start on the desktop folder and refuse to open where it is missing.
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Desktop));
             Ui.Messages.Clear();
             Ui.Files.Clear();
             Ui.OnModal = null;
@@ -112,7 +114,9 @@ namespace BianGengSQ.Tests
         {
             try
             {
-                return obj.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(obj, args);
+                Type t = obj.GetType();
+                while (t.GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly) == null) t = t.BaseType;
+                return t.GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly).Invoke(obj, args);
             }
             catch (TargetInvocationException e)
             {
@@ -140,9 +144,10 @@ namespace BianGengSQ.Tests
 
         internal static void Answer(object sender, EventArgs e)
         {
-            foreach (Form f in OpenForms())
+            // Only the newest modal form takes input; the others wait behind it.
+            Form f = OpenForms().FindLast(x => x.Visible && x.Modal);
+            if (f != null)
             {
-                if (!f.Visible || !f.Modal) continue;
                 string type = f.GetType().Name;
                 if (type == "MessageBoxForm")
                 {

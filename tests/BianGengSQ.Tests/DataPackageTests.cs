@@ -1,0 +1,85 @@
+using System.IO;
+using System.Windows.Forms;
+using Xunit;
+
+namespace BianGengSQ.Tests
+{
+    public class DataPackageTests
+    {
+        private const string Main = "Insert into BG_BianGengSQJBXX(BianHao,ShenQingRMC,QiYeMC,XuKeZBH,QiYeBLRYQZ,QiYeBLRYQZRQ,TianBiaoRQ,FaDingDBR,FaRenSFZHM,FaDingDBRQZRQ,ZuZhiJGDM,ZongZiC,ZhiMuQCXYLNS,LianXiR,XuKeZSDFS,XuKeLB,BianGengLX) values(";
+
+        private static void SelectRow(frmMain main, string BianHao)
+        {
+            DataGridView gv = Ui.Get<DataGridView>(main, "gvList");
+            foreach (DataGridViewRow row in gv.Rows)
+            {
+                if (row.Cells[0].Value.ToString() == BianHao) gv.CurrentCell = row.Cells[0];
+            }
+        }
+
+        [Fact]
+        public void NewApplicationPackageImportsUnderANewNumber()
+        {
+            using (TestEnv env = new TestEnv())
+            {
+                env.Exec(Main + "'XSQ202612130000','甲','测试发电公司','1101','李四','2026-12-01','2026-12-02','王五','110101','2026-12-03','ZZ01','1000',3,'赵六',1,'1','0')",
+                    "Insert into SQ_QiYeFZRQK(BianHao,ShenQingXXBH,FuZhiRLB,XingMing,ShengFenZHM,XingBie,XueLi,ZhuanYe,GongZuoNX,ZhengShuMC,ZhengShuBH,FaZhengJG) values('R1','XSQ202612130000','01','王五','110101','男','本科','电气',10,'证','Z1','局')",
+                    "Insert into SQ_YunYingFDXMQK(BianHao,ShenQingXXBH,XiangMuMC,XiangMuJCLX,XiangMuSPHHZDW,HuanJingBHYDBM,JunGongYSDW) values('P1','XSQ202612130000','一号电厂','1','发改委','环保局','质监站')",
+                    "Insert into SQ_XiangMuZKJZQK(BianHao,XiangMuBH,JiZuMC,SuoZaiDCDZ,SuoYouR,JiZuLX,JiZuRL,TouChanRQ,SheJiSM,DiaoDuGX,SuoCanYDDLSC) values('J1','P1','1号机','某地','测试发电公司','1',600,'2020-01-01',30,'1','1')");
+                frmMain main = Ui.Show(new frmMain());
+                SelectRow(main, "XSQ202612130000");
+                string zip = Path.Combine(env.Dir, "包.zip");
+                Ui.Files.Enqueue(zip);
+                Ui.Click(main, "btnDaoChu");
+                Assert.Contains("导出成功！", Ui.Messages);
+
+                // The package's application comes in under a new number, in place of the one
+                // with the package's number.
+                Ui.Files.Enqueue(zip);
+                Ui.Click(main, "btnImport");
+                DataGridView gv = Ui.Get<DataGridView>(main, "gvList");
+                Assert.Equal(1, gv.Rows.Count);
+                string BianHao = gv.Rows[0].Cells[0].Value.ToString();
+                Assert.NotEqual("XSQ202612130000", BianHao);
+                Assert.Equal(1, env.Query("select * from BG_BianGengSQJBXX where QiYeMC='测试发电公司' and XuKeLB='1' and BianGengLX='0'").Rows.Count);
+                Assert.Equal(1, env.Query("select * from SQ_QiYeFZRQK where XingMing='王五' and ShenQingXXBH='" + BianHao + "'").Rows.Count);
+                Assert.Equal(1, env.Query("select * from SQ_XiangMuZKJZQK where JiZuMC='1号机' and JiZuRL=600 and XiangMuBH in (select BianHao from SQ_YunYingFDXMQK where XiangMuMC='一号电厂' and ShenQingXXBH='" + BianHao + "')").Rows.Count);
+            }
+        }
+
+        [Fact]
+        public void FilingPackageKeepsTheFacilitiesAndTheirDates()
+        {
+            using (TestEnv env = new TestEnv())
+            {
+                env.Exec(Main + "'BB202612130000','甲','测试输电公司','1102','李四','2026-12-01','2026-12-02','王五','110101','2026-12-03','ZZ01','1000',3,'赵六',1,'2','3')",
+                    "Insert into BG_BaoBeiCL(BianHao,BianGengSQXXBH,XuHao,SheShiMC,XingZhi,SheShiGM,WenJian,NiTouYYSJ,DiaoDuDW,ZhaoBiaoSJ,ShiGongDW,ShiFouHB) values('C1','BB202612130000','1','某某变电站','新建','220kV','批文1','2027-03-01','省调','2026-01-01','一公司','是')");
+                frmMain main = Ui.Show(new frmMain());
+                string zip = Path.Combine(env.Dir, "报备.zip");
+                main.DaoChuShuJu("BB202612130000", "2", "3", zip);
+                Ui.Files.Enqueue(zip);
+                Ui.Click(main, "btnImport");
+                Assert.Equal(1, env.Query("select * from BG_BianGengSQJBXX where QiYeMC='测试输电公司' and BianGengLX='3' and BianHao<>'BB202612130000'").Rows.Count);
+                Assert.Equal(1, env.Query("select * from BG_BaoBeiCL where SheShiMC='某某变电站' and SheShiGM='220kV' and NiTouYYSJ like '%2027%'").Rows.Count);
+            }
+        }
+
+        [Fact]
+        public void PackageWithoutTheWorkbookImportsNothing()
+        {
+            using (TestEnv env = new TestEnv())
+            {
+                string folder = Path.Combine(env.Dir, "空");
+                Directory.CreateDirectory(folder);
+                File.WriteAllText(Path.Combine(folder, "说明.txt"), "无数据");
+                string zip = Path.Combine(env.Dir, "空.zip");
+                new ZipClass().ZipFileMainEx(new[] { folder, zip });
+                frmMain main = Ui.Show(new frmMain());
+                Ui.Files.Enqueue(zip);
+                Ui.Click(main, "btnImport");
+                Assert.Contains("该文件中没有需要的excel文件！", Ui.Messages);
+                Assert.Equal(0, env.Query("select * from BG_BianGengSQJBXX").Rows.Count);
+            }
+        }
+    }
+}
