@@ -2538,7 +2538,7 @@ namespace BianGengSQ
             this.ninth_btnFuJianSC1.Name = "ninth_btnFuJianSC1";
             this.ninth_btnFuJianSC1.Size = new System.Drawing.Size(45, 23);
             this.ninth_btnFuJianSC1.TabIndex = 191;
-            this.ninth_btnFuJianSC1.Click += new System.EventHandler(this.ninth_btnFuJianSC1_Click);
+            this.ninth_btnFuJianSC1.Click += new System.EventHandler(this.btnFuJianSC_Click);
             this.ninth_btnFuJianSC1.Text = "删除";
             this.ninth_btnFuJianSC1.UseVisualStyleBackColor = true;
             // 
@@ -2600,7 +2600,7 @@ namespace BianGengSQ
             this.ninth_btnFuJianSC2.Name = "ninth_btnFuJianSC2";
             this.ninth_btnFuJianSC2.Size = new System.Drawing.Size(45, 23);
             this.ninth_btnFuJianSC2.TabIndex = 198;
-            this.ninth_btnFuJianSC2.Click += new System.EventHandler(this.ninth_btnFuJianSC1_Click);
+            this.ninth_btnFuJianSC2.Click += new System.EventHandler(this.btnFuJianSC_Click);
             this.ninth_btnFuJianSC2.Text = "删除";
             this.ninth_btnFuJianSC2.UseVisualStyleBackColor = true;
             // 
@@ -2662,7 +2662,7 @@ namespace BianGengSQ
             this.ninth_btnFuJianSC3.Name = "ninth_btnFuJianSC3";
             this.ninth_btnFuJianSC3.Size = new System.Drawing.Size(45, 23);
             this.ninth_btnFuJianSC3.TabIndex = 205;
-            this.ninth_btnFuJianSC3.Click += new System.EventHandler(this.ninth_btnFuJianSC1_Click);
+            this.ninth_btnFuJianSC3.Click += new System.EventHandler(this.btnFuJianSC_Click);
             this.ninth_btnFuJianSC3.Text = "删除";
             this.ninth_btnFuJianSC3.UseVisualStyleBackColor = true;
             // 
@@ -2724,7 +2724,7 @@ namespace BianGengSQ
             this.ninth_btnFuJianSC4.Name = "ninth_btnFuJianSC4";
             this.ninth_btnFuJianSC4.Size = new System.Drawing.Size(45, 23);
             this.ninth_btnFuJianSC4.TabIndex = 212;
-            this.ninth_btnFuJianSC4.Click += new System.EventHandler(this.ninth_btnFuJianSC1_Click);
+            this.ninth_btnFuJianSC4.Click += new System.EventHandler(this.btnFuJianSC_Click);
             this.ninth_btnFuJianSC4.Text = "删除";
             this.ninth_btnFuJianSC4.UseVisualStyleBackColor = true;
             // 
@@ -2786,7 +2786,7 @@ namespace BianGengSQ
             this.ninth_btnFuJianSC5.Name = "ninth_btnFuJianSC5";
             this.ninth_btnFuJianSC5.Size = new System.Drawing.Size(45, 23);
             this.ninth_btnFuJianSC5.TabIndex = 219;
-            this.ninth_btnFuJianSC5.Click += new System.EventHandler(this.ninth_btnFuJianSC1_Click);
+            this.ninth_btnFuJianSC5.Click += new System.EventHandler(this.btnFuJianSC_Click);
             this.ninth_btnFuJianSC5.Text = "删除";
             this.ninth_btnFuJianSC5.UseVisualStyleBackColor = true;
             // 
@@ -2848,7 +2848,7 @@ namespace BianGengSQ
             this.ninth_btnFuJianSC6.Name = "ninth_btnFuJianSC6";
             this.ninth_btnFuJianSC6.Size = new System.Drawing.Size(45, 23);
             this.ninth_btnFuJianSC6.TabIndex = 226;
-            this.ninth_btnFuJianSC6.Click += new System.EventHandler(this.ninth_btnFuJianSC1_Click);
+            this.ninth_btnFuJianSC6.Click += new System.EventHandler(this.btnFuJianSC_Click);
             this.ninth_btnFuJianSC6.Text = "删除";
             this.ninth_btnFuJianSC6.UseVisualStyleBackColor = true;
             // 
@@ -2910,7 +2910,7 @@ namespace BianGengSQ
             this.ninth_btnFuJianSC7.Name = "ninth_btnFuJianSC7";
             this.ninth_btnFuJianSC7.Size = new System.Drawing.Size(45, 23);
             this.ninth_btnFuJianSC7.TabIndex = 233;
-            this.ninth_btnFuJianSC7.Click += new System.EventHandler(this.ninth_btnFuJianSC1_Click);
+            this.ninth_btnFuJianSC7.Click += new System.EventHandler(this.btnFuJianSC_Click);
             this.ninth_btnFuJianSC7.Text = "删除";
             this.ninth_btnFuJianSC7.UseVisualStyleBackColor = true;
             // 
@@ -2972,7 +2972,7 @@ namespace BianGengSQ
             this.ninth_btnFuJianSC8.Name = "ninth_btnFuJianSC8";
             this.ninth_btnFuJianSC8.Size = new System.Drawing.Size(45, 23);
             this.ninth_btnFuJianSC8.TabIndex = 240;
-            this.ninth_btnFuJianSC8.Click += new System.EventHandler(this.ninth_btnFuJianSC1_Click);
+            this.ninth_btnFuJianSC8.Click += new System.EventHandler(this.btnFuJianSC_Click);
             this.ninth_btnFuJianSC8.Text = "删除";
             this.ninth_btnFuJianSC8.UseVisualStyleBackColor = true;
             // 
@@ -3034,7 +3034,7 @@ namespace BianGengSQ
             this.ninth_btnFuJianSC9.Name = "ninth_btnFuJianSC9";
             this.ninth_btnFuJianSC9.Size = new System.Drawing.Size(45, 23);
             this.ninth_btnFuJianSC9.TabIndex = 247;
-            this.ninth_btnFuJianSC9.Click += new System.EventHandler(this.ninth_btnFuJianSC1_Click);
+            this.ninth_btnFuJianSC9.Click += new System.EventHandler(this.btnFuJianSC_Click);
             this.ninth_btnFuJianSC9.Text = "删除";
             this.ninth_btnFuJianSC9.UseVisualStyleBackColor = true;
             // 
@@ -3096,7 +3096,7 @@ namespace BianGengSQ
             this.ninth_btnFuJianSC10.Name = "ninth_btnFuJianSC10";
             this.ninth_btnFuJianSC10.Size = new System.Drawing.Size(45, 23);
             this.ninth_btnFuJianSC10.TabIndex = 254;
-            this.ninth_btnFuJianSC10.Click += new System.EventHandler(this.ninth_btnFuJianSC1_Click);
+            this.ninth_btnFuJianSC10.Click += new System.EventHandler(this.btnFuJianSC_Click);
             this.ninth_btnFuJianSC10.Text = "删除";
             this.ninth_btnFuJianSC10.UseVisualStyleBackColor = true;
             // 
@@ -3154,8 +3154,8 @@ namespace BianGengSQ
             this.Name = "frmEditXSQ_GongDian";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "电力业务许可（供电类）新申请";
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmEditXSQ_GongDian_FormClosed);
-            this.Load += new System.EventHandler(this.frmEditXSQ_GongDian_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmEditXSQ_FormClosed);
+            this.Load += new System.EventHandler(this.frmEditXSQ_Load);
             this.tabControl1.ResumeLayout(false);
             this.tabJiBenXX.ResumeLayout(false);
             this.tabJiBenXX.PerformLayout();

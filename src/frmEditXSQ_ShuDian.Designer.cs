@@ -2334,7 +2334,7 @@ namespace BianGengSQ
             this.eighth_btnFuJianSC1.Name = "eighth_btnFuJianSC1";
             this.eighth_btnFuJianSC1.Size = new System.Drawing.Size(45, 23);
             this.eighth_btnFuJianSC1.TabIndex = 171;
-            this.eighth_btnFuJianSC1.Click += new System.EventHandler(this.eighth_btnFuJianSC1_Click);
+            this.eighth_btnFuJianSC1.Click += new System.EventHandler(this.btnFuJianSC_Click);
             this.eighth_btnFuJianSC1.Text = "删除";
             this.eighth_btnFuJianSC1.UseVisualStyleBackColor = true;
             // 
@@ -2396,7 +2396,7 @@ namespace BianGengSQ
             this.eighth_btnFuJianSC2.Name = "eighth_btnFuJianSC2";
             this.eighth_btnFuJianSC2.Size = new System.Drawing.Size(45, 23);
             this.eighth_btnFuJianSC2.TabIndex = 178;
-            this.eighth_btnFuJianSC2.Click += new System.EventHandler(this.eighth_btnFuJianSC1_Click);
+            this.eighth_btnFuJianSC2.Click += new System.EventHandler(this.btnFuJianSC_Click);
             this.eighth_btnFuJianSC2.Text = "删除";
             this.eighth_btnFuJianSC2.UseVisualStyleBackColor = true;
             // 
@@ -2458,7 +2458,7 @@ namespace BianGengSQ
             this.eighth_btnFuJianSC3.Name = "eighth_btnFuJianSC3";
             this.eighth_btnFuJianSC3.Size = new System.Drawing.Size(45, 23);
             this.eighth_btnFuJianSC3.TabIndex = 185;
-            this.eighth_btnFuJianSC3.Click += new System.EventHandler(this.eighth_btnFuJianSC1_Click);
+            this.eighth_btnFuJianSC3.Click += new System.EventHandler(this.btnFuJianSC_Click);
             this.eighth_btnFuJianSC3.Text = "删除";
             this.eighth_btnFuJianSC3.UseVisualStyleBackColor = true;
             // 
@@ -2520,7 +2520,7 @@ namespace BianGengSQ
             this.eighth_btnFuJianSC4.Name = "eighth_btnFuJianSC4";
             this.eighth_btnFuJianSC4.Size = new System.Drawing.Size(45, 23);
             this.eighth_btnFuJianSC4.TabIndex = 192;
-            this.eighth_btnFuJianSC4.Click += new System.EventHandler(this.eighth_btnFuJianSC1_Click);
+            this.eighth_btnFuJianSC4.Click += new System.EventHandler(this.btnFuJianSC_Click);
             this.eighth_btnFuJianSC4.Text = "删除";
             this.eighth_btnFuJianSC4.UseVisualStyleBackColor = true;
             // 
@@ -2582,7 +2582,7 @@ namespace BianGengSQ
             this.eighth_btnFuJianSC5.Name = "eighth_btnFuJianSC5";
             this.eighth_btnFuJianSC5.Size = new System.Drawing.Size(45, 23);
             this.eighth_btnFuJianSC5.TabIndex = 199;
-            this.eighth_btnFuJianSC5.Click += new System.EventHandler(this.eighth_btnFuJianSC1_Click);
+            this.eighth_btnFuJianSC5.Click += new System.EventHandler(this.btnFuJianSC_Click);
             this.eighth_btnFuJianSC5.Text = "删除";
             this.eighth_btnFuJianSC5.UseVisualStyleBackColor = true;
             // 
@@ -2644,7 +2644,7 @@ namespace BianGengSQ
             this.eighth_btnFuJianSC6.Name = "eighth_btnFuJianSC6";
             this.eighth_btnFuJianSC6.Size = new System.Drawing.Size(45, 23);
             this.eighth_btnFuJianSC6.TabIndex = 206;
-            this.eighth_btnFuJianSC6.Click += new System.EventHandler(this.eighth_btnFuJianSC1_Click);
+            this.eighth_btnFuJianSC6.Click += new System.EventHandler(this.btnFuJianSC_Click);
             this.eighth_btnFuJianSC6.Text = "删除";
             this.eighth_btnFuJianSC6.UseVisualStyleBackColor = true;
             // 
@@ -2706,7 +2706,7 @@ namespace BianGengSQ
             this.eighth_btnFuJianSC7.Name = "eighth_btnFuJianSC7";
             this.eighth_btnFuJianSC7.Size = new System.Drawing.Size(45, 23);
             this.eighth_btnFuJianSC7.TabIndex = 213;
-            this.eighth_btnFuJianSC7.Click += new System.EventHandler(this.eighth_btnFuJianSC1_Click);
+            this.eighth_btnFuJianSC7.Click += new System.EventHandler(this.btnFuJianSC_Click);
             this.eighth_btnFuJianSC7.Text = "删除";
             this.eighth_btnFuJianSC7.UseVisualStyleBackColor = true;
             // 
@@ -2768,7 +2768,7 @@ namespace BianGengSQ
             this.eighth_btnFuJianSC8.Name = "eighth_btnFuJianSC8";
             this.eighth_btnFuJianSC8.Size = new System.Drawing.Size(45, 23);
             this.eighth_btnFuJianSC8.TabIndex = 220;
-            this.eighth_btnFuJianSC8.Click += new System.EventHandler(this.eighth_btnFuJianSC1_Click);
+            this.eighth_btnFuJianSC8.Click += new System.EventHandler(this.btnFuJianSC_Click);
             this.eighth_btnFuJianSC8.Text = "删除";
             this.eighth_btnFuJianSC8.UseVisualStyleBackColor = true;
             // 
@@ -2830,7 +2830,7 @@ namespace BianGengSQ
             this.eighth_btnFuJianSC9.Name = "eighth_btnFuJianSC9";
             this.eighth_btnFuJianSC9.Size = new System.Drawing.Size(45, 23);
             this.eighth_btnFuJianSC9.TabIndex = 227;
-            this.eighth_btnFuJianSC9.Click += new System.EventHandler(this.eighth_btnFuJianSC1_Click);
+            this.eighth_btnFuJianSC9.Click += new System.EventHandler(this.btnFuJianSC_Click);
             this.eighth_btnFuJianSC9.Text = "删除";
             this.eighth_btnFuJianSC9.UseVisualStyleBackColor = true;
             // 
@@ -2892,7 +2892,7 @@ namespace BianGengSQ
             this.eighth_btnFuJianSC10.Name = "eighth_btnFuJianSC10";
             this.eighth_btnFuJianSC10.Size = new System.Drawing.Size(45, 23);
             this.eighth_btnFuJianSC10.TabIndex = 234;
-            this.eighth_btnFuJianSC10.Click += new System.EventHandler(this.eighth_btnFuJianSC1_Click);
+            this.eighth_btnFuJianSC10.Click += new System.EventHandler(this.btnFuJianSC_Click);
             this.eighth_btnFuJianSC10.Text = "删除";
             this.eighth_btnFuJianSC10.UseVisualStyleBackColor = true;
             // 
@@ -2954,7 +2954,7 @@ namespace BianGengSQ
             this.eighth_btnFuJianSC11.Name = "eighth_btnFuJianSC11";
             this.eighth_btnFuJianSC11.Size = new System.Drawing.Size(45, 23);
             this.eighth_btnFuJianSC11.TabIndex = 241;
-            this.eighth_btnFuJianSC11.Click += new System.EventHandler(this.eighth_btnFuJianSC1_Click);
+            this.eighth_btnFuJianSC11.Click += new System.EventHandler(this.btnFuJianSC_Click);
             this.eighth_btnFuJianSC11.Text = "删除";
             this.eighth_btnFuJianSC11.UseVisualStyleBackColor = true;
             // 
@@ -3012,8 +3012,8 @@ namespace BianGengSQ
             this.Name = "frmEditXSQ_ShuDian";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "电力业务许可（输电类）新申请";
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmEditXSQ_ShuDian_FormClosed);
-            this.Load += new System.EventHandler(this.frmEditXSQ_ShuDian_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmEditXSQ_FormClosed);
+            this.Load += new System.EventHandler(this.frmEditXSQ_Load);
             this.tabControl1.ResumeLayout(false);
             this.tabJiBenXX.ResumeLayout(false);
             this.tabJiBenXX.PerformLayout();

@@ -49,7 +49,7 @@ namespace BianGengSQ
         }
 
         /// <summary>
-        /// 登记事项变更和许可事项变更的申请打开原来的窗体修改
+        /// 登记事项变更、许可事项变更和输电类、供电类新申请打开原来的窗体修改
         /// </summary>
         private void btnEdit_Click(object sender, EventArgs e)
         {
@@ -110,9 +110,23 @@ namespace BianGengSQ
                     frm.Show();
                 }
             }
+            else if (BianGengLX == "0" && XuKeLB == "2")
+            {
+                frmEditXSQ_ShuDian frm = new frmEditXSQ_ShuDian();
+                frm.frmState = 1;
+                frm.EditSQBH = BianHao;
+                frm.Show();
+            }
+            else if (BianGengLX == "0" && XuKeLB == "3")
+            {
+                frmEditXSQ_GongDian frm = new frmEditXSQ_GongDian();
+                frm.frmState = 1;
+                frm.EditSQBH = BianHao;
+                frm.Show();
+            }
             else
             {
-                MessageBox.Show("新申请和报备不能修改！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show("发电类新申请和报备不能修改！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }
 
