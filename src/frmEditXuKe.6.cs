@@ -463,22 +463,12 @@ namespace BianGengSQ
 			{
 				return;
 			}
-			// && binds tighter than ||, so the attachment path counts only together with the
-			// environment code. Any other single filled field is enough to store the pending
-			// project.
-			if (PublicFunction.DataGridViewShiFouYZ(this.third_gvXiangMu) || this.third_txtXiangMuMC.Text.Trim() != "" || this.third_txtShenPiMuBM.Text.Trim() != "" || this.third_txtHuanJingBM.Text.Trim() != "" && this.third_txtFuJian.Text.Trim() != "")
+			// As in btnBaoCun_Click: the projects are read from the grid pairs on the project page.
+			if (this.tabControl1.SelectedIndex != 2)
 			{
-				// XiangMuS above ItemsList.Count means the shown project was never stored, so it
-				// is added rather than edited.
-				if (this.XiangMuS > this.ItemsList.Count)
-				{
-					this.NewItem();
-				}
-				else
-				{
-					this.EditItem(this.DangQianXMS - 1);
-				}
+				this.tabControl1.SelectedIndex = 2;
 			}
+			this.FillAllItemList();
 			if (this.frmState == 0)
 			{
 				this.NewData();
