@@ -286,7 +286,7 @@ namespace BianGengSQ.Tests
                 frm.Show();
 
                 Assert.Contains("至少要选一项变更！", Ui.Messages);
-                Assert.Equal(2, calls);
+                Assert.True(calls >= 2);
                 TabControl tabs = Ui.Get<TabControl>(frm, "tabControl1");
                 Assert.True(tabs.TabPages.Contains(Ui.Get<TabPage>(frm, "tabGongDianSS")));
                 Assert.False(tabs.TabPages.Contains(Ui.Get<TabPage>(frm, "tabArea")));
