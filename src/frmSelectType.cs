@@ -132,8 +132,9 @@ namespace BianGengSQ
 
         /// <summary>
         /// Shared by all four radio buttons. Registered-details changes have no wizard, so the
-        /// wizard button is hidden and btnNew shrinks. The right edge stays fixed at 631: 561 + 70
-        /// = 515 + 116.
+        /// wizard button is hidden and btnNew shrinks. Otherwise btnNew starts 9 pixels right of
+        /// the wizard button, so it never covers it when the form is scaled. Unscaled, the right
+        /// edge stays fixed at 631: 561 + 70 = 515 + 116.
         /// </summary>
         private void rd_CheckedChanged(object sender, EventArgs e)
         {
@@ -149,7 +150,7 @@ namespace BianGengSQ
             {
                 btnNew.Text = "跳过向导开始填写";
                 btnNew.Width = 116;
-                btnNew.Location = new System.Drawing.Point(515, btnNew.Top);
+                btnNew.Location = new System.Drawing.Point(btnXiangDao.Right + 9, btnNew.Top);
 
                 btnXiangDao.Visible = true;
             }
@@ -157,7 +158,7 @@ namespace BianGengSQ
             {
                 btnNew.Text = "跳过向导开始填写";
                 btnNew.Width = 116;
-                btnNew.Location = new System.Drawing.Point(515, btnNew.Top);
+                btnNew.Location = new System.Drawing.Point(btnXiangDao.Right + 9, btnNew.Top);
 
                 btnXiangDao.Visible = true;
             }

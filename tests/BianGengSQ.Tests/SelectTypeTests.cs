@@ -42,6 +42,8 @@ namespace BianGengSQ.Tests
                     RadioButton rd = Ui.Get<RadioButton>(select, cases[i, 1]);
                     Assert.True(rd.Visible, cases[i, 1]);
                     rd.Checked = true;
+                    Button wizard = Ui.Get<Button>(select, "btnXiangDao");
+                    Assert.True(!wizard.Visible || Ui.Get<Button>(select, "btnNew").Left >= wizard.Right, "btnNew covers btnXiangDao");
                     Ui.Click(select, cases[i, 2]);
                     Form opened = Ui.OpenForms().Find(f => f.GetType().Name == cases[i, 3]);
                     Assert.True(opened != null, string.Join(" ", cases[i, 0], cases[i, 1], cases[i, 2]));
