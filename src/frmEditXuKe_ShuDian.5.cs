@@ -163,40 +163,40 @@ namespace BianGengSQ
             {
                 case "eighth_btnFuJianDK1":
                     path = eighth_txtFuJian1.Text.Trim();
-                    // A value with no colon is taken as a bare file name already stored for this
-                    // licence, so it is resolved under upload\<EditXKBH>\附件1\; a value with a
-                    // drive colon is a freshly chosen local file and is used as is.
-                    if (path != "" && path.IndexOf(':') < 0)
+                    // A bare file name is one already stored for this licence, so it is resolved
+                    // under upload\<EditXKBH>\附件1\; a full path is a freshly chosen local file
+                    // and is used as is.
+                    if (path != "" && !Path.IsPathRooted(path))
                         path = frmMain.ProgramPath + "\\upload\\" + EditXKBH + "\\附件1\\" + path;
                     break;
                 case "eighth_btnFuJianDK2":
                     path = eighth_txtFuJian2.Text.Trim();
-                    if (path != "" && path.IndexOf(':') < 0)
+                    if (path != "" && !Path.IsPathRooted(path))
                         path = frmMain.ProgramPath + "\\upload\\" + EditXKBH + "\\附件2\\" + path;
                     break;
                 case "eighth_btnFuJianDK3":
                     path = eighth_txtFuJian3.Text.Trim();
-                    if (path != "" && path.IndexOf(':') < 0)
+                    if (path != "" && !Path.IsPathRooted(path))
                         path = frmMain.ProgramPath + "\\upload\\" + EditXKBH + "\\附件3\\" + path;
                     break;
                 case "eighth_btnFuJianDK4":
                     path = eighth_txtFuJian4.Text.Trim();
-                    if (path != "" && path.IndexOf(':') < 0)
+                    if (path != "" && !Path.IsPathRooted(path))
                         path = frmMain.ProgramPath + "\\upload\\" + EditXKBH + "\\附件4\\" + path;
                     break;
                 case "eighth_btnFuJianDK5":
                     path = eighth_txtFuJian5.Text.Trim();
-                    if (path != "" && path.IndexOf(':') < 0)
+                    if (path != "" && !Path.IsPathRooted(path))
                         path = frmMain.ProgramPath + "\\upload\\" + EditXKBH + "\\附件5\\" + path;
                     break;
                 case "eighth_btnFuJianDK6":
                     path = eighth_txtFuJian6.Text.Trim();
-                    if (path != "" && path.IndexOf(':') < 0)
+                    if (path != "" && !Path.IsPathRooted(path))
                         path = frmMain.ProgramPath + "\\upload\\" + EditXKBH + "\\附件6\\" + path;
                     break;
                 case "eighth_btnFuJianDK7":
                     path = eighth_txtFuJian7.Text.Trim();
-                    if (path != "" && path.IndexOf(':') < 0)
+                    if (path != "" && !Path.IsPathRooted(path))
                         path = frmMain.ProgramPath + "\\upload\\" + EditXKBH + "\\附件7\\" + path;
                     break;
                 default:
@@ -273,44 +273,44 @@ namespace BianGengSQ
         private void eighth_btnFuJianDC_Click(object sender, EventArgs e)
         {
             // Resolves the path with the same rule as the open handler: a bare name is looked up
-            // under upload\<EditXKBH>\附件N\, a path with a colon is used directly.
+            // under upload\<EditXKBH>\附件N\, a full path is used directly.
             string path = "";
             string name = ((Button)sender).Name;
             switch (name)
             {
                 case "eighth_btnFuJianDC1":
                     path = eighth_txtFuJian1.Text.Trim();
-                    if (path != "" && path.IndexOf(':') < 0)
+                    if (path != "" && !Path.IsPathRooted(path))
                         path = frmMain.ProgramPath + "\\upload\\" + EditXKBH + "\\附件1\\" + path;
                     break;
                 case "eighth_btnFuJianDC2":
                     path = eighth_txtFuJian2.Text.Trim();
-                    if (path != "" && path.IndexOf(':') < 0)
+                    if (path != "" && !Path.IsPathRooted(path))
                         path = frmMain.ProgramPath + "\\upload\\" + EditXKBH + "\\附件2\\" + path;
                     break;
                 case "eighth_btnFuJianDC3":
                     path = eighth_txtFuJian3.Text.Trim();
-                    if (path != "" && path.IndexOf(':') < 0)
+                    if (path != "" && !Path.IsPathRooted(path))
                         path = frmMain.ProgramPath + "\\upload\\" + EditXKBH + "\\附件3\\" + path;
                     break;
                 case "eighth_btnFuJianDC4":
                     path = eighth_txtFuJian4.Text.Trim();
-                    if (path != "" && path.IndexOf(':') < 0)
+                    if (path != "" && !Path.IsPathRooted(path))
                         path = frmMain.ProgramPath + "\\upload\\" + EditXKBH + "\\附件4\\" + path;
                     break;
                 case "eighth_btnFuJianDC5":
                     path = eighth_txtFuJian5.Text.Trim();
-                    if (path != "" && path.IndexOf(':') < 0)
+                    if (path != "" && !Path.IsPathRooted(path))
                         path = frmMain.ProgramPath + "\\upload\\" + EditXKBH + "\\附件5\\" + path;
                     break;
                 case "eighth_btnFuJianDC6":
                     path = eighth_txtFuJian6.Text.Trim();
-                    if (path != "" && path.IndexOf(':') < 0)
+                    if (path != "" && !Path.IsPathRooted(path))
                         path = frmMain.ProgramPath + "\\upload\\" + EditXKBH + "\\附件6\\" + path;
                     break;
                 case "eighth_btnFuJianDC7":
                     path = eighth_txtFuJian7.Text.Trim();
-                    if (path != "" && path.IndexOf(':') < 0)
+                    if (path != "" && !Path.IsPathRooted(path))
                         path = frmMain.ProgramPath + "\\upload\\" + EditXKBH + "\\附件7\\" + path;
                     break;
                 default:

@@ -99,35 +99,35 @@ namespace BianGengSQ
                     FileName = first_txtFuJian.Text.Trim();
                     // Each page has its own subfolder. These names must match wherever the
                     // attachments were stored, or File.Exists fails.
-                    if (FileName != "" && FileName.IndexOf(':') < 0)
+                    if (FileName != "" && !Path.IsPathRooted(FileName))
                     {
                         FileName = frmMain.ProgramPath + "\\upload\\" + BianGengBH + "\\BG_BianGengFJ\\" + FileName;
                     }
                     break;
                 case "third_btnOpenFJ":
                     FileName = third_txtFuJian.Text.Trim();
-                    if (FileName != "" && FileName.IndexOf(':') < 0)
+                    if (FileName != "" && !Path.IsPathRooted(FileName))
                     {
                         FileName = frmMain.ProgramPath + "\\upload\\" + BianGengBH + "\\BG_JiZuXJGJFJ\\" + FileName;
                     }
                     break;
                 case "fourth_btnOpenFJ":
                     FileName = fourth_txtFuJian.Text.Trim();
-                    if (FileName != "" && FileName.IndexOf(':') < 0)
+                    if (FileName != "" && !Path.IsPathRooted(FileName))
                     {
                         FileName = frmMain.ProgramPath + "\\upload\\" + BianGengBH + "\\BG_JiZuYYYFJ\\" + FileName;
                     }
                     break;
                 case "fivths_btnOpenFJ":
                     FileName = fivths_txtFuJian.Text.Trim();
-                    if (FileName != "" && FileName.IndexOf(':') < 0)
+                    if (FileName != "" && !Path.IsPathRooted(FileName))
                     {
                         FileName = frmMain.ProgramPath + "\\upload\\" + BianGengBH + "\\BG_JiZuZRFJ\\" + FileName;
                     }
                     break;
                 case "sixth_btnOpenFJ":
                     FileName = sixth_txtFuJian.Text.Trim();
-                    if (FileName != "" && FileName.IndexOf(':') < 0)
+                    if (FileName != "" && !Path.IsPathRooted(FileName))
                     {
                         FileName = frmMain.ProgramPath + "\\upload\\" + BianGengBH + "\\BG_JiZuTYFJ\\" + FileName;
                     }
@@ -168,35 +168,35 @@ namespace BianGengSQ
 
                 case "first_btnCopyFJ":
                     FileName = first_txtFuJian.Text.Trim();
-                    if (FileName != "" && FileName.IndexOf(':') < 0)
+                    if (FileName != "" && !Path.IsPathRooted(FileName))
                     {
                         FileName = frmMain.ProgramPath + "\\upload\\" + BianGengBH + "\\BG_BianGengFJ\\" + FileName;
                     }
                     break;
                 case "third_btnCopyFJ":
                     FileName = third_txtFuJian.Text.Trim();
-                    if (FileName != "" && FileName.IndexOf(':') < 0)
+                    if (FileName != "" && !Path.IsPathRooted(FileName))
                     {
                         FileName = frmMain.ProgramPath + "\\upload\\" + BianGengBH + "\\BG_JiZuXJGJFJ\\" + FileName;
                     }
                     break;
                 case "fourth_btnCopyFJ":
                     FileName = fourth_txtFuJian.Text.Trim();
-                    if (FileName != "" && FileName.IndexOf(':') < 0)
+                    if (FileName != "" && !Path.IsPathRooted(FileName))
                     {
                         FileName = frmMain.ProgramPath + "\\upload\\" + BianGengBH + "\\BG_JiZuYYYFJ\\" + FileName;
                     }
                     break;
                 case "fivths_btnCopyFJ":
                     FileName = fivths_txtFuJian.Text.Trim();
-                    if (FileName != "" && FileName.IndexOf(':') < 0)
+                    if (FileName != "" && !Path.IsPathRooted(FileName))
                     {
                         FileName = frmMain.ProgramPath + "\\upload\\" + BianGengBH + "\\BG_JiZuZRFJ\\" + FileName;
                     }
                     break;
                 case "sixth_btnCopyFJ":
                     FileName = sixth_txtFuJian.Text.Trim();
-                    if (FileName != "" && FileName.IndexOf(':') < 0)
+                    if (FileName != "" && !Path.IsPathRooted(FileName))
                     {
                         FileName = frmMain.ProgramPath + "\\upload\\" + BianGengBH + "\\BG_JiZuTYFJ\\" + FileName;
                     }

@@ -26,63 +26,63 @@ namespace BianGengSQ
 			{
 				case "eighth_btnFuJianDK1":
 					filename = eighth_txtFuJian1.Text.Trim();
-					if (filename != "" && filename.IndexOf(":") < 0)
+					if (filename != "" && !Path.IsPathRooted(filename))
 					{
 						filename = frmMain.ProgramPath + @"\upload\" + EditSQBH + @"\附件1\" + filename;
 					}
 					break;
 				case "eighth_btnFuJianDK2":
 					filename = eighth_txtFuJian2.Text.Trim();
-					if (filename != "" && filename.IndexOf(":") < 0)
+					if (filename != "" && !Path.IsPathRooted(filename))
 					{
 						filename = frmMain.ProgramPath + @"\upload\" + EditSQBH + @"\附件2\" + filename;
 					}
 					break;
 				case "eighth_btnFuJianDK3":
 					filename = eighth_txtFuJian3.Text.Trim();
-					if (filename != "" && filename.IndexOf(":") < 0)
+					if (filename != "" && !Path.IsPathRooted(filename))
 					{
 						filename = frmMain.ProgramPath + @"\upload\" + EditSQBH + @"\附件3\" + filename;
 					}
 					break;
 				case "eighth_btnFuJianDK4":
 					filename = eighth_txtFuJian4.Text.Trim();
-					if (filename != "" && filename.IndexOf(":") < 0)
+					if (filename != "" && !Path.IsPathRooted(filename))
 					{
 						filename = frmMain.ProgramPath + @"\upload\" + EditSQBH + @"\附件4\" + filename;
 					}
 					break;
 				case "eighth_btnFuJianDK5":
 					filename = eighth_txtFuJian5.Text.Trim();
-					if (filename != "" && filename.IndexOf(":") < 0)
+					if (filename != "" && !Path.IsPathRooted(filename))
 					{
 						filename = frmMain.ProgramPath + @"\upload\" + EditSQBH + @"\附件5\" + filename;
 					}
 					break;
 				case "eighth_btnFuJianDK6":
 					filename = eighth_txtFuJian6.Text.Trim();
-					if (filename != "" && filename.IndexOf(":") < 0)
+					if (filename != "" && !Path.IsPathRooted(filename))
 					{
 						filename = frmMain.ProgramPath + @"\upload\" + EditSQBH + @"\附件6\" + filename;
 					}
 					break;
 				case "eighth_btnFuJianDK7":
 					filename = eighth_txtFuJian7.Text.Trim();
-					if (filename != "" && filename.IndexOf(":") < 0)
+					if (filename != "" && !Path.IsPathRooted(filename))
 					{
 						filename = frmMain.ProgramPath + @"\upload\" + EditSQBH + @"\附件7\" + filename;
 					}
 					break;
 				case "eighth_btnFuJianDK8":
 					filename = eighth_txtFuJian8.Text.Trim();
-					if (filename != "" && filename.IndexOf(":") < 0)
+					if (filename != "" && !Path.IsPathRooted(filename))
 					{
 						filename = frmMain.ProgramPath + @"\upload\" + EditSQBH + @"\附件8\" + filename;
 					}
 					break;
 				case "eighth_btnFuJianDK9":
 					filename = eighth_txtFuJian9.Text.Trim();
-					if (filename != "" && filename.IndexOf(":") < 0)
+					if (filename != "" && !Path.IsPathRooted(filename))
 					{
 						filename = frmMain.ProgramPath + @"\upload\" + EditSQBH + @"\附件9\" + filename;
 					}
@@ -176,63 +176,63 @@ namespace BianGengSQ
 			{
 				case "eighth_btnFuJianDC1":
 					filename = eighth_txtFuJian1.Text.Trim();
-					if (filename != "" && filename.IndexOf(":") < 0)
+					if (filename != "" && !Path.IsPathRooted(filename))
 					{
 						filename = frmMain.ProgramPath + @"\upload\" + EditSQBH + @"\附件1\" + filename;
 					}
 					break;
 				case "eighth_btnFuJianDC2":
 					filename = eighth_txtFuJian2.Text.Trim();
-					if (filename != "" && filename.IndexOf(":") < 0)
+					if (filename != "" && !Path.IsPathRooted(filename))
 					{
 						filename = frmMain.ProgramPath + @"\upload\" + EditSQBH + @"\附件2\" + filename;
 					}
 					break;
 				case "eighth_btnFuJianDC3":
 					filename = eighth_txtFuJian3.Text.Trim();
-					if (filename != "" && filename.IndexOf(":") < 0)
+					if (filename != "" && !Path.IsPathRooted(filename))
 					{
 						filename = frmMain.ProgramPath + @"\upload\" + EditSQBH + @"\附件3\" + filename;
 					}
 					break;
 				case "eighth_btnFuJianDC4":
 					filename = eighth_txtFuJian4.Text.Trim();
-					if (filename != "" && filename.IndexOf(":") < 0)
+					if (filename != "" && !Path.IsPathRooted(filename))
 					{
 						filename = frmMain.ProgramPath + @"\upload\" + EditSQBH + @"\附件4\" + filename;
 					}
 					break;
 				case "eighth_btnFuJianDC5":
 					filename = eighth_txtFuJian5.Text.Trim();
-					if (filename != "" && filename.IndexOf(":") < 0)
+					if (filename != "" && !Path.IsPathRooted(filename))
 					{
 						filename = frmMain.ProgramPath + @"\upload\" + EditSQBH + @"\附件5\" + filename;
 					}
 					break;
 				case "eighth_btnFuJianDC6":
 					filename = eighth_txtFuJian6.Text.Trim();
-					if (filename != "" && filename.IndexOf(":") < 0)
+					if (filename != "" && !Path.IsPathRooted(filename))
 					{
 						filename = frmMain.ProgramPath + @"\upload\" + EditSQBH + @"\附件6\" + filename;
 					}
 					break;
 				case "eighth_btnFuJianDC7":
 					filename = eighth_txtFuJian7.Text.Trim();
-					if (filename != "" && filename.IndexOf(":") < 0)
+					if (filename != "" && !Path.IsPathRooted(filename))
 					{
 						filename = frmMain.ProgramPath + @"\upload\" + EditSQBH + @"\附件7\" + filename;
 					}
 					break;
 				case "eighth_btnFuJianDC8":
 					filename = eighth_txtFuJian8.Text.Trim();
-					if (filename != "" && filename.IndexOf(":") < 0)
+					if (filename != "" && !Path.IsPathRooted(filename))
 					{
 						filename = frmMain.ProgramPath + @"\upload\" + EditSQBH + @"\附件8\" + filename;
 					}
 					break;
 				case "eighth_btnFuJianDC9":
 					filename = eighth_txtFuJian9.Text.Trim();
-					if (filename != "" && filename.IndexOf(":") < 0)
+					if (filename != "" && !Path.IsPathRooted(filename))
 					{
 						filename = frmMain.ProgramPath + @"\upload\" + EditSQBH + @"\附件9\" + filename;
 					}
