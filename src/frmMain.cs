@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.IO;
 using System.Windows.Forms;
 
 namespace BianGengSQ
@@ -150,12 +151,18 @@ namespace BianGengSQ
                 return;
             }
             DataGridViewRow row = gvList.CurrentRow;
-            new PublicFunction().DeleteBengGengJL(row.Cells["colBianHao"].Value.ToString(), row.Cells["colXuKeLBDM"].Value.ToString(), row.Cells["colBianGengLXDM"].Value.ToString());
+            string BianHao = row.Cells["colBianHao"].Value.ToString();
+            new PublicFunction().DeleteBengGengJL(BianHao, row.Cells["colXuKeLBDM"].Value.ToString(), row.Cells["colBianGengLXDM"].Value.ToString());
+            // 附件文件夹一起删除，否则下一个同编号的申请会带上这些附件
+            if (Directory.Exists(ProgramPath + "\\upload\\" + BianHao))
+            {
+                Directory.Delete(ProgramPath + "\\upload\\" + BianHao, true);
+            }
             FillGrid();
         }
 
         /// <summary>
-        /// 按许可类别和申请类型导出 Word 申请表
+        /// 按许可类别和申请类型导出 Word 申请表；输电类、供电类登记事项变更的申请表是 Excel 表格
         /// </summary>
         private void btnDaoChuWord_Click(object sender, EventArgs e)
         {
@@ -168,9 +175,10 @@ namespace BianGengSQ
             string BianHao = row.Cells["colBianHao"].Value.ToString();
             string XuKeLB = row.Cells["colXuKeLBDM"].Value.ToString();
             string BianGengLX = row.Cells["colBianGengLXDM"].Value.ToString();
+            bool IsExcel = BianGengLX == "1" && (XuKeLB == "2" || XuKeLB == "3");
             SaveFileDialog dlg = new SaveFileDialog();
-            dlg.Filter = "Word 文件(*.doc)|*.doc";
-            dlg.FileName = row.Cells["colShenQingRMC"].Value.ToString() + row.Cells["colBianGengLX"].Value.ToString() + ".doc";
+            dlg.Filter = IsExcel ? "Excel表格(*.xls)|*.xls" : "Word 文件(*.doc)|*.doc";
+            dlg.FileName = row.Cells["colShenQingRMC"].Value.ToString() + row.Cells["colBianGengLX"].Value.ToString() + (IsExcel ? ".xls" : ".doc");
             if (dlg.ShowDialog() != DialogResult.OK)
             {
                 return;
@@ -191,6 +199,8 @@ namespace BianGengSQ
                     if (XuKeLB == "3") return pf.DaoChuGongDianWord(BianHao, SavePath);
                     return pf.DaoChuFaDianWord(BianHao, SavePath);
                 case "1":
+                    if (XuKeLB == "2") return new ExcelApp().DaoChuExcel_DengJi_ShuDian(BianHao, SavePath);
+                    if (XuKeLB == "3") return new ExcelApp().DaoChuExcel_DengJi_GongDian(BianHao, SavePath);
                     return pf.DaoChuDengJiWord(BianHao, SavePath);
                 case "2":
                     if (XuKeLB == "2") return pf.DaoChuXuKeWord_ShuDian(BianHao, SavePath);

@@ -2643,7 +2643,6 @@ namespace BianGengSQ
             this.btnDaoChu.Size = new System.Drawing.Size(75, 23);
             this.btnDaoChu.TabIndex = 108;
             this.btnDaoChu.Text = "导出";
-            this.btnDaoChu.Visible = false;
             this.btnDaoChu.UseVisualStyleBackColor = true;
             this.btnDaoChu.Click += new System.EventHandler(this.btnDaoChu_Click);
             // 

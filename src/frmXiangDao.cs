@@ -88,8 +88,6 @@ namespace BianGengSQ
 
                 SetPanel();
 
-                FillCombo();
-
                 XiangMuS = 1;
 
                 SetXiangMuGridVisible();

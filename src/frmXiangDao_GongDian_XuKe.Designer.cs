@@ -526,7 +526,7 @@ namespace BianGengSQ
             this.label117.Name = "label117";
             this.label117.Size = new System.Drawing.Size(275, 44);
             this.label117.TabIndex = 0;
-            this.label117.Text = "因供电营业区发生变更申请变更的，请提供有关主管部门批准供电营业区变更的证明材料。";
+            this.label117.Text = "因供电营业区变更申请变更的，提供有关主管部门批准供电营业区变更的证明材料。";
             // 
             // panel5
             // 
@@ -617,7 +617,7 @@ namespace BianGengSQ
             this.label121.Name = "label121";
             this.label121.Size = new System.Drawing.Size(285, 50);
             this.label121.TabIndex = 13;
-            this.label121.Text = "因运营的供电设施发生变更申请变更的，请提供设施竣工验收或者启动验收的合法证明材料。";
+            this.label121.Text = "变更后的供电营业区域图。";
             // 
             // panel4
             // 
@@ -708,7 +708,7 @@ namespace BianGengSQ
             this.label125.Name = "label125";
             this.label125.Size = new System.Drawing.Size(285, 50);
             this.label125.TabIndex = 17;
-            this.label125.Text = "变更后的供电营业区分布图及供电网络图。";
+            this.label125.Text = "因运营的最高电压等级供电设施变更申请变更的，提供设施建设经有关主管部门核准或者审批、环境保护验收及竣工验收的证明材料。";
             // 
             // panel6
             // 
@@ -1722,7 +1722,7 @@ namespace BianGengSQ
             this.label37.Name = "label37";
             this.label37.Size = new System.Drawing.Size(41, 12);
             this.label37.TabIndex = 4;
-            this.label37.Text = "千伏安";
+            this.label37.Text = "MVA";
             // 
             // groupBox18
             // 
@@ -1782,7 +1782,7 @@ namespace BianGengSQ
             this.label32.Name = "label32";
             this.label32.Size = new System.Drawing.Size(41, 12);
             this.label32.TabIndex = 8;
-            this.label32.Text = "千伏安";
+            this.label32.Text = "MVA";
             // 
             // groupBox16
             // 
@@ -1842,7 +1842,7 @@ namespace BianGengSQ
             this.label35.Name = "label35";
             this.label35.Size = new System.Drawing.Size(41, 12);
             this.label35.TabIndex = 12;
-            this.label35.Text = "千伏安";
+            this.label35.Text = "MVA";
             // 
             // groupBox17
             // 
@@ -1902,7 +1902,7 @@ namespace BianGengSQ
             this.label39.Name = "label39";
             this.label39.Size = new System.Drawing.Size(41, 12);
             this.label39.TabIndex = 16;
-            this.label39.Text = "千伏安";
+            this.label39.Text = "MVA";
             // 
             // groupBox15
             // 
@@ -1962,7 +1962,7 @@ namespace BianGengSQ
             this.label41.Name = "label41";
             this.label41.Size = new System.Drawing.Size(41, 12);
             this.label41.TabIndex = 20;
-            this.label41.Text = "千伏安";
+            this.label41.Text = "MVA";
             // 
             // groupBox14
             // 
@@ -2022,7 +2022,7 @@ namespace BianGengSQ
             this.label30.Name = "label30";
             this.label30.Size = new System.Drawing.Size(41, 12);
             this.label30.TabIndex = 24;
-            this.label30.Text = "千伏安";
+            this.label30.Text = "MVA";
             // 
             // groupBox13
             // 
@@ -2298,7 +2298,7 @@ namespace BianGengSQ
             this.label61.Name = "label61";
             this.label61.Size = new System.Drawing.Size(41, 12);
             this.label61.TabIndex = 2;
-            this.label61.Text = "千伏安";
+            this.label61.Text = "MVA";
             // 
             // label56
             // 
@@ -2325,7 +2325,7 @@ namespace BianGengSQ
             this.label57.Name = "label57";
             this.label57.Size = new System.Drawing.Size(41, 12);
             this.label57.TabIndex = 5;
-            this.label57.Text = "千伏安";
+            this.label57.Text = "MVA";
             // 
             // label58
             // 
@@ -2352,7 +2352,7 @@ namespace BianGengSQ
             this.label59.Name = "label59";
             this.label59.Size = new System.Drawing.Size(41, 12);
             this.label59.TabIndex = 8;
-            this.label59.Text = "千伏安";
+            this.label59.Text = "MVA";
             // 
             // label62
             // 
@@ -2379,7 +2379,7 @@ namespace BianGengSQ
             this.label63.Name = "label63";
             this.label63.Size = new System.Drawing.Size(41, 12);
             this.label63.TabIndex = 11;
-            this.label63.Text = "千伏安";
+            this.label63.Text = "MVA";
             // 
             // label64
             // 
@@ -2406,7 +2406,7 @@ namespace BianGengSQ
             this.label65.Name = "label65";
             this.label65.Size = new System.Drawing.Size(41, 12);
             this.label65.TabIndex = 14;
-            this.label65.Text = "千伏安";
+            this.label65.Text = "MVA";
             // 
             // label54
             // 
@@ -2433,7 +2433,7 @@ namespace BianGengSQ
             this.label55.Name = "label55";
             this.label55.Size = new System.Drawing.Size(41, 12);
             this.label55.TabIndex = 17;
-            this.label55.Text = "千伏安";
+            this.label55.Text = "MVA";
             // 
             // p_step5
             // 

@@ -395,6 +395,33 @@ namespace BianGengSQ.Tests
         }
 
         [Fact]
+        public void ApplicationFormFromTheMainWindowIsTheExcelFormForTransmission()
+        {
+            using (TestEnv env = new TestEnv())
+            {
+                frmMain main = Ui.Show(new frmMain());
+                frmEditDengJi_ShuDian frm = Ui.Show(new frmEditDengJi_ShuDian());
+                FillHeader(frm);
+                AddRow(Ui.Get<DataGridView>(frm, "gvBianGengSX"), "住所", "北京", "上海", "2026-02-02");
+                Ui.Click(frm, "btnBaoCun");
+                frm.Close();
+
+                main.FillGrid();
+                string xls = Path.Combine(env.Dir, "out", "申请表.xls");
+                Directory.CreateDirectory(Path.GetDirectoryName(xls));
+                Ui.Files.Enqueue(xls);
+                Ui.Click(main, "btnDaoChuWord");
+                Assert.Contains("导出成功！", Ui.Messages);
+                using (FileStream fs = File.OpenRead(xls))
+                {
+                    ISheet sheet = new HSSFWorkbook(fs).GetSheet("输电（申请表）");
+                    Assert.Equal("张三", sheet.GetRow(1).GetCell(2).StringCellValue);
+                    Assert.Equal("上海", sheet.GetRow(4).GetCell(4).StringCellValue);
+                }
+            }
+        }
+
+        [Fact]
         public void HintLinksOpenTheHintDialogWithItsText()
         {
             using (TestEnv env = new TestEnv())

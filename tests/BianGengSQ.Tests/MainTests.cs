@@ -1,3 +1,4 @@
+using System.IO;
 using System.Windows.Forms;
 using Xunit;
 
@@ -34,8 +35,12 @@ namespace BianGengSQ.Tests
             {
                 SaveApplication(env, "BG202612130000", "2", "1");
                 SaveApplication(env, "BG202612130001", "2", "1");
+                string dir = Path.Combine(env.Dir, "upload", "BG202612130000");
+                Directory.CreateDirectory(dir);
+                File.WriteAllText(Path.Combine(dir, "证明.pdf"), "附件");
                 frmMain main = Ui.Show(new frmMain());
                 Ui.Click(main, "btnDelete");
+                Assert.False(Directory.Exists(dir));
                 Assert.Equal(1, Ui.Get<DataGridView>(main, "gvList").Rows.Count);
                 Assert.Equal(0, env.Query("select * from BG_BianGengSQJBXX where BianHao='BG202612130000'").Rows.Count);
                 Assert.Equal(0, env.Query("select * from BG_DengJiSXBGSQ where BianGengSQXXBH='BG202612130000'").Rows.Count);

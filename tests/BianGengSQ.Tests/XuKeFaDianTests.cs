@@ -210,6 +210,30 @@ namespace BianGengSQ.Tests
         }
 
         [Fact]
+        public void WizardExportSavesAndPacksTheChange()
+        {
+            using (TestEnv env = new TestEnv())
+            {
+                Ui.Show(new frmMain());
+                frmXiangDao frm = new frmXiangDao();
+                frm.XuKeLX = "1";
+                frm.XuKeLXMC = "发电类";
+                frm.Show();
+                // Each unit type is listed once.
+                Assert.Equal(PublicFunction.GetJiHeY("JiZhuLX", env.Dir).Count, Ui.Get<DataGridViewComboBoxColumn>(frm, "Column18").Items.Count);
+                FillApplicant(frm);
+                Assert.True(Ui.Get<Button>(frm, "btnDaoChu").Visible);
+                Ui.Click(frm, "btnDaoChu");
+
+                Assert.Contains("导出成功！", Ui.Messages);
+                string bh = Number(env);
+                Assert.Equal("1", env.Query("select ShiFouDFSYJ from BG_BianGengSQJBXX").Rows[0][0].ToString());
+                Assert.Single(Directory.GetFiles(Path.Combine(env.Dir, "upload"), "测试发电公司*.zip"));
+                Assert.True(File.Exists(Path.Combine(env.Dir, "upload", bh, "导出数据模板.xls")));
+            }
+        }
+
+        [Fact]
         public void EmptyApplicantNameIsRefusedAndNothingSaved()
         {
             using (TestEnv env = new TestEnv())
