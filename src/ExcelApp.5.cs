@@ -518,7 +518,7 @@ namespace BianGengSQ
                         string BianDianSBZRL = "";
                         string TongGuoHHYSXM = "";
                         string FuHeGJHJBHXM = "";
-                        for (int j = 1; j < wSheet.UsedRange.Rows.Count; j++)
+                        for (int j = 1; j <= wSheet.UsedRange.Rows.Count; j++)
                         {
                             if (PublicFunction.NullToString(((object[,])aRange.Value2)[j, 1]) == "")
                             {
@@ -553,7 +553,7 @@ namespace BianGengSQ
                         string SDJunGongYSDW = "";
                         string TouChanSJ = "";
                         string ChanQuanDW = "";
-                        for (int j = 1; j < wSheet.UsedRange.Rows.Count; j++)
+                        for (int j = 1; j <= wSheet.UsedRange.Rows.Count; j++)
                         {
                             if (PublicFunction.NullToString(((object[,])aRange.Value2)[j, 1]) == "")
                             {
@@ -659,7 +659,7 @@ namespace BianGengSQ
                         string SBGM = "";
                         string HuanJingBHYSPH = "";
                         string SBMC = "";
-                        for (int j = 1; j < wSheet.UsedRange.Rows.Count; j++)
+                        for (int j = 1; j <= wSheet.UsedRange.Rows.Count; j++)
                         {
                             if (PublicFunction.NullToString(((object[,])aRange.Value2)[j, 1]) == "")
                             {
@@ -701,7 +701,7 @@ namespace BianGengSQ
                         string JiGouMC = "";
                         string FaRenYYZZ = "";
                         string GDYYQY = "";
-                        for (int j = 1; j < wSheet.UsedRange.Rows.Count; j++)
+                        for (int j = 1; j <= wSheet.UsedRange.Rows.Count; j++)
                         {
                             // Unlike the other list sheets, a blank column-1 cell here skips only
                             // that row and reading goes on with the next one.
@@ -912,7 +912,7 @@ namespace BianGengSQ
                             // Collects the key and name of each project written below, so the unit
                             // sheet can resolve its parent through GetJiHeBH.
                             List<JiHeY> JZBHListTemp = new List<JiHeY>();
-                            for (int j = 1; j < wSheet.UsedRange.Rows.Count; j++)
+                            for (int j = 1; j <= wSheet.UsedRange.Rows.Count; j++)
                             {
                                 if (PublicFunction.NullToString(((object[,])aRange.Value2)[j, 1]) == "")
                                 {
@@ -953,7 +953,7 @@ namespace BianGengSQ
                             string DDGXMC = "";
                             string YunXingDWMC = "";
                             string JZQKBH = "";
-                            for (int j = 1; j < wSheet.UsedRange.Rows.Count; j++)
+                            for (int j = 1; j <= wSheet.UsedRange.Rows.Count; j++)
                             {
                                 if (PublicFunction.NullToString(((object[,])aRange.Value2)[j, 1]) == "")
                                 {
@@ -1032,7 +1032,7 @@ namespace BianGengSQ
                             string ZhuanRangSJ = "";
                             string BianGengQSS = "";
                             string YYYDBH = "";
-                            for (int j = 1; j < wSheet.UsedRange.Rows.Count; j++)
+                            for (int j = 1; j <= wSheet.UsedRange.Rows.Count; j++)
                             {
                                 if (PublicFunction.NullToString(((object[,])aRange.Value2)[j, 1]) == "")
                                 {
