@@ -284,6 +284,7 @@ namespace BianGengSQ
             {
                 //不保存，直接关闭
                 oWordsBook.Close(Type.Missing, SaveAsPath, Type.Missing);
+                oExcel.Quit();
             }
 
         }
@@ -304,8 +305,8 @@ namespace BianGengSQ
         #region 导出登记申请表
 
         /// <summary>
-        /// Fills the transmission-class template. Unlike the generation export, the Excel instance
-        /// is quit in finally, and any exception is shown to the user before returning false.
+        /// Fills the transmission-class template. The Excel instance is quit in finally and, unlike
+        /// the generation export, any exception is shown to the user before returning false.
         /// </summary>
         public bool DaoChuExcel_DengJi_ShuDian(string BianGengBH, string SaveAsPath)
         {
