@@ -496,7 +496,7 @@ namespace BianGengSQ
                         // before it is repeated. The check Startindex > 0 skips a match at
                         // position 0. The removal runs to the end of the "</a>" tag.
                         Startindex = ShuJu.IndexOf("<a style=");
-                        Endindex = ShuJu.IndexOf("</a>", Startindex);
+                        Endindex = Startindex < 0 ? -1 : ShuJu.IndexOf("</a>", Startindex);
                         if (Startindex > 0 && Endindex > 0)
                         {
                             ShuJu = ShuJu.Remove(Startindex, Endindex - Startindex + 4);
@@ -1352,7 +1352,12 @@ namespace BianGengSQ
         {
             // Only the sign of the value is used. A positive value shows "增加 " followed by the
             // value as stored. A negative value shows "减少 " followed by its absolute value, so
-            // "-12.5" shows "减少 12.5". Zero shows nothing. The text must parse as a number.
+            // "-12.5" shows "减少 12.5". Zero and empty text show nothing. Other text must parse
+            // as a number.
+            if (NullToString(value) == "")
+            {
+                return "";
+            }
             if (Convert.ToDouble(value) > 0)
             {
                 return "增加 " + value;
@@ -2870,9 +2875,8 @@ namespace BianGengSQ
                 {
                     tablestr = tablestr.Replace("@q8:fzjg", StrAddBland(ds.Tables[0].Rows[0]["GongDianYYXKFZJG"].ToString()));
                     tablestr = tablestr.Replace("@q8:xkbh", StrAddBland(ds.Tables[0].Rows[0]["XuKeZBH"].ToString()));
-                    // FaZhengSJ must hold a date. An empty value throws here and ends the export
-                    // with the error message.
-                    tablestr = tablestr.Replace("@q8:fzsj", StrAddBland(Convert.ToDateTime(ds.Tables[0].Rows[0]["FaZhengSJ"].ToString()).ToString("yyyy-MM-dd")));
+                    // An empty or unreadable FaZhengSJ leaves the issue date blank.
+                    tablestr = tablestr.Replace("@q8:fzsj", ProofIsDate(NullToString(ds.Tables[0].Rows[0]["FaZhengSJ"])) ? StrAddBland(Convert.ToDateTime(ds.Tables[0].Rows[0]["FaZhengSJ"].ToString()).ToString("yyyy-MM-dd")) : "");
                     tablestr = tablestr.Replace("@q8:gdqy", StrAddBland(ds.Tables[0].Rows[0]["GongDianQY"].ToString()));
                 }
                 else
@@ -3442,9 +3446,8 @@ namespace BianGengSQ
                             ShuJu = ShuJu.Replace("@q7:4", dr["ShenPiDW"].ToString());
                             ShuJu = ShuJu.Replace("@q7:5", dr["HuanBaoYSSPDW"].ToString());
                             ShuJu = ShuJu.Replace("@q7:6", dr["JunGongYSDW"].ToString());
-                            // TouChanSJ must hold a date here. There is no check before the
-                            // conversion, so an empty value ends the export.
-                            ShuJu = ShuJu.Replace("@q7:7", Convert.ToDateTime(dr["TouChanSJ"].ToString()).ToString("yyyy-MM-dd"));
+                            // An empty or unreadable TouChanSJ leaves the cell empty.
+                            ShuJu = ShuJu.Replace("@q7:7", ProofIsDate(NullToString(dr["TouChanSJ"])) ? Convert.ToDateTime(dr["TouChanSJ"].ToString()).ToString("yyyy-MM-dd") : "");
                             ShuJu = ShuJu.Replace("@q7:8", dr["ChanQuanDW"].ToString());
                            
                             ShuJu2 = ShuJu2 + ShuJu;
