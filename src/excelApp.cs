@@ -96,9 +96,15 @@ namespace BianGengSQ
             // Starts a separate spreadsheet instance, so the template opens apart from any
             // workbook the user already has open.
             Excel.Application app = new Excel.Application();
-            app.Workbooks.Open(frmMain.ProgramPath + "\\模板\\导出数据模板.xls", Type.Missing, Type.Missing, Type.Missing,
+            Excel.Workbooks books = app.Workbooks;
+            Excel.Workbook book = books.Open(frmMain.ProgramPath + "\\模板\\导出数据模板.xls", Type.Missing, Type.Missing, Type.Missing,
     Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing,
     Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+            app.Visible = true;
+            app.UserControl = true;
+            System.Runtime.InteropServices.Marshal.ReleaseComObject(book);
+            System.Runtime.InteropServices.Marshal.ReleaseComObject(books);
+            System.Runtime.InteropServices.Marshal.ReleaseComObject(app);
 
         }
     }

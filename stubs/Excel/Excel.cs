@@ -8,7 +8,8 @@
 // unchanged (classes where the real assembly has interfaces, so that `new Application()` works).
 // UsedRange starts at A1 (the program's sheets hold data from row 1). Insert and Delete act on
 // whole rows, the only way the program calls them.
-// Pure formatting and view members do nothing: Merge, Borders, Font, get_Characters, Activate.
+// Pure formatting and view members do nothing: Merge, Borders, Font, get_Characters, Activate,
+// Visible, UserControl.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -27,6 +28,8 @@ namespace Microsoft.Office.Interop.Excel
     {
         private readonly Workbooks workbooks = new Workbooks();
         public Workbooks Workbooks { get { return workbooks; } }
+        public bool Visible { get; set; }
+        public bool UserControl { get; set; }
         public void Quit() { workbooks.Close(); }
     }
 
