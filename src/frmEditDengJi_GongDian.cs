@@ -86,9 +86,11 @@ namespace BianGengSQ
                                SqlText(txtJingBanR.Text.Trim()) + "','" + dtpBanLiRQ.Value.ToString("yyyy-MM-dd") + "','" +
                                System.DateTime.Now.Date.ToString("yyyy-MM-dd") + "','1','" + XuKeLX + "','0','" + BianGengBH + "','" + shiFouFRQY + "','" +
                                SqlText(txtLianXiFS.Text.Trim()) + "','" + SqlText(txtBeiZhu.Text.Trim()) + "')";
-                    // The result of the header insert is not checked. If it fails, the loop still
-                    // writes change items that point at BianGengBH.
-                    connectionService.ExecNoQuery(QueryString);
+                    // If the header insert fails, nothing else is written and the save fails.
+                    if (!connectionService.ExecNoQuery(QueryString))
+                    {
+                        return false;
+                    }
 
                     ////插入变更事项
                     for (int i = 0; i < gvBianGengSX.Rows.Count; i++)
@@ -153,7 +155,10 @@ namespace BianGengSQ
                         "',LianXiFS='" + SqlText(txtLianXiFS.Text.Trim()) +
                         "',BeiZhu='" +
                          SqlText(txtBeiZhu.Text.Trim()) + "' where BianHao ='" + this.EditBianHao + "'";
-                    connectionService.ExecNoQuery(QueryString);
+                    if (!connectionService.ExecNoQuery(QueryString))
+                    {
+                        return false;
+                    }
 
                     ////删除变更事项
                     QueryString = "DELETE FROM BG_DengJiSXBGSQ WHERE BianGengSQXXBH='" + BianGengBH + "'";
