@@ -177,7 +177,7 @@ namespace BianGengSQ
                        ",QiYeMC='" + SqlText(this.txtQiYeMC.Text.Trim()) + "'" +
                        ",XuKeZBH ='" + SqlText(txtXuKeZBH.Text.Trim()) + "-" + SqlText(txtXuKeZBH2.Text.Trim()) + "'" +
                        ",QiYeBLRYQZ = '" + SqlText(txtJingBanR.Text.Trim()) + "'" +
-                       ",QiYeBLRYQZRQ = '" + dtpBanLiRQ.Value + "'" +
+                       ",QiYeBLRYQZRQ = '" + dtpBanLiRQ.Value.ToString("yyyy-MM-dd") + "'" +
                        ", ShiFouFRQY ='" + sShiFouFRQY + "'" +
                        ",XiuGaiSJ ='" + DateTime.Now.ToString("yyyy-MM-dd") + "'" +
                        ",LianXiFS='" + SqlText(txtLianXiFS.Text.Trim()) + "'" +
