@@ -47,7 +47,7 @@ namespace BianGengSQ
             }
             // Units have been entered (more than the new-row placeholder), but the project grid's
             // first row is still the placeholder, so the project name is reported as required.
-            if (gvSub.Rows.Count > 1 && gv.Rows[0].IsNewRow && (PublicFunction.NullToString(gv.Rows[0].Cells[1].Value) != "" && PublicFunction.NullToString(gv.Rows[0].Cells[3].Value) != "") && PublicFunction.NullToString(gv.Rows[0].Cells[4].Value) != "")
+            if (gvSub.Rows.Count > 1 && gv.Rows[0].IsNewRow && (PublicFunction.NullToString(gv.Rows[0].Cells[1].Value) == "" && PublicFunction.NullToString(gv.Rows[0].Cells[3].Value) == "") && PublicFunction.NullToString(gv.Rows[0].Cells[4].Value) == "")
             {
                 if (tabControl1.SelectedIndex != 2)
                     tabControl1.SelectedIndex = 2;
@@ -168,7 +168,7 @@ namespace BianGengSQ
                         itemSet.JiZhuRL = 0.0;
                     else
                         itemSet.JiZhuRL = Convert.ToDouble(this.third_gvXiangMu.Rows[index].Cells[5].Value);
-                    itemSet.TouChanRQ = this.third_gvXiangMu.Rows[index].Cells[6].Value.ToString();
+                    itemSet.TouChanRQ = PublicFunction.NullToString(this.third_gvXiangMu.Rows[index].Cells[6].Value);
                     // An empty design life becomes 0. Any other text goes to Convert.ToInt32,
                     // which throws on non-integer text.
                     if (PublicFunction.NullToString(this.third_gvXiangMu.Rows[index].Cells[7].Value) == "")
@@ -225,7 +225,7 @@ namespace BianGengSQ
                             itemSet.JiZhuRL = 0.0;
                         else
                             itemSet.JiZhuRL = Convert.ToDouble(this.third_gvXiangMu.Rows[index1].Cells[5].Value);
-                        itemSet.TouChanRQ = this.third_gvXiangMu.Rows[index1].Cells[6].Value.ToString();
+                        itemSet.TouChanRQ = PublicFunction.NullToString(this.third_gvXiangMu.Rows[index1].Cells[6].Value);
                         if (PublicFunction.NullToString(this.third_gvXiangMu.Rows[index1].Cells[7].Value) == "")
                             itemSet.SheJiSM = 0;
                         else
@@ -574,7 +574,7 @@ namespace BianGengSQ
             this.third_gvXiangMu5.Visible = false;
             this.third_gvXiangMu5.Tag = (object)"0";
             this.third_gvJiZhuQK5.Visible = false;
-            if (this.XiangMuS == 1)
+            if (this.XiangMuS >= 1)
                 Top += this.third_gvXiangMu1.Height;
             if (this.XiangMuS >= 2)
             {
