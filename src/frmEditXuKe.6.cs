@@ -557,7 +557,7 @@ namespace BianGengSQ
 			if (this.DangQianXMS >= 2)
 			{
 				this.DangQianXMS--;
-				if (this.DangQianXMS == this.XiangMuS)
+				if (this.DangQianXMS == this.ItemsList.Count)
 				{
 					this.NewItem();
 				}
