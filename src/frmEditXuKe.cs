@@ -644,7 +644,7 @@ namespace BianGengSQ
             }
             else //修改状态
             {
-                if (first_txtFuJian.Text.IndexOf(';') > 0)
+                if (FuJian.Text.IndexOf(';') > 0)
                 {
                     if (!System.IO.File.Exists(FuJian.Text.Trim()))
                     {
