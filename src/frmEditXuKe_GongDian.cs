@@ -572,6 +572,15 @@ namespace BianGengSQ
         }
 
         /// <summary>
+        /// An empty or null column is read as zero, matching the ".00" shown for empty totals.
+        /// </summary>
+        private double CellToDouble(object value)
+        {
+            string s = PublicFunction.NullToString(value).Trim();
+            return s == "" ? 0 : Convert.ToDouble(s);
+        }
+
+        /// <summary>
         /// 查看
         /// </summary>
         private void FillData()
@@ -697,18 +706,18 @@ namespace BianGengSQ
             {
                 HasGongDianSS = true;
 
-                SetCDOrRLValue(rdzcd_z, rdzcd_J, txt_xianluchange_len, Convert.ToDouble(ds.Tables[0].Rows[0]["zongCD"].ToString()));
-                SetCDOrRLValue(rdzrl_Z, rdzrl_J, txt_shebeichange_change, Convert.ToDouble(ds.Tables[0].Rows[0]["zongRL"].ToString()));
-                SetCDOrRLValue(rd220cd_z, rd220cd_J, txt_xianluchange_220, Convert.ToDouble(ds.Tables[0].Rows[0]["G220_CD"].ToString()));
-                SetCDOrRLValue(rd220rl_Z, rd220rl_J, txt_shebeichange_220, Convert.ToDouble(ds.Tables[0].Rows[0]["G220_RL"].ToString()));
-                SetCDOrRLValue(rd110cd_Z, rd110cd_J, txt_xianluchange_110, Convert.ToDouble(ds.Tables[0].Rows[0]["G110_CD"].ToString()));
-                SetCDOrRLValue(rd110rl_Z, rd110rl_J, txt_shebeichange_110, Convert.ToDouble(ds.Tables[0].Rows[0]["G110_RL"].ToString()));
-                SetCDOrRLValue(rd66cd_Z, rd66cd_J, txt_xianluchange_66, Convert.ToDouble(ds.Tables[0].Rows[0]["G66_CD"].ToString()));
-                SetCDOrRLValue(rd66rl_Z, rd66rl_J, txt_shebeichange_66, Convert.ToDouble(ds.Tables[0].Rows[0]["G66_RL"].ToString()));
-                SetCDOrRLValue(rd35cd_Z, rd35cd_J, txt_xianluchange_35, Convert.ToDouble(ds.Tables[0].Rows[0]["G35_CD"].ToString()));
-                SetCDOrRLValue(rd35rl_Z, rd35rl_J, txt_shebeichange_35, Convert.ToDouble(ds.Tables[0].Rows[0]["G35_RL"].ToString()));
-                SetCDOrRLValue(rd10cd_Z, rd10cd_J, txt_xianluchange_10, Convert.ToDouble(ds.Tables[0].Rows[0]["G10_CD"].ToString()));
-                SetCDOrRLValue(rd10rl_Z, rd10rl_J, txt_shebeichange_10, Convert.ToDouble(ds.Tables[0].Rows[0]["G10_RL"].ToString()));
+                SetCDOrRLValue(rdzcd_z, rdzcd_J, txt_xianluchange_len, CellToDouble(ds.Tables[0].Rows[0]["zongCD"]));
+                SetCDOrRLValue(rdzrl_Z, rdzrl_J, txt_shebeichange_change, CellToDouble(ds.Tables[0].Rows[0]["zongRL"]));
+                SetCDOrRLValue(rd220cd_z, rd220cd_J, txt_xianluchange_220, CellToDouble(ds.Tables[0].Rows[0]["G220_CD"]));
+                SetCDOrRLValue(rd220rl_Z, rd220rl_J, txt_shebeichange_220, CellToDouble(ds.Tables[0].Rows[0]["G220_RL"]));
+                SetCDOrRLValue(rd110cd_Z, rd110cd_J, txt_xianluchange_110, CellToDouble(ds.Tables[0].Rows[0]["G110_CD"]));
+                SetCDOrRLValue(rd110rl_Z, rd110rl_J, txt_shebeichange_110, CellToDouble(ds.Tables[0].Rows[0]["G110_RL"]));
+                SetCDOrRLValue(rd66cd_Z, rd66cd_J, txt_xianluchange_66, CellToDouble(ds.Tables[0].Rows[0]["G66_CD"]));
+                SetCDOrRLValue(rd66rl_Z, rd66rl_J, txt_shebeichange_66, CellToDouble(ds.Tables[0].Rows[0]["G66_RL"]));
+                SetCDOrRLValue(rd35cd_Z, rd35cd_J, txt_xianluchange_35, CellToDouble(ds.Tables[0].Rows[0]["G35_CD"]));
+                SetCDOrRLValue(rd35rl_Z, rd35rl_J, txt_shebeichange_35, CellToDouble(ds.Tables[0].Rows[0]["G35_RL"]));
+                SetCDOrRLValue(rd10cd_Z, rd10cd_J, txt_xianluchange_10, CellToDouble(ds.Tables[0].Rows[0]["G10_CD"]));
+                SetCDOrRLValue(rd10rl_Z, rd10rl_J, txt_shebeichange_10, CellToDouble(ds.Tables[0].Rows[0]["G10_RL"]));
             }
             else
             {
