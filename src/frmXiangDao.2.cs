@@ -627,13 +627,13 @@ namespace BianGengSQ
         {
             foreach (DataGridViewRow item in gv.Rows)
             {
-                // Every row is gated on cells 1, 3 and 4 of row 0 being filled, not on the row
-                // being looped over. So when those three cells of row 0 are empty, the project row
-                // checks below are skipped for the whole grid.
+                // Every row is gated on its own cells 1, 3 and 4. A row with any of those three
+                // cells filled gets the project row checks below; a row with all three empty is
+                // skipped.
                 if (!item.IsNewRow &&
-                    PublicFunction.NullToString(gv.Rows[0].Cells[1].Value) != "" &&
-                    PublicFunction.NullToString(gv.Rows[0].Cells[3].Value) != "" &&
-                    PublicFunction.NullToString(gv.Rows[0].Cells[4].Value) != "")
+                    (PublicFunction.NullToString(item.Cells[1].Value) != "" ||
+                    PublicFunction.NullToString(item.Cells[3].Value) != "" ||
+                    PublicFunction.NullToString(item.Cells[4].Value) != ""))
                 {
                     // The bounds helper shows its own message, so only the numeric checks below
                     // need an explicit MessageBox.
@@ -672,9 +672,9 @@ namespace BianGengSQ
 
             //判断项目信息是否是新行，并已经输入其他信息
             if ((gvSub.Rows.Count > 1) && (gv.Rows[0].IsNewRow)
-                && (PublicFunction.NullToString(gv.Rows[0].Cells[1].Value) != "")
-                && (PublicFunction.NullToString(gv.Rows[0].Cells[3].Value) != "")
-                && (PublicFunction.NullToString(gv.Rows[0].Cells[4].Value) != ""))
+                && (PublicFunction.NullToString(gv.Rows[0].Cells[1].Value) == "")
+                && (PublicFunction.NullToString(gv.Rows[0].Cells[3].Value) == "")
+                && (PublicFunction.NullToString(gv.Rows[0].Cells[4].Value) == ""))
             {
                 if (JinDu != 3)
                 {
@@ -1079,9 +1079,10 @@ namespace BianGengSQ
             third_gvXiangMu5.Tag = "0";
             third_gvJiZhuQK5.Visible = false;
 
-            if (XiangMuS == 1)
+            if (XiangMuS >= 1)
             {
-                // With one project, the attachment panel is placed below grid 1 using its Height
+                // With one or more projects, grid 1's Height is added first, so with one project
+                // the attachment panel is placed below grid 1 using its Height
                 // as it stands, not SetGridHeight. For example, with a height of 50 the panel goes
                 // to 42 + 50 + 10 = 102.
                 Top += third_gvXiangMu1.Height;
