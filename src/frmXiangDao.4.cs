@@ -265,14 +265,14 @@ namespace BianGengSQ
                 if (this.plSeven.Controls[i].GetType() == sender.GetType() && ((DataGridView)sender).Name != this.plSeven.Controls[i].Name)
                 {
 
-                    for (int j = 0; j < ((DataGridView)this.plSeven.Controls[i]).SelectedCells.Count; j++)
+                    while (((DataGridView)this.plSeven.Controls[i]).SelectedCells.Count > 0)
                     {
-                        ((DataGridView)this.plSeven.Controls[i]).SelectedCells[j].Selected = false;
+                        ((DataGridView)this.plSeven.Controls[i]).SelectedCells[0].Selected = false;
                     }
 
-                    for (int j = 0; j < ((DataGridView)this.plSeven.Controls[i]).SelectedRows.Count; j++)
+                    while (((DataGridView)this.plSeven.Controls[i]).SelectedRows.Count > 0)
                     {
-                        ((DataGridView)this.plSeven.Controls[i]).SelectedRows[j].Selected = false;
+                        ((DataGridView)this.plSeven.Controls[i]).SelectedRows[0].Selected = false;
                     }
                 }
 
