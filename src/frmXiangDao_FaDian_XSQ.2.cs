@@ -692,12 +692,12 @@ namespace BianGengSQ
                 }
                 else
                 {
-                    // Only attachment text that contains ';' after its first character is checked
-                    // against disk here. Text without ';', or starting with it, skips both
-                    // existence checks and goes straight to the page-count check.
-                    if (FuJian.Text.IndexOf(';') > 0)
+                    // The attachment text is accepted when it exists either as a local path or
+                    // under the application's upload folder, then goes on to the page-count check.
+                    if (FuJian.Text.Trim() != "")
                     {
-                        if (!System.IO.File.Exists(FuJian.Text.Trim()))
+                        if (!System.IO.File.Exists(FuJian.Text.Trim())
+                            && !System.IO.File.Exists(frmMain.ProgramPath + "\\upload\\" + EditSQBH + "\\" + FuJianLX + "\\" + FuJian.Text.Trim()))
                         {
                             MessageBox.Show("附件文件不存在");
                             if (Jindu != 8)
@@ -709,7 +709,7 @@ namespace BianGengSQ
                             return false;
                         }
                         string fPath = frmMain.ProgramPath + "\\upload\\" + EditSQBH + "\\" + FuJianLX + "\\" + FuJian.Text.Trim();
-                        if (!System.IO.File.Exists(fPath))
+                        if (!System.IO.File.Exists(fPath) && !System.IO.File.Exists(FuJian.Text.Trim()))
                         {
                             MessageBox.Show("附件文件不存在");
                             if (Jindu != 8)
@@ -749,10 +749,10 @@ namespace BianGengSQ
             {
                 if (!dr.IsNewRow)
                 {
-                    if (PublicFunction.NullToString(gv.Rows[0].Cells[1].Value) != ""
-                        && PublicFunction.NullToString(gv.Rows[0].Cells[3].Value) != ""
-                        && PublicFunction.NullToString(gv.Rows[0].Cells[4].Value) != ""
-                        && PublicFunction.NullToString(gv.Rows[0].Cells[5].Value) != "")
+                    if (PublicFunction.NullToString(dr.Cells[1].Value) != ""
+                        || PublicFunction.NullToString(dr.Cells[3].Value) != ""
+                        || PublicFunction.NullToString(dr.Cells[4].Value) != ""
+                        || PublicFunction.NullToString(dr.Cells[5].Value) != "")
                     {
                         if (!PublicFunction.ProofTextLeng(PublicFunction.NullToString(dr.Cells[1].Value), 0, 200, "项目名称"))
                         {
@@ -815,9 +815,9 @@ namespace BianGengSQ
             {
                 if (gv.Rows[0].IsNewRow)
                 {
-                    if (PublicFunction.NullToString(gv.Rows[0].Cells[1].Value) != ""
-                        && PublicFunction.NullToString(gv.Rows[0].Cells[3].Value) != ""
-                        && PublicFunction.NullToString(gv.Rows[0].Cells[4].Value) != "")
+                    if (PublicFunction.NullToString(gv.Rows[0].Cells[1].Value) == ""
+                        && PublicFunction.NullToString(gv.Rows[0].Cells[3].Value) == ""
+                        && PublicFunction.NullToString(gv.Rows[0].Cells[4].Value) == "")
                     {
                         Jindu = 7;
                         SetPanelVisible();
