@@ -112,7 +112,7 @@ namespace BianGengSQ
             // + 46 + 15 = 89.
             if (gvType == 0)
             {
-                h = gv.Rows[0].Height;
+                h = gv.Rows.Count > 0 ? gv.Rows[0].Height : 0;
                 if (gv.ColumnHeadersVisible == true)
                 {
                     h = h + gv.ColumnHeadersHeight;
@@ -606,7 +606,7 @@ namespace BianGengSQ
                             gvName + i.ToString(), true)[0];
                         // If several grids match, the highest-numbered one wins. The result is
                         // null when nothing is selected.
-                        if (dgItem.Rows[0].Selected)
+                        if (dgItem.Rows.Count > 0 && dgItem.Rows[0].Selected)
                         {
                             Grid = dgItem;
                         }
@@ -633,7 +633,7 @@ namespace BianGengSQ
 
         private void ClearGridItemNew(DataGridView gv)
         {
-            // The main grid ends with no rows, so the Rows[0] reads elsewhere will throw on it
+            // The main grid ends with no rows; the layout and focus lookup pass over its row
             // until a row is added again.
             gv.Rows.Clear();
             gv.Rows.Add();
