@@ -151,11 +151,11 @@ namespace BianGengSQ
                 if ((sender as DataGridView).Parent.Controls[i].GetType() == sender.GetType() &&
                     (sender as DataGridView).Name != (sender as DataGridView).Parent.Controls[i].Name)
                 {
-                    for (int j = 0; j < ((sender as DataGridView).Parent.Controls[i] as DataGridView).SelectedCells.Count; j++)
+                    for (int j = ((sender as DataGridView).Parent.Controls[i] as DataGridView).SelectedCells.Count - 1; j >= 0; j--)
                     {
                         ((sender as DataGridView).Parent.Controls[i] as DataGridView).SelectedCells[j].Selected = false;
                     }
-                    for (int s = 0; s < ((sender as DataGridView).Parent.Controls[i] as DataGridView).SelectedRows.Count; s++)
+                    for (int s = ((sender as DataGridView).Parent.Controls[i] as DataGridView).SelectedRows.Count - 1; s >= 0; s--)
                     {
                         ((sender as DataGridView).Parent.Controls[i] as DataGridView).SelectedRows[s].Selected = false;
                     }
