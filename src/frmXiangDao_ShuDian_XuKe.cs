@@ -80,6 +80,8 @@ namespace BianGengSQ
                     (findControl[0] as Panel).Visible = false;
                 }
             }
+            btnPrior.Enabled = CurrentStep != 1;
+            btnNext.Enabled = CurrentStep != 6;
         }
         private void frmXiangDao_ShuDian_XuKe_Load(object sender, EventArgs e)
         {
@@ -661,9 +663,9 @@ namespace BianGengSQ
             if (eighth_txtFuJian1.Text.Trim() != "")
             {
                 FuJianBH = PublicFunction.GetBianHao("SQ_ShenQingFJ", "FJ");
-                // Throws a FormatException when the page count box holds text that is not an
-                // integer. By then the header and facility rows have already been written.
-                if (eighth_txtYeShu1.Text.Trim() != "") { YeShu = Convert.ToInt32(eighth_txtYeShu1.Text.Trim()); }
+                // A page count box holding text that is not an integer gives a page count of 0.
+                // By then the header and facility rows have already been written.
+                if (eighth_txtYeShu1.Text.Trim() != "") { int.TryParse(eighth_txtYeShu1.Text.Trim(), out YeShu); }
                 path = strPath + "\\附件1\\" + PublicFunction.GetFileName(eighth_txtFuJian1.Text.Trim());
                 // The third value is the attachment slot, 1 to 7, and it must match the 附件N folder
                 // name.
@@ -677,7 +679,7 @@ namespace BianGengSQ
             {
                 FuJianBH = PublicFunction.GetBianHao("SQ_ShenQingFJ", "FJ");
                 YeShu = 0;
-                if (eighth_txtYeShu2.Text.Trim() != "") { YeShu = Convert.ToInt32(eighth_txtYeShu2.Text.Trim()); }
+                if (eighth_txtYeShu2.Text.Trim() != "") { int.TryParse(eighth_txtYeShu2.Text.Trim(), out YeShu); }
                 path = strPath + "\\附件2\\" + PublicFunction.GetFileName(eighth_txtFuJian2.Text.Trim());
                 sql = "Insert into SQ_ShenQingFJ(BianHao,XuKeLX,FuJianLX,FuJianLJ,ShenQingXXBH,YeShu)values('" + FuJianBH + "',2,2,'" + SqlText(path) + "','" + XuKeBH + "'," + YeShu + ")";
                 serive.ExecNoQuery(sql);
@@ -687,7 +689,7 @@ namespace BianGengSQ
             {
                 FuJianBH = PublicFunction.GetBianHao("SQ_ShenQingFJ", "FJ");
                 YeShu = 0;
-                if (eighth_txtYeShu3.Text.Trim() != "") { YeShu = Convert.ToInt32(eighth_txtYeShu3.Text.Trim()); }
+                if (eighth_txtYeShu3.Text.Trim() != "") { int.TryParse(eighth_txtYeShu3.Text.Trim(), out YeShu); }
                 path = strPath + "\\附件3\\" + PublicFunction.GetFileName(eighth_txtFuJian3.Text.Trim());
                 sql = "Insert into SQ_ShenQingFJ(BianHao,XuKeLX,FuJianLX,FuJianLJ,ShenQingXXBH,YeShu)values('" + FuJianBH + "',2,3,'" + SqlText(path) + "','" + XuKeBH + "'," + YeShu + ")";
                 serive.ExecNoQuery(sql);
@@ -697,7 +699,7 @@ namespace BianGengSQ
             {
                 FuJianBH = PublicFunction.GetBianHao("SQ_ShenQingFJ", "FJ");
                 YeShu = 0;
-                if (eighth_txtYeShu4.Text.Trim() != "") { YeShu = Convert.ToInt32(eighth_txtYeShu4.Text.Trim()); }
+                if (eighth_txtYeShu4.Text.Trim() != "") { int.TryParse(eighth_txtYeShu4.Text.Trim(), out YeShu); }
                 path = strPath + "\\附件4\\" + PublicFunction.GetFileName(eighth_txtFuJian4.Text.Trim());
                 sql = "Insert into SQ_ShenQingFJ(BianHao,XuKeLX,FuJianLX,FuJianLJ,ShenQingXXBH,YeShu)values('" + FuJianBH + "',2,4,'" + SqlText(path) + "','" + XuKeBH + "'," + YeShu + ")";
                 serive.ExecNoQuery(sql);
@@ -707,7 +709,7 @@ namespace BianGengSQ
             {
                 FuJianBH = PublicFunction.GetBianHao("SQ_ShenQingFJ", "FJ");
                 YeShu = 0;
-                if (eighth_txtYeShu5.Text.Trim() != "") { YeShu = Convert.ToInt32(eighth_txtYeShu5.Text.Trim()); }
+                if (eighth_txtYeShu5.Text.Trim() != "") { int.TryParse(eighth_txtYeShu5.Text.Trim(), out YeShu); }
                 path = strPath + "\\附件5\\" + PublicFunction.GetFileName(eighth_txtFuJian5.Text.Trim());
                 sql = "Insert into SQ_ShenQingFJ(BianHao,XuKeLX,FuJianLX,FuJianLJ,ShenQingXXBH,YeShu)values('" + FuJianBH + "',2,5,'" + SqlText(path) + "','" + XuKeBH + "'," + YeShu + ")";
                 serive.ExecNoQuery(sql);
@@ -717,7 +719,7 @@ namespace BianGengSQ
             {
                 FuJianBH = PublicFunction.GetBianHao("SQ_ShenQingFJ", "FJ");
                 YeShu = 0;
-                if (eighth_txtYeShu6.Text.Trim() != "") { YeShu = Convert.ToInt32(eighth_txtYeShu6.Text.Trim()); }
+                if (eighth_txtYeShu6.Text.Trim() != "") { int.TryParse(eighth_txtYeShu6.Text.Trim(), out YeShu); }
                 path = strPath + "\\附件6\\" + PublicFunction.GetFileName(eighth_txtFuJian6.Text.Trim());
                 sql = "Insert into SQ_ShenQingFJ(BianHao,XuKeLX,FuJianLX,FuJianLJ,ShenQingXXBH,YeShu)values('" + FuJianBH + "',2,6,'" + SqlText(path) + "','" + XuKeBH + "'," + YeShu + ")";
                 serive.ExecNoQuery(sql);
@@ -727,7 +729,7 @@ namespace BianGengSQ
             {
                 FuJianBH = PublicFunction.GetBianHao("SQ_ShenQingFJ", "FJ");
                 YeShu = 0;
-                if (eighth_txtYeShu7.Text.Trim() != "") { YeShu = Convert.ToInt32(eighth_txtYeShu7.Text.Trim()); }
+                if (eighth_txtYeShu7.Text.Trim() != "") { int.TryParse(eighth_txtYeShu7.Text.Trim(), out YeShu); }
                 path = strPath + "\\附件7\\" + PublicFunction.GetFileName(eighth_txtFuJian7.Text.Trim());
                 sql = "Insert into SQ_ShenQingFJ(BianHao,XuKeLX,FuJianLX,FuJianLJ,ShenQingXXBH,YeShu)values('" + FuJianBH + "',2,7,'" + SqlText(path) + "','" + XuKeBH + "'," + YeShu + ")";
                 serive.ExecNoQuery(sql);
