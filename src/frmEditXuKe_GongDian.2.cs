@@ -163,14 +163,13 @@ namespace BianGengSQ
 			string strTempLJ="upload\\"+XuKeBH;
 			string strFJLJ="";
 			string strFJBH="";
-			// Page count defaults to 0 when left blank; non-numeric text throws from
-			// Convert.ToInt32.
+			// Page count defaults to 0 when left blank or not a whole number.
 			int s_yeshu=0;
 			if (eighth_txtFuJian1.Text.Trim()!="")
 			{
 				strFJBH=PublicFunction.GetBianHao("SQ_ShenQingFJ","FJ");
 				if (eighth_txtYeShu1.Text.Trim()!="")
-					s_yeshu=Convert.ToInt32(eighth_txtYeShu1.Text.Trim());
+					int.TryParse(eighth_txtYeShu1.Text.Trim(), out s_yeshu);
 				strFJLJ=strTempLJ+"\\附件1\\"+PublicFunction.GetFileName(eighth_txtFuJian1.Text.Trim());
 				strSql="Insert into SQ_ShenQingFJ (BianHao,XuKeLX,FuJianLX,FuJianLJ,ShenQingXXBH,YeShu)"+
 					"values('"+strFJBH+"',3,1,'"+EscapeSql(strFJLJ)+"','"+XuKeBH+"',"+s_yeshu.ToString()+")";
@@ -185,7 +184,7 @@ namespace BianGengSQ
 				// Reset for each slot so an earlier attachment's page count is not carried over.
 				s_yeshu=0;
 				if (eighth_txtYeShu2.Text.Trim()!="")
-					s_yeshu=Convert.ToInt32(eighth_txtYeShu2.Text.Trim());
+					int.TryParse(eighth_txtYeShu2.Text.Trim(), out s_yeshu);
 				strFJLJ=strTempLJ+"\\附件2\\"+PublicFunction.GetFileName(eighth_txtFuJian2.Text.Trim());
 				strSql="Insert into SQ_ShenQingFJ(BianHao,XuKeLX,FuJianLX,FuJianLJ,ShenQingXXBH,YeShu)"+
 					"values('"+strFJBH+"',3,2,'"+EscapeSql(strFJLJ)+"','"+XuKeBH+"',"+s_yeshu.ToString()+")";
@@ -197,7 +196,7 @@ namespace BianGengSQ
 				strFJBH=PublicFunction.GetBianHao("SQ_ShenQingFJ","FJ");
 				s_yeshu=0;
 				if (eighth_txtYeShu3.Text.Trim()!="")
-					s_yeshu=Convert.ToInt32(eighth_txtYeShu3.Text.Trim());
+					int.TryParse(eighth_txtYeShu3.Text.Trim(), out s_yeshu);
 				strFJLJ=strTempLJ+"\\附件3\\"+PublicFunction.GetFileName(eighth_txtFuJian3.Text.Trim());
 				strSql="Insert into SQ_ShenQingFJ(BianHao,XuKeLX,FuJianLX,FuJianLJ,ShenQingXXBH,YeShu)"+
 					"values('"+strFJBH+"',3,3,'"+EscapeSql(strFJLJ)+"','"+XuKeBH+"',"+s_yeshu.ToString()+")";
@@ -209,7 +208,7 @@ namespace BianGengSQ
 				strFJBH=PublicFunction.GetBianHao("SQ_ShenQingFJ","FJ");
 				s_yeshu=0;
 				if (eighth_txtYeShu4.Text.Trim()!="")
-					s_yeshu=Convert.ToInt32(eighth_txtYeShu4.Text.Trim());
+					int.TryParse(eighth_txtYeShu4.Text.Trim(), out s_yeshu);
 				strFJLJ=strTempLJ+"\\附件4\\"+PublicFunction.GetFileName(eighth_txtFuJian4.Text.Trim());
 				strSql="Insert into SQ_ShenQingFJ(BianHao,XuKeLX,FuJianLX,FuJianLJ,ShenQingXXBH,YeShu)"+
 					"values('"+strFJBH+"',3,4,'"+EscapeSql(strFJLJ)+"','"+XuKeBH+"',"+s_yeshu.ToString()+")";

@@ -189,10 +189,9 @@ namespace BianGengSQ
                 MyAdpFJ = DPConnect.GetDataSet(UpDateStr);
                 MyFileName = FilePathstr + "\\附件1\\" + PublicFunction.GetFileName(eighth_txtFuJian1.Text.Trim());
                 yeshu = 0;
-                // An empty page count is stored as 0. Non-numeric text makes Convert.ToInt32
-                // throw.
+                // An empty or non-numeric page count is stored as 0.
                 if (eighth_txtYeShu1.Text.Trim() != "")
-                    yeshu = Convert.ToInt32(eighth_txtYeShu1.Text.Trim());
+                    int.TryParse(eighth_txtYeShu1.Text.Trim(), out yeshu);
                 if (MyAdpFJ.Tables[0].Rows.Count > 0)
                 {
                     UpDateStr = "Update SQ_ShenQingFJ  set FuJianLJ ='" + SqlStr(MyFileName) + "',YeShu=" + yeshu.ToString() + " where ShenQingXXBH ='" + EditXKBH + "' and FuJianLX=1 ";
@@ -228,7 +227,7 @@ namespace BianGengSQ
                 MyFileName = FilePathstr + "\\附件2\\" + PublicFunction.GetFileName(eighth_txtFuJian2.Text.Trim());
                 yeshu = 0;
                 if (eighth_txtYeShu2.Text.Trim() != "")
-                    yeshu = Convert.ToInt32(eighth_txtYeShu2.Text.Trim());
+                    int.TryParse(eighth_txtYeShu2.Text.Trim(), out yeshu);
                 if (MyAdpFJ.Tables[0].Rows.Count > 0)
                 {
                     UpDateStr = "Update SQ_ShenQingFJ  set FuJianLJ ='" + SqlStr(MyFileName) + "',YeShu=" + yeshu.ToString() + " where ShenQingXXBH ='" + EditXKBH + "' and FuJianLX=2 ";
@@ -258,7 +257,7 @@ namespace BianGengSQ
                 MyFileName = FilePathstr + "\\附件3\\" + PublicFunction.GetFileName(eighth_txtFuJian3.Text.Trim());
                 yeshu = 0;
                 if (eighth_txtYeShu3.Text.Trim() != "")
-                    yeshu = Convert.ToInt32(eighth_txtYeShu3.Text.Trim());
+                    int.TryParse(eighth_txtYeShu3.Text.Trim(), out yeshu);
                 if (MyAdpFJ.Tables[0].Rows.Count > 0)
                 {
                     UpDateStr = "Update SQ_ShenQingFJ  set FuJianLJ ='" + SqlStr(MyFileName) + "',YeShu=" + yeshu.ToString() + " where ShenQingXXBH ='" + EditXKBH + "' and FuJianLX=3 ";
@@ -288,7 +287,7 @@ namespace BianGengSQ
                 MyFileName = FilePathstr + "\\附件4\\" + PublicFunction.GetFileName(eighth_txtFuJian4.Text.Trim());
                 yeshu = 0;
                 if (eighth_txtYeShu4.Text.Trim() != "")
-                    yeshu = Convert.ToInt32(eighth_txtYeShu4.Text.Trim());
+                    int.TryParse(eighth_txtYeShu4.Text.Trim(), out yeshu);
                 if (MyAdpFJ.Tables[0].Rows.Count > 0)
                 {
                     UpDateStr = "Update SQ_ShenQingFJ  set FuJianLJ ='" + SqlStr(MyFileName) + "',YeShu=" + yeshu.ToString() + " where ShenQingXXBH ='" + EditXKBH + "' and FuJianLX=4 ";

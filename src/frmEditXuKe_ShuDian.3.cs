@@ -211,11 +211,9 @@ namespace BianGengSQ
             if (eighth_txtFuJian1.Text.Trim() != "")
             {
                 NewFJBH = PublicFunction.GetBianHao("SQ_ShenQingFJ", "FJ");
-                // An empty page count is stored as 0. Text that is not a whole number makes
-                // Convert.ToInt32 throw, and this happens after the main and facility rows are
-                // already written.
+                // An empty page count, or text that is not a whole number, is stored as 0.
                 if (eighth_txtYeShu1.Text.Trim() != "")
-                    YeShu = Convert.ToInt32(eighth_txtYeShu1.Text.Trim());
+                    int.TryParse(eighth_txtYeShu1.Text.Trim(), out YeShu);
                 FJLJ = FLJ + "\\附件1\\" + PublicFunction.GetFileName(eighth_txtFuJian1.Text.Trim());
                 sqlStr = "Insert into SQ_ShenQingFJ (BianHao,XuKeLX,FuJianLX,FuJianLJ,ShenQingXXBH,YeShu)" +
                          "values('" + NewFJBH + "',2,1,'" + EscapeSql(FJLJ) + "','" + XuKeBH + "'," + YeShu + ")";
@@ -234,7 +232,7 @@ namespace BianGengSQ
                 // from an earlier attachment.
                 YeShu = 0;
                 if (eighth_txtYeShu2.Text.Trim() != "")
-                    YeShu = Convert.ToInt32(eighth_txtYeShu2.Text.Trim());
+                    int.TryParse(eighth_txtYeShu2.Text.Trim(), out YeShu);
                 // Only the file name from the chosen source path is kept. Each slot has its own
                 // folder, so files with the same name in different slots do not collide.
                 FJLJ = FLJ + "\\附件2\\" + PublicFunction.GetFileName(eighth_txtFuJian2.Text.Trim());
@@ -249,7 +247,7 @@ namespace BianGengSQ
                 NewFJBH = PublicFunction.GetBianHao("SQ_ShenQingFJ", "FJ");
                 YeShu = 0;
                 if (eighth_txtYeShu3.Text.Trim() != "")
-                    YeShu = Convert.ToInt32(eighth_txtYeShu3.Text.Trim());
+                    int.TryParse(eighth_txtYeShu3.Text.Trim(), out YeShu);
                 FJLJ = FLJ + "\\附件3\\" + PublicFunction.GetFileName(eighth_txtFuJian3.Text.Trim());
                 sqlStr = "Insert into SQ_ShenQingFJ(BianHao,XuKeLX,FuJianLX,FuJianLJ,ShenQingXXBH,YeShu)" +
                          "values('" + NewFJBH + "',2,3,'" + EscapeSql(FJLJ) + "','" + XuKeBH + "'," + YeShu + ")";
@@ -262,7 +260,7 @@ namespace BianGengSQ
                 NewFJBH = PublicFunction.GetBianHao("SQ_ShenQingFJ", "FJ");
                 YeShu = 0;
                 if (eighth_txtYeShu4.Text.Trim() != "")
-                    YeShu = Convert.ToInt32(eighth_txtYeShu4.Text.Trim());
+                    int.TryParse(eighth_txtYeShu4.Text.Trim(), out YeShu);
                 FJLJ = FLJ + "\\附件4\\" + PublicFunction.GetFileName(eighth_txtFuJian4.Text.Trim());
                 sqlStr = "Insert into SQ_ShenQingFJ(BianHao,XuKeLX,FuJianLX,FuJianLJ,ShenQingXXBH,YeShu)" +
                          "values('" + NewFJBH + "',2,4,'" + EscapeSql(FJLJ) + "','" + XuKeBH + "'," + YeShu + ")";
@@ -275,7 +273,7 @@ namespace BianGengSQ
                 NewFJBH = PublicFunction.GetBianHao("SQ_ShenQingFJ", "FJ");
                 YeShu = 0;
                 if (eighth_txtYeShu5.Text.Trim() != "")
-                    YeShu = Convert.ToInt32(eighth_txtYeShu5.Text.Trim());
+                    int.TryParse(eighth_txtYeShu5.Text.Trim(), out YeShu);
                 FJLJ = FLJ + "\\附件5\\" + PublicFunction.GetFileName(eighth_txtFuJian5.Text.Trim());
                 sqlStr = "Insert into SQ_ShenQingFJ(BianHao,XuKeLX,FuJianLX,FuJianLJ,ShenQingXXBH,YeShu)" +
                          "values('" + NewFJBH + "',2,5,'" + EscapeSql(FJLJ) + "','" + XuKeBH + "'," + YeShu + ")";
@@ -288,7 +286,7 @@ namespace BianGengSQ
                 NewFJBH = PublicFunction.GetBianHao("SQ_ShenQingFJ", "FJ");
                 YeShu = 0;
                 if (eighth_txtYeShu6.Text.Trim() != "")
-                    YeShu = Convert.ToInt32(eighth_txtYeShu6.Text.Trim());
+                    int.TryParse(eighth_txtYeShu6.Text.Trim(), out YeShu);
                 FJLJ = FLJ + "\\附件6\\" + PublicFunction.GetFileName(eighth_txtFuJian6.Text.Trim());
                 sqlStr = "Insert into SQ_ShenQingFJ(BianHao,XuKeLX,FuJianLX,FuJianLJ,ShenQingXXBH,YeShu)" +
                          "values('" + NewFJBH + "',2,6,'" + EscapeSql(FJLJ) + "','" + XuKeBH + "'," + YeShu + ")";
@@ -301,7 +299,7 @@ namespace BianGengSQ
                 NewFJBH = PublicFunction.GetBianHao("SQ_ShenQingFJ", "FJ");
                 YeShu = 0;
                 if (eighth_txtYeShu7.Text.Trim() != "")
-                    YeShu = Convert.ToInt32(eighth_txtYeShu7.Text.Trim());
+                    int.TryParse(eighth_txtYeShu7.Text.Trim(), out YeShu);
                 FJLJ = FLJ + "\\附件7\\" + PublicFunction.GetFileName(eighth_txtFuJian7.Text.Trim());
                 sqlStr = "Insert into SQ_ShenQingFJ(BianHao,XuKeLX,FuJianLX,FuJianLJ,ShenQingXXBH,YeShu)" +
                          "values('" + NewFJBH + "',2,7,'" + EscapeSql(FJLJ) + "','" + XuKeBH + "'," + YeShu + ")";

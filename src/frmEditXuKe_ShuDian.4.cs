@@ -252,11 +252,10 @@ namespace BianGengSQ
                 dt = connService.GetDataSet(sqlstr);
                 strNewFileName = strRuKouLJ + "\\附件1\\" + PublicFunction.GetFileName(eighth_txtFuJian1.Text.Trim());//附件新路径，包括文件名
                 intYeShu = 0;
-                // A blank page count is saved as 0. Text that is not numeric, or too large for an
-                // int, throws from Convert.ToInt32 after the earlier tables have already been
-                // written.
+                // A blank page count, or text that is not numeric or too large for an int, is
+                // saved as 0.
                 if (eighth_txtYeShu1.Text.Trim() != "")
-                    intYeShu = Convert.ToInt32(eighth_txtYeShu1.Text.Trim());
+                    int.TryParse(eighth_txtYeShu1.Text.Trim(), out intYeShu);
                 if (dt.Tables[0].Rows.Count > 0)
                 {
                     sqlstr = "Update SQ_ShenQingFJ  set FuJianLJ ='" + ToSqlText(strNewFileName) + "',YeShu="
@@ -308,7 +307,7 @@ namespace BianGengSQ
                 strNewFileName = strRuKouLJ + "\\附件2\\" + PublicFunction.GetFileName(eighth_txtFuJian2.Text.Trim());//附件新路径，包括文件名
                 intYeShu = 0;
                 if (eighth_txtYeShu2.Text.Trim() != "")
-                    intYeShu = Convert.ToInt32(eighth_txtYeShu2.Text.Trim());
+                    int.TryParse(eighth_txtYeShu2.Text.Trim(), out intYeShu);
 
                 if (dt.Tables[0].Rows.Count > 0)
                 {
@@ -350,7 +349,7 @@ namespace BianGengSQ
                 strNewFileName = strRuKouLJ + "\\附件3\\" + PublicFunction.GetFileName(eighth_txtFuJian3.Text.Trim());//附件新路径，包括文件名
                 intYeShu = 0;
                 if (eighth_txtYeShu3.Text.Trim() != "")
-                    intYeShu = Convert.ToInt32(eighth_txtYeShu3.Text.Trim());
+                    int.TryParse(eighth_txtYeShu3.Text.Trim(), out intYeShu);
 
                 if (dt.Tables[0].Rows.Count > 0)
                 {
@@ -393,7 +392,7 @@ namespace BianGengSQ
                 strNewFileName = strRuKouLJ + "\\附件4\\" + PublicFunction.GetFileName(eighth_txtFuJian4.Text.Trim());//附件新路径，包括文件名
                 intYeShu = 0;
                 if (eighth_txtYeShu4.Text.Trim() != "")
-                    intYeShu = Convert.ToInt32(eighth_txtYeShu4.Text.Trim());
+                    int.TryParse(eighth_txtYeShu4.Text.Trim(), out intYeShu);
                 if (dt.Tables[0].Rows.Count > 0)
                 {
                     sqlstr = "Update SQ_ShenQingFJ  set FuJianLJ ='" + ToSqlText(strNewFileName) + "',YeShu="
@@ -437,7 +436,7 @@ namespace BianGengSQ
                 strNewFileName = strRuKouLJ + "\\附件5\\" + PublicFunction.GetFileName(eighth_txtFuJian5.Text.Trim());//附件新路径，包括文件名
                 intYeShu = 0;
                 if (eighth_txtYeShu5.Text.Trim() != "")
-                    intYeShu = Convert.ToInt32(eighth_txtYeShu5.Text.Trim());
+                    int.TryParse(eighth_txtYeShu5.Text.Trim(), out intYeShu);
                 if (dt.Tables[0].Rows.Count > 0)
                 {
                     sqlstr = "Update SQ_ShenQingFJ  set FuJianLJ ='" + ToSqlText(strNewFileName) + "',YeShu="
@@ -481,7 +480,7 @@ namespace BianGengSQ
                 strNewFileName = strRuKouLJ + "\\附件6\\" + PublicFunction.GetFileName(eighth_txtFuJian6.Text.Trim());
                 intYeShu = 0;               
                 if (eighth_txtYeShu6.Text.Trim() != "")
-                    intYeShu = Convert.ToInt32(eighth_txtYeShu6.Text.Trim());
+                    int.TryParse(eighth_txtYeShu6.Text.Trim(), out intYeShu);
                 if (dt.Tables[0].Rows.Count > 0)
                 {
                     sqlstr = "Update SQ_ShenQingFJ  set FuJianLJ ='" + ToSqlText(strNewFileName) + "',YeShu="
@@ -524,7 +523,7 @@ namespace BianGengSQ
                 strNewFileName = strRuKouLJ + "\\附件7\\" + PublicFunction.GetFileName(eighth_txtFuJian7.Text.Trim());
                 intYeShu = 0;                
                 if (eighth_txtYeShu7.Text.Trim() != "")
-                    intYeShu = Convert.ToInt32(eighth_txtYeShu7.Text.Trim());
+                    int.TryParse(eighth_txtYeShu7.Text.Trim(), out intYeShu);
                 if (dt.Tables[0].Rows.Count > 0)
                 {
                     sqlstr = "Update SQ_ShenQingFJ  set FuJianLJ ='" + ToSqlText(strNewFileName) + "',YeShu="

@@ -150,8 +150,8 @@ namespace BianGengSQ
             string strFJSCWZ = "upload\\" + XuKeBH;
             string strFJDZ = "", strFJBH = "";
             // yeShu is reset before every later attachment, so an empty page-count box stores 0
-            // instead of the previous attachment's count. A count that is not an integer throws
-            // from Convert.ToInt32.
+            // instead of the previous attachment's count. A count that is not an integer stores 0
+            // too.
             int yeShu = 0;
             if (!string.IsNullOrEmpty(eighth_txtFuJian1.Text.Trim()))
             {
@@ -159,7 +159,7 @@ namespace BianGengSQ
 
                 if (!string.IsNullOrEmpty(eighth_txtYeShu1.Text.Trim()))
                 {
-                    yeShu = Convert.ToInt32(eighth_txtYeShu1.Text.Trim());
+                    int.TryParse(eighth_txtYeShu1.Text.Trim(), out yeShu);
                 }
                 strFJDZ = strFJSCWZ + "\\附件1\\" + PublicFunction.GetFileName(eighth_txtFuJian1.Text.Trim());
                 // XuKeLX is 3 for every attachment here, and FuJianLX matches the box number, 1 to
@@ -178,7 +178,7 @@ namespace BianGengSQ
                 yeShu = 0;
                 if (!string.IsNullOrEmpty(eighth_txtYeShu2.Text.Trim()))
                 {
-                    yeShu = Convert.ToInt32(eighth_txtYeShu2.Text.Trim());
+                    int.TryParse(eighth_txtYeShu2.Text.Trim(), out yeShu);
                 }
                 strFJDZ = strFJSCWZ + "\\附件2\\" + PublicFunction.GetFileName(eighth_txtFuJian2.Text.Trim());
                 string sql2_1 = "Insert into SQ_ShenQingFJ(BianHao,XuKeLX,FuJianLX,FuJianLJ,ShenQingXXBH,YeShu)values(" +
@@ -193,7 +193,7 @@ namespace BianGengSQ
                 yeShu = 0;
                 if (!string.IsNullOrEmpty(eighth_txtYeShu3.Text.Trim()))
                 {
-                    yeShu = Convert.ToInt32(eighth_txtYeShu3.Text.Trim());
+                    int.TryParse(eighth_txtYeShu3.Text.Trim(), out yeShu);
                 }
                 strFJDZ = strFJSCWZ + "\\附件3\\" + PublicFunction.GetFileName(eighth_txtFuJian3.Text.Trim());
                 string sql2_1 = "Insert into SQ_ShenQingFJ(BianHao,XuKeLX,FuJianLX,FuJianLJ,ShenQingXXBH,YeShu)values(" +
@@ -208,7 +208,7 @@ namespace BianGengSQ
                 yeShu = 0;
                 if (!string.IsNullOrEmpty(eighth_txtYeShu4.Text.Trim()))
                 {
-                    yeShu = Convert.ToInt32(eighth_txtYeShu4.Text.Trim());
+                    int.TryParse(eighth_txtYeShu4.Text.Trim(), out yeShu);
                 }
                 strFJDZ = strFJSCWZ + "\\附件4\\" + PublicFunction.GetFileName(eighth_txtFuJian4.Text.Trim());
                 string sql2_1 = "Insert into SQ_ShenQingFJ(BianHao,XuKeLX,FuJianLX,FuJianLJ,ShenQingXXBH,YeShu)values(" +
