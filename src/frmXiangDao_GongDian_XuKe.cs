@@ -384,6 +384,8 @@ namespace BianGengSQ
                     (controlArray[0] as Panel).Visible = false;
                 }
             }
+            btnPrior.Enabled = CurrentStep != 1;
+            btnNext.Enabled = CurrentStep != 6;
         }
     }
 }
