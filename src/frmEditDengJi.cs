@@ -151,7 +151,7 @@ namespace BianGengSQ
                 else
                 {
                     SqlStr = "Update BG_BianGengSQJBXX set ShenQingRMC = '" + SqlText(txtShenQianR.Text.Trim()) + "',QiYeMC='" + SqlText(txtQiYeMC.Text.Trim()) + "',XuKeZBH ='" + SqlText(txtXuKeZBH.Text.Trim()) + "-" + SqlText(txtXuKeZBH2.Text.Trim()) + "',"
-                            + "QiYeBLRYQZ = '" + SqlText(txtJingBanR.Text.Trim()) + "',QiYeBLRYQZRQ = '" + dtpBanLiRQ.Value + "', "
+                            + "QiYeBLRYQZ = '" + SqlText(txtJingBanR.Text.Trim()) + "',QiYeBLRYQZRQ = '" + dtpBanLiRQ.Value.ToString("yyyy-MM-dd") + "', "
                             + "ShiFouFRQY ='" + SfFrqy + "',XiuGaiSJ ='" + DateTime.Now.ToString("yyyy-MM-dd") + "' where BianHao ='" + EditBianHao + "'";
                     cs.ExecNoQuery(SqlStr);
 

@@ -149,7 +149,7 @@ namespace BianGengSQ
                         "',XuKeZBH ='" +
                         SqlText(txtXuKeZBH.Text.Trim()) + "-" + SqlText(txtXuKeZBH2.Text.Trim()) +
                         "',QiYeBLRYQZ = '" +
-                        SqlText(txtJingBanR.Text.Trim()) + "',QiYeBLRYQZRQ = '" + (dtpBanLiRQ.Value) +
+                        SqlText(txtJingBanR.Text.Trim()) + "',QiYeBLRYQZRQ = '" + dtpBanLiRQ.Value.ToString("yyyy-MM-dd") +
                         "', ShiFouFRQY ='" + shiFouFRQY + "',XiuGaiSJ ='" +
                         System.DateTime.Now.ToString("yyyy-MM-dd") +
                         "',LianXiFS='" + SqlText(txtLianXiFS.Text.Trim()) +
