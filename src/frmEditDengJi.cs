@@ -91,7 +91,7 @@ namespace BianGengSQ
                     SqlStr = "Insert Into BG_BianGengSQJBXX(BianHao,ShenQingRMC,QiYeMC,XuKeZBH,QiYeBLRYQZ,QiYeBLRYQZRQ,TianBiaoRQ,BianGengLX,XuKeLB,ShiFouDFSYJ,KeHuDBH,ShiFouFRQY)"
                             + "values('" + BianGengBH + "','" + SqlText(txtShenQianR.Text.Trim()) + "','" + SqlText(txtQiYeMC.Text.Trim()) + "','" + SqlText(txtXuKeZBH.Text.Trim()) + "-" + SqlText(txtXuKeZBH2.Text.Trim()) + "','"
                             + SqlText(txtJingBanR.Text.Trim()) + "','" + dtpBanLiRQ.Value.ToString("yyyy-MM-dd") + "','" + DateTime.Now.Date.ToString("yyyy-MM-dd") + "','1','" + XuKeLX + "','0','" + BianGengBH + "','" + SfFrqy + "')";
-                    cs.ExecNoQuery(SqlStr);
+                    if (!cs.ExecNoQuery(SqlStr)) return false;
 
                     //变更事项附件
                     for (int i = 0; i < gvBianGengSX.Rows.Count; i++)
@@ -153,7 +153,7 @@ namespace BianGengSQ
                     SqlStr = "Update BG_BianGengSQJBXX set ShenQingRMC = '" + SqlText(txtShenQianR.Text.Trim()) + "',QiYeMC='" + SqlText(txtQiYeMC.Text.Trim()) + "',XuKeZBH ='" + SqlText(txtXuKeZBH.Text.Trim()) + "-" + SqlText(txtXuKeZBH2.Text.Trim()) + "',"
                             + "QiYeBLRYQZ = '" + SqlText(txtJingBanR.Text.Trim()) + "',QiYeBLRYQZRQ = '" + dtpBanLiRQ.Value.ToString("yyyy-MM-dd") + "', "
                             + "ShiFouFRQY ='" + SfFrqy + "',XiuGaiSJ ='" + DateTime.Now.ToString("yyyy-MM-dd") + "' where BianHao ='" + EditBianHao + "'";
-                    cs.ExecNoQuery(SqlStr);
+                    if (!cs.ExecNoQuery(SqlStr)) return false;
 
                     //变更事项
                     for (int i = 0; i < gvBianGengSX.Rows.Count; i++)

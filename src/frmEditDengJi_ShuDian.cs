@@ -129,7 +129,8 @@ namespace BianGengSQ
                     // may hold a hyphen.
                     sSQL = "Insert Into BG_BianGengSQJBXX(BianHao,ShenQingRMC,QiYeMC,XuKeZBH,QiYeBLRYQZ,QiYeBLRYQZRQ,TianBiaoRQ,BianGengLX,XuKeLB,ShiFouDFSYJ,KeHuDBH,ShiFouFRQY,LianXiFS,BeiZhu)" +
                         "values('" + BianGengBH + "','" + SqlText(this.txtShenQianR.Text.Trim()) + "','" + SqlText(this.txtQiYeMC.Text.Trim()) + "','" + SqlText(this.txtXuKeZBH.Text.Trim()) + "-" + SqlText(this.txtXuKeZBH2.Text.Trim()) + "','" + SqlText(this.txtJingBanR.Text.Trim()) + "','" + this.dtpBanLiRQ.Value.ToString("yyyy-MM-dd") + "','" + DateTime.Now.Date.ToString("yyyy-MM-dd") + "','1','" + this.XuKeLX + "','0','" + BianGengBH + "','" + sShiFouFRQY + "','" + SqlText(this.txtLianXiFS.Text.Trim()) + "','" + SqlText(this.txtBeiZhu.Text.Trim()) + "')";
-                    MyJiChu.ExecNoQuery(sSQL);
+                    if (MyJiChu.ExecNoQuery(sSQL) == false)
+                        return false;
 
                     for (int i = 0; i < this.gvBianGengSX.Rows.Count; i++)
                     {
@@ -184,7 +185,8 @@ namespace BianGengSQ
                        ",BeiZhu='" + SqlText(txtBeiZhu.Text.Trim()) + "'" +
                        " where BianHao ='" + this.EditBianHao + "'"; ;
 
-                    MyJiChu.ExecNoQuery(sSQL);
+                    if (MyJiChu.ExecNoQuery(sSQL) == false)
+                        return false;
 
                     // The change rows are rebuilt rather than merged. Every row for this request
                     // is deleted and the visible grid rows are inserted again, so rows removed
