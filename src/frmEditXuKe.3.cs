@@ -153,11 +153,11 @@ namespace BianGengSQ
                 {
                     if (((DataGridView)sender).Name != panel1.Controls[i].Name)
                     {
-                        for (int z = 0; z < ((DataGridView)panel1.Controls[i]).SelectedCells.Count; z++)
+                        for (int z = ((DataGridView)panel1.Controls[i]).SelectedCells.Count - 1; z >= 0; z--)
                         {
                             ((DataGridView)panel1.Controls[i]).SelectedCells[z].Selected = false;
                         }
-                        for (int z = 0; z < ((DataGridView)panel1.Controls[i]).SelectedRows.Count; z++)
+                        for (int z = ((DataGridView)panel1.Controls[i]).SelectedRows.Count - 1; z >= 0; z--)
                         {
                             ((DataGridView)panel1.Controls[i]).SelectedRows[z].Selected = false;
                         }
