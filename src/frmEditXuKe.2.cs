@@ -16,9 +16,9 @@ namespace BianGengSQ
         {
             foreach (DataGridViewRow dataGridViewRow in (IEnumerable)gv.Rows)
             {
-                // The project fields are checked only when row 0 has a name and both approval
-                // departments filled. The new-row placeholder is always skipped.
-                if (!dataGridViewRow.IsNewRow && PublicFunction.NullToString(gv.Rows[0].Cells[1].Value) != "" && PublicFunction.NullToString(gv.Rows[0].Cells[3].Value) != "" && PublicFunction.NullToString(gv.Rows[0].Cells[4].Value) != "")
+                // The project fields are checked for a row with a name or an approval department
+                // filled. The new-row placeholder is always skipped.
+                if (!dataGridViewRow.IsNewRow && (PublicFunction.NullToString(dataGridViewRow.Cells[1].Value) != "" || PublicFunction.NullToString(dataGridViewRow.Cells[3].Value) != "" || PublicFunction.NullToString(dataGridViewRow.Cells[4].Value) != ""))
                 {
                     if (!PublicFunction.ProofTextLeng(PublicFunction.NullToString(dataGridViewRow.Cells[1].Value), 0, 200, "项目名称"))
                     {
