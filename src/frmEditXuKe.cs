@@ -644,25 +644,16 @@ namespace BianGengSQ
             }
             else //修改状态
             {
-                if (FuJian.Text.IndexOf(';') > 0)
+                // The attachment text is accepted when it exists either as a local path or under
+                // the application's upload folder.
+                string filePath = frmMain.ProgramPath + "\\upload\\" + EditBGBH + "\\" + tableName + "\\"+ FuJian.Text.Trim();
+
+                if (!System.IO.File.Exists(FuJian.Text.Trim()) && !System.IO.File.Exists(filePath))
                 {
-                    if (!System.IO.File.Exists(FuJian.Text.Trim()))
-                    {
-                        MessageBox.Show("附件文件不存在");
-                        if (tabControl1.SelectedIndex != index) tabControl1.SelectedIndex = index;
-                        FuJian.Focus();
-                        return false;
-                    }
-
-                    string filePath = frmMain.ProgramPath + "\\upload\\" + EditBGBH + "\\" + tableName + "\\"+ FuJian.Text.Trim();
-
-                    if (!System.IO.File.Exists(filePath))
-                    {
-                        MessageBox.Show("附件文件不存在");
-                        if (tabControl1.SelectedIndex != index) tabControl1.SelectedIndex = index;
-                        FuJian.Focus();
-                        return false; 
-                    }
+                    MessageBox.Show("附件文件不存在");
+                    if (tabControl1.SelectedIndex != index) tabControl1.SelectedIndex = index;
+                    FuJian.Focus();
+                    return false; 
                 }
 
             }
