@@ -65,6 +65,39 @@ namespace BianGengSQ.Tests
         }
 
         [Fact]
+        public void ImportedApplicationsWithoutDatesGiveTheirWordForm()
+        {
+            using (TestEnv env = new TestEnv())
+            {
+                // The transmission project's commissioning time and the supply branch's issue
+                // date are left empty, and the import stores them as null.
+                env.Exec(Main + "'SD202612130000','甲','测试输电公司','1102','李四','2026-12-01','2026-12-02','王五','110101','2026-12-03','ZZ01','1000',3,'赵六',1,'2','0')",
+                    "Insert into SQ_ShuDianXMQK(BianHao,XuHao,XiangMuMC,XiangMuGM,ShenPiDW,HuanBaoYSSPDW,JunGongYSDW,ChanQuanDW,ShenQingXXBH) values('X1','1','甲乙500千伏线路','120km','发改委','环保部','质监站','测试输电公司','SD202612130000')",
+                    Main + "'GD202612130000','甲','测试供电公司','1103','李四','2026-12-01','2026-12-02','王五','110101','2026-12-03','ZZ01','1000',3,'赵六',1,'3','0')",
+                    "Insert into SQ_GongDianYYQJFZJG(BianHao,GongDianYYXKFZJG,XuKeZBH,GongDianQY,ShenQingXXBH) values('F1','某供电分公司','3101','某区','GD202612130000')");
+                frmMain main = Ui.Show(new frmMain());
+                foreach (string BianHao in new[] { "SD202612130000", "GD202612130000" })
+                {
+                    string zip = Path.Combine(env.Dir, BianHao + ".zip");
+                    main.DaoChuShuJu(BianHao, BianHao.StartsWith("SD") ? "2" : "3", "0", zip);
+                    Ui.Files.Enqueue(zip);
+                    Ui.Click(main, "btnImport");
+                }
+                Assert.Equal(1, env.Query("select * from SQ_ShuDianXMQK where XiangMuMC='甲乙500千伏线路' and ShenQingXXBH<>'SD202612130000'").Rows.Count);
+                Assert.Equal(1, env.Query("select * from SQ_GongDianYYQJFZJG where GongDianYYXKFZJG='某供电分公司' and ShenQingXXBH<>'GD202612130000'").Rows.Count);
+
+                foreach (string[] row in new[] { new[] { "2", "甲乙500千伏线路" }, new[] { "3", "某供电分公司" } })
+                {
+                    SelectRow(main, env.Query("select BianHao from BG_BianGengSQJBXX where XuKeLB='" + row[0] + "'").Rows[0][0].ToString());
+                    string doc = Path.Combine(env.Dir, "申请书" + row[0] + ".doc");
+                    Ui.Files.Enqueue(doc);
+                    Ui.Click(main, "btnDaoChuWord");
+                    Assert.Contains(row[1], File.ReadAllText(doc));
+                }
+            }
+        }
+
+        [Fact]
         public void PackageWithoutTheWorkbookImportsNothing()
         {
             using (TestEnv env = new TestEnv())

@@ -163,6 +163,14 @@ namespace BianGengSQ.Tests
                 Assert.False(Ui.Get<Button>(frm, "btnNext").Enabled);
                 Ui.Files.Enqueue(env.NewFile("说明.txt", "说明"));
                 Ui.Click(frm, "eighth_btnFuJianTJ2");
+                Ui.Text(frm, "eighth_txtYeShu2", "十");
+                // A refused save shows step 1, where there is no step before it.
+                Ui.Text(frm, "first_txtFaRenMC", " ");
+                Ui.Click(frm, "button4");
+                Assert.True(Ui.Get<Panel>(frm, "p_step1").Visible);
+                Assert.False(Ui.Get<Button>(frm, "btnPrior").Enabled);
+                Assert.True(Ui.Get<Button>(frm, "btnNext").Enabled);
+                Ui.Text(frm, "first_txtFaRenMC", "测试输电公司");
                 Ui.Click(frm, "button4");
 
                 Assert.Contains("保存成功！", Ui.Messages);
@@ -171,7 +179,7 @@ namespace BianGengSQ.Tests
                 Assert.Equal("2|2", string.Join("|", env.Query("select XuKeLB,BianGengLX from BG_BianGengSQJBXX").Rows[0].ItemArray));
                 Assert.Equal(2, env.Query("select * from BG_XinJianGJSDSS where BianGengLX='0' and BianGengSQXXBH='" + bh + "'").Rows.Count);
                 Assert.Equal(1, env.Query("select * from BG_ZhongZhiZRYYSDSS where BianGengSQXXBH='" + bh + "'").Rows.Count);
-                Assert.Equal(1, env.Query("select * from SQ_ShenQingFJ where FuJianLX=2 and ShenQingXXBH='" + bh + "'").Rows.Count);
+                Assert.Equal(1, env.Query("select * from SQ_ShenQingFJ where FuJianLX=2 and YeShu=0 and ShenQingXXBH='" + bh + "'").Rows.Count);
                 Assert.True(File.Exists(Path.Combine(env.Dir, "upload", bh, "附件2", "说明.txt")));
             }
         }
