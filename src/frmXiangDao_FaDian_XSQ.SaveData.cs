@@ -40,7 +40,7 @@ namespace BianGengSQ
             int GongZuoNX = 0;
             string FaDingDBRBH = "";
             string WenJianBH = "";
-            int iMo076 = 0;
+            int YeShu = 0;
             ConnectionService db = new ConnectionService();
             if (first_rdoFou.Checked) fouResult = "1";
             // This empty check is needed because ToSqlNumber would throw on an empty box. A blank
@@ -308,16 +308,16 @@ namespace BianGengSQ
                 // FaDingDBRBH is reused here as the attachment number. The person numbers are no
                 // longer needed once all history rows have been written.
                 FaDingDBRBH = PublicFunction.GetBianHao("SQ_ShenQingFJ", "FJ");
-                // iMo076 is still 0 from its declaration at this point, so a blank page count
+                // YeShu is still 0 from its declaration at this point, so a blank page count
                 // stores 0. Each later slot resets it first.
-                if (eighth_txtYeShu1.Text.Trim() != "") iMo076 = Convert.ToInt32(eighth_txtYeShu1.Text.Trim());
+                if (eighth_txtYeShu1.Text.Trim() != "") YeShu = Convert.ToInt32(eighth_txtYeShu1.Text.Trim());
 
                 strFuJianXMLLJ = WenJianBH + "\\附件1\\" + PublicFunction.GetFileName(eighth_txtFuJian1.Text.Trim());
                 strSql = "Insert into SQ_ShenQingFJ (BianHao,XuKeLX,FuJianLX,FuJianLJ,ShenQingXXBH,YeShu)values('" +
                             ToSqlText(FaDingDBRBH) + "',1,1,'" +
                             ToSqlText(strFuJianXMLLJ) + "','" +
                             ToSqlText(ShenQingBH) + "'," +
-                            iMo076.ToString() + ")";
+                            YeShu.ToString() + ")";
                 // The row is inserted before the file is copied. If the copy throws, the row stays
                 // without its file, and the remaining slots are not processed.
                 db.ExecNoQuery(strSql);
@@ -329,8 +329,8 @@ namespace BianGengSQ
                 FaDingDBRBH = PublicFunction.GetBianHao("SQ_ShenQingFJ", "FJ");
                 // This reset stops the page count of the previous slot from being stored when this
                 // slot's page box is blank.
-                iMo076 = 0;
-                if (eighth_txtYeShu2.Text.Trim() != "") iMo076 = Convert.ToInt32(eighth_txtYeShu2.Text.Trim());
+                YeShu = 0;
+                if (eighth_txtYeShu2.Text.Trim() != "") YeShu = Convert.ToInt32(eighth_txtYeShu2.Text.Trim());
 
                 strFuJianXMLLJ = WenJianBH + "\\附件2\\" + PublicFunction.GetFileName(eighth_txtFuJian2.Text.Trim());
                 // FuJianLX matches the slot number and the 附件N folder name. All nine slots store
@@ -339,15 +339,15 @@ namespace BianGengSQ
                            ToSqlText(FaDingDBRBH) + "',1,2,'" +
                            ToSqlText(strFuJianXMLLJ) + "','" +
                            ToSqlText(ShenQingBH) + "'," +
-                           iMo076.ToString() + ")";
+                           YeShu.ToString() + ")";
                 db.ExecNoQuery(strSql);
                 PublicFunction.CopyFile(eighth_txtFuJian2.Text.Trim(), frmMain.ProgramPath + "\\" + strFuJianXMLLJ, true);
             }
             if (eighth_txtFuJian3.Text.Trim() != "")
             {
                 FaDingDBRBH = PublicFunction.GetBianHao("SQ_ShenQingFJ", "FJ");
-                iMo076 = 0;
-                if (eighth_txtYeShu3.Text.Trim() != "") iMo076 = Convert.ToInt32(eighth_txtYeShu3.Text.Trim());
+                YeShu = 0;
+                if (eighth_txtYeShu3.Text.Trim() != "") YeShu = Convert.ToInt32(eighth_txtYeShu3.Text.Trim());
 
                 // Each slot gets its own 附件N folder, so two slots holding the same file name do
                 // not share a target path.
@@ -356,82 +356,82 @@ namespace BianGengSQ
                         ToSqlText(FaDingDBRBH) + "',1,3,'" +
                         ToSqlText(strFuJianXMLLJ) + "','" +
                         ToSqlText(ShenQingBH) + "'," +
-                        iMo076.ToString() + ")";
+                        YeShu.ToString() + ")";
                 db.ExecNoQuery(strSql);
                 PublicFunction.CopyFile(eighth_txtFuJian3.Text.Trim(), frmMain.ProgramPath + "\\" + strFuJianXMLLJ, true);
             }
             if (eighth_txtFuJian4.Text.Trim() != "")
             {
                 FaDingDBRBH = PublicFunction.GetBianHao("SQ_ShenQingFJ", "FJ");
-                iMo076 = 0;
-                if (eighth_txtYeShu4.Text.Trim() != "") iMo076 = Convert.ToInt32(eighth_txtYeShu4.Text.Trim());
+                YeShu = 0;
+                if (eighth_txtYeShu4.Text.Trim() != "") YeShu = Convert.ToInt32(eighth_txtYeShu4.Text.Trim());
 
                 strFuJianXMLLJ = WenJianBH + "\\附件4\\" + PublicFunction.GetFileName(eighth_txtFuJian4.Text.Trim());
                 strSql = "Insert into SQ_ShenQingFJ(BianHao,XuKeLX,FuJianLX,FuJianLJ,ShenQingXXBH,YeShu)values('" +
                             ToSqlText(FaDingDBRBH) + "',1,4,'" +
                             ToSqlText(strFuJianXMLLJ) + "','" +
                             ToSqlText(ShenQingBH) + "'," +
-                            iMo076.ToString() + ")";
+                            YeShu.ToString() + ")";
                 db.ExecNoQuery(strSql);
                 PublicFunction.CopyFile(eighth_txtFuJian4.Text.Trim(), frmMain.ProgramPath + "\\" + strFuJianXMLLJ, true);
             }
             if (eighth_txtFuJian5.Text.Trim() != "")
             {
                 FaDingDBRBH = PublicFunction.GetBianHao("SQ_ShenQingFJ", "FJ");
-                iMo076 = 0;
-                if (eighth_txtYeShu5.Text.Trim() != "") iMo076 = Convert.ToInt32(eighth_txtYeShu5.Text.Trim());
+                YeShu = 0;
+                if (eighth_txtYeShu5.Text.Trim() != "") YeShu = Convert.ToInt32(eighth_txtYeShu5.Text.Trim());
 
                 strFuJianXMLLJ = WenJianBH + "\\附件5\\" + PublicFunction.GetFileName(eighth_txtFuJian5.Text.Trim());
                 strSql = "Insert into SQ_ShenQingFJ(BianHao,XuKeLX,FuJianLX,FuJianLJ,ShenQingXXBH,YeShu)values('" +
                             ToSqlText(FaDingDBRBH) + "',1,5,'" +
                             ToSqlText(strFuJianXMLLJ) + "','" +
                             ToSqlText(ShenQingBH) + "'," +
-                            iMo076.ToString() + ")";
+                            YeShu.ToString() + ")";
                 db.ExecNoQuery(strSql);
                 PublicFunction.CopyFile(eighth_txtFuJian5.Text.Trim(), frmMain.ProgramPath + "\\" + strFuJianXMLLJ, true);
             }
             if (eighth_txtFuJian6.Text.Trim() != "")
             {
                 FaDingDBRBH = PublicFunction.GetBianHao("SQ_ShenQingFJ", "FJ");
-                iMo076 = 0;
-                if (eighth_txtYeShu6.Text.Trim() != "") iMo076 = Convert.ToInt32(eighth_txtYeShu6.Text.Trim());
+                YeShu = 0;
+                if (eighth_txtYeShu6.Text.Trim() != "") YeShu = Convert.ToInt32(eighth_txtYeShu6.Text.Trim());
 
                 strFuJianXMLLJ = WenJianBH + "\\附件6\\" + PublicFunction.GetFileName(eighth_txtFuJian6.Text.Trim());
                 strSql = "Insert into SQ_ShenQingFJ(BianHao,XuKeLX,FuJianLX,FuJianLJ,ShenQingXXBH,YeShu)values('" +
                             ToSqlText(FaDingDBRBH) + "',1,6,'" +
                             ToSqlText(strFuJianXMLLJ) + "','" +
                             ToSqlText(ShenQingBH) + "'," +
-                            iMo076.ToString() + ")";
+                            YeShu.ToString() + ")";
                 db.ExecNoQuery(strSql);
                 PublicFunction.CopyFile(eighth_txtFuJian6.Text.Trim(), frmMain.ProgramPath + "\\" + strFuJianXMLLJ, true);
             }
             if (eighth_txtFuJian7.Text.Trim() != "")
             {
                 FaDingDBRBH = PublicFunction.GetBianHao("SQ_ShenQingFJ", "FJ");
-                iMo076 = 0;
-                if (eighth_txtYeShu7.Text.Trim() != "") iMo076 = Convert.ToInt32(eighth_txtYeShu7.Text.Trim());
+                YeShu = 0;
+                if (eighth_txtYeShu7.Text.Trim() != "") YeShu = Convert.ToInt32(eighth_txtYeShu7.Text.Trim());
 
                 strFuJianXMLLJ = WenJianBH + "\\附件7\\" + PublicFunction.GetFileName(eighth_txtFuJian7.Text.Trim());
                 strSql = "Insert into SQ_ShenQingFJ(BianHao,XuKeLX,FuJianLX,FuJianLJ,ShenQingXXBH,YeShu)values('" +
                         ToSqlText(FaDingDBRBH) + "',1,7,'" +
                         ToSqlText(strFuJianXMLLJ) + "','" +
                         ToSqlText(ShenQingBH) + "'," +
-                        iMo076.ToString() + ")";
+                        YeShu.ToString() + ")";
                 db.ExecNoQuery(strSql);
                 PublicFunction.CopyFile(eighth_txtFuJian7.Text.Trim(), frmMain.ProgramPath + "\\" + strFuJianXMLLJ, true);
             }
             if (eighth_txtFuJian8.Text.Trim() != "")
             {
                 FaDingDBRBH = PublicFunction.GetBianHao("SQ_ShenQingFJ", "FJ");
-                iMo076 = 0;
-                if (eighth_txtYeShu8.Text.Trim() != "") iMo076 = Convert.ToInt32(eighth_txtYeShu8.Text.Trim());
+                YeShu = 0;
+                if (eighth_txtYeShu8.Text.Trim() != "") YeShu = Convert.ToInt32(eighth_txtYeShu8.Text.Trim());
 
                 strFuJianXMLLJ = WenJianBH + "\\附件8\\" + PublicFunction.GetFileName(eighth_txtFuJian8.Text.Trim());
                 strSql = "Insert into SQ_ShenQingFJ(BianHao,XuKeLX,FuJianLX,FuJianLJ,ShenQingXXBH,YeShu)values('" +
                             ToSqlText(FaDingDBRBH) + "',1,8,'" +
                             ToSqlText(strFuJianXMLLJ) + "','" +
                             ToSqlText(ShenQingBH) + "'," +
-                            iMo076.ToString() + ")";
+                            YeShu.ToString() + ")";
                 db.ExecNoQuery(strSql);
                 PublicFunction.CopyFile(eighth_txtFuJian8.Text.Trim(), frmMain.ProgramPath + "\\" + strFuJianXMLLJ, true);
             }
@@ -440,15 +440,15 @@ namespace BianGengSQ
             if (eighth_txtFuJian9.Text.Trim() != "")
             {
                 FaDingDBRBH = PublicFunction.GetBianHao("SQ_ShenQingFJ", "FJ");
-                iMo076 = 0;
-                if (eighth_txtYeShu9.Text.Trim() != "") iMo076 = Convert.ToInt32(eighth_txtYeShu9.Text.Trim());
+                YeShu = 0;
+                if (eighth_txtYeShu9.Text.Trim() != "") YeShu = Convert.ToInt32(eighth_txtYeShu9.Text.Trim());
 
                 strFuJianXMLLJ = WenJianBH + "\\附件9\\" + PublicFunction.GetFileName(eighth_txtFuJian9.Text.Trim());
                 strSql = "Insert into SQ_ShenQingFJ(BianHao,XuKeLX,FuJianLX,FuJianLJ,ShenQingXXBH,YeShu)values('" +
                             ToSqlText(FaDingDBRBH) + "',1,9,'" +
                             ToSqlText(strFuJianXMLLJ) + "','" +
                             ToSqlText(ShenQingBH) + "'," +
-                            iMo076.ToString() + ")";
+                            YeShu.ToString() + ")";
                 db.ExecNoQuery(strSql);
                 PublicFunction.CopyFile(eighth_txtFuJian9.Text.Trim(), frmMain.ProgramPath + "\\" + strFuJianXMLLJ, true);
             }
