@@ -1,5 +1,4 @@
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
@@ -14,7 +13,7 @@ namespace BianGengSQ
         /// </summary>
         private bool ProofXiangMuEx(DataGridView gv, DataGridView gvSub)
         {
-            foreach (DataGridViewRow dataGridViewRow in (IEnumerable)gv.Rows)
+            foreach (DataGridViewRow dataGridViewRow in gv.Rows)
             {
                 // The project fields are checked for a row with a name or an approval department
                 // filled. The new-row placeholder is always skipped.
@@ -57,7 +56,7 @@ namespace BianGengSQ
             }
             // Unit rows are checked column by column in display order. The first failing column
             // wins and the rest of the row is not checked.
-            foreach (DataGridViewRow dataGridViewRow in (IEnumerable)gvSub.Rows)
+            foreach (DataGridViewRow dataGridViewRow in gvSub.Rows)
             {
                 if (!dataGridViewRow.IsNewRow)
                 {
@@ -293,16 +292,16 @@ namespace BianGengSQ
                 // Rows.Add inserts ahead of any new-row placeholder, so the added row sits at
                 // position index.
                 this.third_gvXiangMu.Rows.Add();
-                this.third_gvXiangMu.Rows[index].Cells[0].Value = (object)this.ItemsList[DangQianXM].XiangMuJZ[index].BianHao;
-                this.third_gvXiangMu.Rows[index].Cells[1].Value = (object)this.ItemsList[DangQianXM].XiangMuJZ[index].JiZhuMC;
-                this.third_gvXiangMu.Rows[index].Cells[2].Value = (object)this.ItemsList[DangQianXM].XiangMuJZ[index].SuoZaiDZ;
-                this.third_gvXiangMu.Rows[index].Cells[3].Value = (object)this.ItemsList[DangQianXM].XiangMuJZ[index].SuoYouR;
-                this.third_gvXiangMu.Rows[index].Cells[4].Value = (object)this.ItemsList[DangQianXM].XiangMuJZ[index].JiZhuLX;
-                this.third_gvXiangMu.Rows[index].Cells[5].Value = (object)this.ItemsList[DangQianXM].XiangMuJZ[index].JiZhuRL;
-                this.third_gvXiangMu.Rows[index].Cells[6].Value = (object)this.ItemsList[DangQianXM].XiangMuJZ[index].TouChanRQ;
-                this.third_gvXiangMu.Rows[index].Cells[7].Value = (object)this.ItemsList[DangQianXM].XiangMuJZ[index].SheJiSM;
-                this.third_gvXiangMu.Rows[index].Cells[8].Value = (object)this.ItemsList[DangQianXM].XiangMuJZ[index].DiaoDuGX;
-                this.third_gvXiangMu.Rows[index].Cells[9].Value = (object)this.ItemsList[DangQianXM].XiangMuJZ[index].DianLiSC;
+                this.third_gvXiangMu.Rows[index].Cells[0].Value = this.ItemsList[DangQianXM].XiangMuJZ[index].BianHao;
+                this.third_gvXiangMu.Rows[index].Cells[1].Value = this.ItemsList[DangQianXM].XiangMuJZ[index].JiZhuMC;
+                this.third_gvXiangMu.Rows[index].Cells[2].Value = this.ItemsList[DangQianXM].XiangMuJZ[index].SuoZaiDZ;
+                this.third_gvXiangMu.Rows[index].Cells[3].Value = this.ItemsList[DangQianXM].XiangMuJZ[index].SuoYouR;
+                this.third_gvXiangMu.Rows[index].Cells[4].Value = this.ItemsList[DangQianXM].XiangMuJZ[index].JiZhuLX;
+                this.third_gvXiangMu.Rows[index].Cells[5].Value = this.ItemsList[DangQianXM].XiangMuJZ[index].JiZhuRL;
+                this.third_gvXiangMu.Rows[index].Cells[6].Value = this.ItemsList[DangQianXM].XiangMuJZ[index].TouChanRQ;
+                this.third_gvXiangMu.Rows[index].Cells[7].Value = this.ItemsList[DangQianXM].XiangMuJZ[index].SheJiSM;
+                this.third_gvXiangMu.Rows[index].Cells[8].Value = this.ItemsList[DangQianXM].XiangMuJZ[index].DiaoDuGX;
+                this.third_gvXiangMu.Rows[index].Cells[9].Value = this.ItemsList[DangQianXM].XiangMuJZ[index].DianLiSC;
             }
         }
 
@@ -331,14 +330,14 @@ namespace BianGengSQ
             // slot to edit.
             if (this.ItemsList.Count == 0)
             {
-                this.third_cboXiangMu.Items.Add((object)"项目1");
+                this.third_cboXiangMu.Items.Add("项目1");
                 this.XiangMuS = 1;
                 this.DangQianXMS = 1;
             }
             else
             {
                 foreach (Items items in this.ItemsList)
-                    this.third_cboXiangMu.Items.Add((object)("项目" + Convert.ToString(this.ItemsList.IndexOf(items) + 1)));
+                    this.third_cboXiangMu.Items.Add(("项目" + Convert.ToString(this.ItemsList.IndexOf(items) + 1)));
                 this.XiangMuS = this.ItemsList.Count;
                 this.DangQianXMS = 1;
             }
@@ -393,7 +392,7 @@ namespace BianGengSQ
                 items.XiangMuSHBM = PublicFunction.NullToString(gvItem.Rows[0].Cells[3].Value);
                 items.HuanJingSHBM = PublicFunction.NullToString(gvItem.Rows[0].Cells[4].Value);
                 items.XiangMuJZ = new List<ItemSet>();
-                foreach (DataGridViewRow dataGridViewRow in (IEnumerable)gvItemSub.Rows)
+                foreach (DataGridViewRow dataGridViewRow in gvItemSub.Rows)
                 {
                     if (!dataGridViewRow.IsNewRow)
                     {
@@ -560,19 +559,19 @@ namespace BianGengSQ
         private void SetGirdTopEx()
         {
             int Top = 3;
-            this.third_gvXiangMu1.Tag = (object)"0";
+            this.third_gvXiangMu1.Tag = "0";
             this.third_gvJiZhuQK1.Visible = false;
             this.third_gvXiangMu2.Visible = false;
-            this.third_gvXiangMu2.Tag = (object)"0";
+            this.third_gvXiangMu2.Tag = "0";
             this.third_gvJiZhuQK2.Visible = false;
             this.third_gvXiangMu3.Visible = false;
-            this.third_gvXiangMu3.Tag = (object)"0";
+            this.third_gvXiangMu3.Tag = "0";
             this.third_gvJiZhuQK3.Visible = false;
             this.third_gvXiangMu4.Visible = false;
-            this.third_gvXiangMu4.Tag = (object)"0";
+            this.third_gvXiangMu4.Tag = "0";
             this.third_gvJiZhuQK4.Visible = false;
             this.third_gvXiangMu5.Visible = false;
-            this.third_gvXiangMu5.Tag = (object)"0";
+            this.third_gvXiangMu5.Tag = "0";
             this.third_gvJiZhuQK5.Visible = false;
             if (this.XiangMuS >= 1)
                 Top += this.third_gvXiangMu1.Height;
@@ -603,7 +602,7 @@ namespace BianGengSQ
             else
             {
                 num = gv.ColumnHeadersHeight;
-                foreach (DataGridViewRow dataGridViewRow in (IEnumerable)gv.Rows)
+                foreach (DataGridViewRow dataGridViewRow in gv.Rows)
                     num += dataGridViewRow.Height;
                 num += 15;
             }
@@ -730,7 +729,7 @@ namespace BianGengSQ
             // Row 0 must exist at this point, so this comes after Rows.Add. The header shows the
             // last character of the grid name, for example "third_gvXiangMu3" gives "3". This
             // assumes a single-digit suffix.
-            gv.Rows[0].HeaderCell.Value = (object)gv.Name.Substring(gv.Name.Length - 1, 1);
+            gv.Rows[0].HeaderCell.Value = gv.Name.Substring(gv.Name.Length - 1, 1);
         }
 
         /// <summary>
@@ -760,26 +759,26 @@ namespace BianGengSQ
             string str = "0";
             if (ZhanKai)
                 str = "1";
-            this.third_gvXiangMu1.Tag = (object)str;
+            this.third_gvXiangMu1.Tag = str;
             this.third_gvJiZhuQK1.Visible = ZhanKai;
             if (this.third_gvXiangMu2.Visible)
             {
-                this.third_gvXiangMu2.Tag = (object)str;
+                this.third_gvXiangMu2.Tag = str;
                 this.third_gvJiZhuQK2.Visible = ZhanKai;
             }
             if (this.third_gvXiangMu3.Visible)
             {
-                this.third_gvXiangMu3.Tag = (object)str;
+                this.third_gvXiangMu3.Tag = str;
                 this.third_gvJiZhuQK3.Visible = ZhanKai;
             }
             if (this.third_gvXiangMu4.Visible)
             {
-                this.third_gvXiangMu4.Tag = (object)str;
+                this.third_gvXiangMu4.Tag = str;
                 this.third_gvJiZhuQK4.Visible = ZhanKai;
             }
             if (this.third_gvXiangMu5.Visible)
             {
-                this.third_gvXiangMu5.Tag = (object)str;
+                this.third_gvXiangMu5.Tag = str;
                 this.third_gvJiZhuQK5.Visible = ZhanKai;
             }
             this.SetGirdTop();
