@@ -18,31 +18,31 @@ namespace BianGengSQ
 		/// </summary>
 		private void FillCombo()
 		{
-			this.JiZhuLXList = PublicFunction.GetJiHeY("JiZhuLX", BianGengSQ.frmMain.ProgramPath);
+			this.JiZhuLXList = PublicFunction.GetJiHeY("JiZhuLX", frmMain.ProgramPath);
 			this.Column5.Items.Clear();
 			this.Column18.Items.Clear();
-			foreach (JiHeY current in this.JiZhuLXList)
+			foreach (JiHeY jiHeY in this.JiZhuLXList)
 			{
-				this.Column5.Items.Add(current.MingCheng);
-				this.Column18.Items.Add(current.MingCheng);
-				this.dataGridViewComboBoxColumn1.Items.Add(current.MingCheng);
-				this.dataGridViewComboBoxColumn3.Items.Add(current.MingCheng);
-				this.dataGridViewComboBoxColumn5.Items.Add(current.MingCheng);
-				this.dataGridViewComboBoxColumn7.Items.Add(current.MingCheng);
-				this.dataGridViewComboBoxColumn9.Items.Add(current.MingCheng);
+				this.Column5.Items.Add(jiHeY.MingCheng);
+				this.Column18.Items.Add(jiHeY.MingCheng);
+				this.dataGridViewComboBoxColumn1.Items.Add(jiHeY.MingCheng);
+				this.dataGridViewComboBoxColumn3.Items.Add(jiHeY.MingCheng);
+				this.dataGridViewComboBoxColumn5.Items.Add(jiHeY.MingCheng);
+				this.dataGridViewComboBoxColumn7.Items.Add(jiHeY.MingCheng);
+				this.dataGridViewComboBoxColumn9.Items.Add(jiHeY.MingCheng);
 			}
-			this.DianLiSCList = PublicFunction.GetJiHeY("DianLiSC", BianGengSQ.frmMain.ProgramPath);
+			this.DianLiSCList = PublicFunction.GetJiHeY("DianLiSC", frmMain.ProgramPath);
 			this.Column10.Items.Clear();
 			this.Column23.Items.Clear();
-			foreach (JiHeY current2 in this.DianLiSCList)
+			foreach (JiHeY jiHeY in this.DianLiSCList)
 			{
-				this.Column10.Items.Add(current2.MingCheng);
-				this.Column23.Items.Add(current2.MingCheng);
-				this.dataGridViewComboBoxColumn2.Items.Add(current2.MingCheng);
-				this.dataGridViewComboBoxColumn4.Items.Add(current2.MingCheng);
-				this.dataGridViewComboBoxColumn6.Items.Add(current2.MingCheng);
-				this.dataGridViewComboBoxColumn8.Items.Add(current2.MingCheng);
-				this.dataGridViewComboBoxColumn10.Items.Add(current2.MingCheng);
+				this.Column10.Items.Add(jiHeY.MingCheng);
+				this.Column23.Items.Add(jiHeY.MingCheng);
+				this.dataGridViewComboBoxColumn2.Items.Add(jiHeY.MingCheng);
+				this.dataGridViewComboBoxColumn4.Items.Add(jiHeY.MingCheng);
+				this.dataGridViewComboBoxColumn6.Items.Add(jiHeY.MingCheng);
+				this.dataGridViewComboBoxColumn8.Items.Add(jiHeY.MingCheng);
+				this.dataGridViewComboBoxColumn10.Items.Add(jiHeY.MingCheng);
 			}
 		}
 		/// <summary>
@@ -54,53 +54,53 @@ namespace BianGengSQ
 		{
 			this.SetGridVisible();
 			this.XiangMuS = this.ItemsList.Count;
-			int num = 0;
-			int num2 = 0;
-			foreach (Items current in this.ItemsList)
+			int XuHao = 0;
+			int index = 0;
+			foreach (Items item in this.ItemsList)
 			{
-				num = this.ItemsList.IndexOf(current) + 1;
-				string name = "third_gvXiangMu" + num.ToString();
-				string name2 = "third_gvJiZhuQK" + num.ToString();
-				DataGridView dataGridView = (DataGridView)this.Controls.Find(name, true)[0];
-				dataGridView.Visible = true;
-				dataGridView.Tag = "1";
-				dataGridView.Rows[0].Cells[0].Value = current.BianHao;
-				dataGridView.Rows[0].Cells[1].Value = current.XiangMuMC;
+				XuHao = this.ItemsList.IndexOf(item) + 1;
+				string gvName = "third_gvXiangMu" + XuHao.ToString();
+				string gvSubName = "third_gvJiZhuQK" + XuHao.ToString();
+				DataGridView gvXiangMu = (DataGridView)this.Controls.Find(gvName, true)[0];
+				gvXiangMu.Visible = true;
+				gvXiangMu.Tag = "1";
+				gvXiangMu.Rows[0].Cells[0].Value = item.BianHao;
+				gvXiangMu.Rows[0].Cells[1].Value = item.XiangMuMC;
 				// Only "1" ticks the box. Any other value, null included, shows unticked.
-				if (current.ShiFouXK == "1")
+				if (item.ShiFouXK == "1")
 				{
-					dataGridView.Rows[0].Cells[2].Value = "True";
+					gvXiangMu.Rows[0].Cells[2].Value = "True";
 				}
 				else
 				{
-					dataGridView.Rows[0].Cells[2].Value = "False";
+					gvXiangMu.Rows[0].Cells[2].Value = "False";
 				}
-				dataGridView.Rows[0].Cells[3].Value = current.XiangMuSHBM;
-				dataGridView.Rows[0].Cells[4].Value = current.HuanJingSHBM;
-				DataGridView dataGridView2 = (DataGridView)this.Controls.Find(name2, true)[0];
-				dataGridView2.Visible = true;
+				gvXiangMu.Rows[0].Cells[3].Value = item.XiangMuSHBM;
+				gvXiangMu.Rows[0].Cells[4].Value = item.HuanJingSHBM;
+				DataGridView gvJiZhu = (DataGridView)this.Controls.Find(gvSubName, true)[0];
+				gvJiZhu.Visible = true;
 				// The rows are cleared first so that reloading does not append. That is also what
-				// makes num2 the index of the row just added.
-				dataGridView2.Rows.Clear();
-				if (current.XiangMuJZ != null)
+				// makes index the row just added.
+				gvJiZhu.Rows.Clear();
+				if (item.XiangMuJZ != null)
 				{
-					foreach (ItemSet current2 in current.XiangMuJZ)
+					foreach (ItemSet itemSet in item.XiangMuJZ)
 					{
-						num2 = current.XiangMuJZ.IndexOf(current2);
-						dataGridView2.Rows.Add();
-						dataGridView2.Rows[num2].Cells[0].Value = current2.BianHao;
-						dataGridView2.Rows[num2].Cells[1].Value = current2.JiZhuMC;
-						dataGridView2.Rows[num2].Cells[2].Value = current2.SuoZaiDZ;
-						dataGridView2.Rows[num2].Cells[3].Value = current2.SuoYouR;
-						dataGridView2.Rows[num2].Cells[4].Value = current2.JiZhuLX;
+						index = item.XiangMuJZ.IndexOf(itemSet);
+						gvJiZhu.Rows.Add();
+						gvJiZhu.Rows[index].Cells[0].Value = itemSet.BianHao;
+						gvJiZhu.Rows[index].Cells[1].Value = itemSet.JiZhuMC;
+						gvJiZhu.Rows[index].Cells[2].Value = itemSet.SuoZaiDZ;
+						gvJiZhu.Rows[index].Cells[3].Value = itemSet.SuoYouR;
+						gvJiZhu.Rows[index].Cells[4].Value = itemSet.JiZhuLX;
 						// The custom format drops zeros outside the digits: 0.5 gives ".5", 600
 						// gives "600", and 0 gives an empty string. The text goes through AddZero
 						// before display.
-						dataGridView2.Rows[num2].Cells[5].Value = PublicFunction.AddZero(current2.JiZhuRL.ToString("####.####"));
-						dataGridView2.Rows[num2].Cells[6].Value = current2.TouChanRQ;
-						dataGridView2.Rows[num2].Cells[7].Value = current2.SheJiSM;
-						dataGridView2.Rows[num2].Cells[8].Value = current2.DiaoDuGX;
-						dataGridView2.Rows[num2].Cells[9].Value = current2.DianLiSC;
+						gvJiZhu.Rows[index].Cells[5].Value = PublicFunction.AddZero(itemSet.JiZhuRL.ToString("####.####"));
+						gvJiZhu.Rows[index].Cells[6].Value = itemSet.TouChanRQ;
+						gvJiZhu.Rows[index].Cells[7].Value = itemSet.SheJiSM;
+						gvJiZhu.Rows[index].Cells[8].Value = itemSet.DiaoDuGX;
+						gvJiZhu.Rows[index].Cells[9].Value = itemSet.DianLiSC;
 					}
 				}
 			}
@@ -166,8 +166,7 @@ namespace BianGengSQ
 		/// </summary>
 		private void third_gvXiangMu_CurrentCellChanged(object sender, EventArgs e)
 		{
-			string name;
-			switch (name = (sender as DataGridView).Name)
+			switch ((sender as DataGridView).Name)
 			{
 			case "third_gvXiangMu":
 				PublicFunction.DataGridViewAddDateTimeColumn(this.third_gvXiangMu, 6, this.Third_dtpTouChanRQ);
@@ -207,8 +206,7 @@ namespace BianGengSQ
 		/// </summary>
 		private void third_gvXiangMu_ColumnWidthChanged(object sender, DataGridViewColumnEventArgs e)
 		{
-			string name;
-			switch (name = (sender as DataGridView).Name)
+			switch ((sender as DataGridView).Name)
 			{
 			case "third_gvXiangMu":
 				this.Third_dtpTouChanRQ.Visible = false;
@@ -231,8 +229,7 @@ namespace BianGengSQ
 		}
 		private void third_btnDelete_Click(object sender, EventArgs e)
 		{
-			string name;
-			switch (name = (sender as Button).Name)
+			switch ((sender as Button).Name)
 			{
 			case "third_btnDelete":
 				PublicFunction.DataGridViewDeleteRow(this.third_gvXiangMu, 0);
@@ -264,8 +261,7 @@ namespace BianGengSQ
 				return;
 			}
 			FileInfo fileInfo = new FileInfo(this.openFileDialog1.FileName);
-			string name;
-			switch (name = (sender as Button).Name)
+			switch ((sender as Button).Name)
 			{
 			case "firts_btnFuJian":
 				// 31457280 is 30 × 1024 × 1024. The limits below are 20 × 1024 × 1024 and 10 ×
@@ -348,8 +344,7 @@ namespace BianGengSQ
 		/// </summary>
 		private void third_gvXiangMu_Scroll(object sender, ScrollEventArgs e)
 		{
-			string name;
-			switch (name = (sender as DataGridView).Name)
+			switch ((sender as DataGridView).Name)
 			{
 			case "third_gvXiangMu":
 				this.Third_dtpTouChanRQ.Visible = false;
@@ -446,18 +441,18 @@ namespace BianGengSQ
 			{
 				return;
 			}
-			string text = this.first_txtFaRenMC.Text.Trim();
+			string fileName = this.first_txtFaRenMC.Text.Trim();
 			if (this.first_txtQiYeMC.Text.Trim() != "")
 			{
-				text = this.first_txtQiYeMC.Text.Trim() + "（" + text + "）";
+				fileName = this.first_txtQiYeMC.Text.Trim() + "（" + fileName + "）";
 			}
 			// For example, company A with legal person B gives "A（B）", then the time as
 			// yyyyMMddHHmm, then ".zip". Without a company it is just B plus the time.
-			text = text + DateTime.Now.ToString("yyyyMMddHHmm") + ".zip";
+			fileName = fileName + DateTime.Now.ToString("yyyyMMddHHmm") + ".zip";
 			SaveFileDialog saveFileDialog = new SaveFileDialog();
 			// Starts in the user's My Documents folder.
 			saveFileDialog.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments);
-			saveFileDialog.FileName = text;
+			saveFileDialog.FileName = fileName;
 			saveFileDialog.Filter = "zip 文件(*.zip)|*.zip";
 			if (saveFileDialog.ShowDialog() == DialogResult.Cancel)
 			{
@@ -492,11 +487,11 @@ namespace BianGengSQ
 			{
 				bGBH = this.EditBGBH;
 			}
-			excelApp.ExportToExcel("2", BianGengSQ.frmMain.ProgramPath + "\\upload\\" + bGBH + "\\导出数据模板.xls", bGBH);
+			excelApp.ExportToExcel("2", frmMain.ProgramPath + "\\upload\\" + bGBH + "\\导出数据模板.xls", bGBH);
 			ZipClass zipClass = new ZipClass();
 			// The first entry is the folder to pack and the second is the target zip file.
 			string[] array = new string[2];
-			array[0] = BianGengSQ.frmMain.ProgramPath + "\\upload\\" + bGBH;
+			array[0] = frmMain.ProgramPath + "\\upload\\" + bGBH;
 			array[1] = saveFileDialog.FileName;
 			zipClass.ZipFileMainEx(array);
 			// Single quotes are doubled so the literal cannot end early, and null becomes an empty
@@ -593,8 +588,7 @@ namespace BianGengSQ
 		}
 		private void first_btnDeleteFJ_Click(object sender, EventArgs e)
 		{
-			string name;
-			switch (name = (sender as Button).Name)
+			switch ((sender as Button).Name)
 			{
 			case "first_btnDeleteFJ":
 				this.first_txtFuJian.Text = "";
@@ -615,51 +609,50 @@ namespace BianGengSQ
 		}
 		private void first_btnOpenFJ_Click(object sender, EventArgs e)
 		{
-			string text = "";
-			string name;
-			switch (name = (sender as Button).Name)
+			string filePath = "";
+			switch ((sender as Button).Name)
 			{
 			case "first_btnOpenFJ":
-				text = this.first_txtFuJian.Text.Trim();
-				if (text != "" && !Path.IsPathRooted(text))
+				filePath = this.first_txtFuJian.Text.Trim();
+				if (filePath != "" && !Path.IsPathRooted(filePath))
 				{
-					text = BianGengSQ.frmMain.ProgramPath + "\\upload\\" + this.EditBGBH + "\\BG_BianGengFJ\\" + text;
+					filePath = frmMain.ProgramPath + "\\upload\\" + this.EditBGBH + "\\BG_BianGengFJ\\" + filePath;
 				}
 				break;
 			case "third_btnOpenFJ":
-				text = this.third_txtFuJian.Text.Trim();
-				if (text != "" && !Path.IsPathRooted(text))
+				filePath = this.third_txtFuJian.Text.Trim();
+				if (filePath != "" && !Path.IsPathRooted(filePath))
 				{
-					text = BianGengSQ.frmMain.ProgramPath + "\\upload\\" + this.EditBGBH + "\\BG_JiZuXJGJFJ\\" + text;
+					filePath = frmMain.ProgramPath + "\\upload\\" + this.EditBGBH + "\\BG_JiZuXJGJFJ\\" + filePath;
 				}
 				break;
 			case "fourth_btnOpenFJ":
-				text = this.fourth_txtFuJian.Text.Trim();
-				if (text != "" && !Path.IsPathRooted(text))
+				filePath = this.fourth_txtFuJian.Text.Trim();
+				if (filePath != "" && !Path.IsPathRooted(filePath))
 				{
-					text = BianGengSQ.frmMain.ProgramPath + "\\upload\\" + this.EditBGBH + "\\BG_JiZuYYYFJ\\" + text;
+					filePath = frmMain.ProgramPath + "\\upload\\" + this.EditBGBH + "\\BG_JiZuYYYFJ\\" + filePath;
 				}
 				break;
 			case "fivths_btnOpenFJ":
-				text = this.fivths_txtFuJian.Text.Trim();
-				if (text != "" && !Path.IsPathRooted(text))
+				filePath = this.fivths_txtFuJian.Text.Trim();
+				if (filePath != "" && !Path.IsPathRooted(filePath))
 				{
-					text = BianGengSQ.frmMain.ProgramPath + "\\upload\\" + this.EditBGBH + "\\BG_JiZuZRFJ\\" + text;
+					filePath = frmMain.ProgramPath + "\\upload\\" + this.EditBGBH + "\\BG_JiZuZRFJ\\" + filePath;
 				}
 				break;
 			case "sixth_btnOpenFJ":
-				text = this.sixth_txtFuJian.Text.Trim();
-				if (text != "" && !Path.IsPathRooted(text))
+				filePath = this.sixth_txtFuJian.Text.Trim();
+				if (filePath != "" && !Path.IsPathRooted(filePath))
 				{
-					text = BianGengSQ.frmMain.ProgramPath + "\\upload\\" + this.EditBGBH + "\\BG_JiZuTYFJ\\" + text;
+					filePath = frmMain.ProgramPath + "\\upload\\" + this.EditBGBH + "\\BG_JiZuTYFJ\\" + filePath;
 				}
 				break;
 			}
-			if (text == "")
+			if (filePath == "")
 			{
 				return;
 			}
-			if (!File.Exists(text))
+			if (!File.Exists(filePath))
 			{
 				MessageBox.Show("文件不存在！");
 				return;
@@ -667,7 +660,7 @@ namespace BianGengSQ
 			// Process.Start throws when no program is associated with the file type.
 			try
 			{
-				Process.Start(text);
+				Process.Start(filePath);
 			}
 			catch (Exception)
 			{
@@ -676,58 +669,57 @@ namespace BianGengSQ
 		}
 		private void first_btnCopyFJ_Click(object sender, EventArgs e)
 		{
-			string text = "";
-			string name;
-			switch (name = (sender as Button).Name)
+			string filePath = "";
+			switch ((sender as Button).Name)
 			{
 			case "first_btnCopyFJ":
-				text = this.first_txtFuJian.Text.Trim();
+				filePath = this.first_txtFuJian.Text.Trim();
 				// Same path rule as opening: a bare name is resolved inside this section's upload
 				// subfolder.
-				if (text != "" && !Path.IsPathRooted(text))
+				if (filePath != "" && !Path.IsPathRooted(filePath))
 				{
-					text = BianGengSQ.frmMain.ProgramPath + "\\upload\\" + this.EditBGBH + "\\BG_BianGengFJ\\" + text;
+					filePath = frmMain.ProgramPath + "\\upload\\" + this.EditBGBH + "\\BG_BianGengFJ\\" + filePath;
 				}
 				break;
 			case "third_btnCopyFJ":
-				text = this.third_txtFuJian.Text.Trim();
-				if (text != "" && !Path.IsPathRooted(text))
+				filePath = this.third_txtFuJian.Text.Trim();
+				if (filePath != "" && !Path.IsPathRooted(filePath))
 				{
-					text = BianGengSQ.frmMain.ProgramPath + "\\upload\\" + this.EditBGBH + "\\BG_JiZuXJGJFJ\\" + text;
+					filePath = frmMain.ProgramPath + "\\upload\\" + this.EditBGBH + "\\BG_JiZuXJGJFJ\\" + filePath;
 				}
 				break;
 			case "fourth_btnCopyFJ":
-				text = this.fourth_txtFuJian.Text.Trim();
-				if (text != "" && !Path.IsPathRooted(text))
+				filePath = this.fourth_txtFuJian.Text.Trim();
+				if (filePath != "" && !Path.IsPathRooted(filePath))
 				{
-					text = BianGengSQ.frmMain.ProgramPath + "\\upload\\" + this.EditBGBH + "\\BG_JiZuYYYFJ\\" + text;
+					filePath = frmMain.ProgramPath + "\\upload\\" + this.EditBGBH + "\\BG_JiZuYYYFJ\\" + filePath;
 				}
 				break;
 			case "fivths_btnCopyFJ":
-				text = this.fivths_txtFuJian.Text.Trim();
-				if (text != "" && !Path.IsPathRooted(text))
+				filePath = this.fivths_txtFuJian.Text.Trim();
+				if (filePath != "" && !Path.IsPathRooted(filePath))
 				{
-					text = BianGengSQ.frmMain.ProgramPath + "\\upload\\" + this.EditBGBH + "\\BG_JiZuZRFJ\\" + text;
+					filePath = frmMain.ProgramPath + "\\upload\\" + this.EditBGBH + "\\BG_JiZuZRFJ\\" + filePath;
 				}
 				break;
 			case "sixth_btnCopyFJ":
-				text = this.sixth_txtFuJian.Text.Trim();
-				if (text != "" && !Path.IsPathRooted(text))
+				filePath = this.sixth_txtFuJian.Text.Trim();
+				if (filePath != "" && !Path.IsPathRooted(filePath))
 				{
-					text = BianGengSQ.frmMain.ProgramPath + "\\upload\\" + this.EditBGBH + "\\BG_JiZuTYFJ\\" + text;
+					filePath = frmMain.ProgramPath + "\\upload\\" + this.EditBGBH + "\\BG_JiZuTYFJ\\" + filePath;
 				}
 				break;
 			}
-			if (text == "")
+			if (filePath == "")
 			{
 				return;
 			}
-			if (!File.Exists(text))
+			if (!File.Exists(filePath))
 			{
 				MessageBox.Show("文件不存在！");
 				return;
 			}
-			PublicFunction.SaveFile(text);
+			PublicFunction.SaveFile(filePath);
 		}
 		private void btnSelectItem_Click(object sender, EventArgs e)
 		{
@@ -749,7 +741,7 @@ namespace BianGengSQ
 		}
 		private void first_lbTiShi_Click(object sender, EventArgs e)
 		{
-			string text = BianGengSQ.frmMain.ProgramPath + "\\模板\\法定代表人承诺.doc";
+			string text = frmMain.ProgramPath + "\\模板\\法定代表人承诺.doc";
 			// When the template file is absent, the click does nothing.
 			if (File.Exists(text))
 			{
