@@ -457,35 +457,35 @@ namespace BianGengSQ
         /// </summary>
         private DataGridView GetFocusGrid(int GridType)
         {
-            DataGridView dataGridView;
+            DataGridView Grid;
             if (GridType == 0)
             {
                 if (this.third_gvXiangMu1.Rows[0].Selected)
-                    dataGridView = this.third_gvXiangMu1;
+                    Grid = this.third_gvXiangMu1;
                 else if (this.third_gvXiangMu2.Rows[0].Selected)
-                    dataGridView = this.third_gvXiangMu2;
+                    Grid = this.third_gvXiangMu2;
                 else if (this.third_gvXiangMu3.Rows[0].Selected)
-                    dataGridView = this.third_gvXiangMu3;
+                    Grid = this.third_gvXiangMu3;
                 else if (this.third_gvXiangMu4.Rows[0].Selected)
-                    dataGridView = this.third_gvXiangMu4;
+                    Grid = this.third_gvXiangMu4;
                 else if (this.third_gvXiangMu5.Rows[0].Selected)
-                    dataGridView = this.third_gvXiangMu5;
+                    Grid = this.third_gvXiangMu5;
                 else
-                    dataGridView = null;
+                    Grid = null;
             }
             else if (this.third_gvJiZhuQK1.SelectedRows.Count > 0)
-                dataGridView = this.third_gvJiZhuQK1;
+                Grid = this.third_gvJiZhuQK1;
             else if (this.third_gvJiZhuQK2.SelectedRows.Count > 0)
-                dataGridView = this.third_gvJiZhuQK2;
+                Grid = this.third_gvJiZhuQK2;
             else if (this.third_gvJiZhuQK3.SelectedRows.Count > 0)
-                dataGridView = this.third_gvJiZhuQK3;
+                Grid = this.third_gvJiZhuQK3;
             else if (this.third_gvJiZhuQK4.SelectedRows.Count > 0)
-                dataGridView = this.third_gvJiZhuQK4;
+                Grid = this.third_gvJiZhuQK4;
             else if (this.third_gvJiZhuQK5.SelectedRows.Count > 0)
-                dataGridView = this.third_gvJiZhuQK5;
+                Grid = this.third_gvJiZhuQK5;
             else
-                dataGridView = null;
-            return dataGridView;
+                Grid = null;
+            return Grid;
         }
 
         /// <summary>
