@@ -337,7 +337,7 @@ namespace BianGengSQ
             else
             {
                 foreach (Items items in this.ItemsList)
-                    this.third_cboXiangMu.Items.Add(("项目" + Convert.ToString(this.ItemsList.IndexOf(items) + 1)));
+                    this.third_cboXiangMu.Items.Add("项目" + Convert.ToString(this.ItemsList.IndexOf(items) + 1));
                 this.XiangMuS = this.ItemsList.Count;
                 this.DangQianXMS = 1;
             }

@@ -675,7 +675,7 @@ namespace BianGengSQ
             else
             {
                 // With frmState 0 the text is taken as a local file path and must exist on disk.
-                // Any other state goes through the ';' rule below.
+                // Any other state also accepts a file kept under the upload folder.
                 if (frmState == 0)
                 {
                     if (!System.IO.File.Exists(FuJian.Text.Trim()))
@@ -694,32 +694,17 @@ namespace BianGengSQ
                 {
                     // The attachment text is accepted when it exists either as a local path or
                     // under the application's upload folder, then goes on to the page-count check.
-                    if (FuJian.Text.Trim() != "")
+                    string fPath = frmMain.ProgramPath + "\\upload\\" + EditSQBH + "\\" + FuJianLX + "\\" + FuJian.Text.Trim();
+                    if (!System.IO.File.Exists(FuJian.Text.Trim()) && !System.IO.File.Exists(fPath))
                     {
-                        if (!System.IO.File.Exists(FuJian.Text.Trim())
-                            && !System.IO.File.Exists(frmMain.ProgramPath + "\\upload\\" + EditSQBH + "\\" + FuJianLX + "\\" + FuJian.Text.Trim()))
+                        MessageBox.Show("附件文件不存在");
+                        if (Jindu != 8)
                         {
-                            MessageBox.Show("附件文件不存在");
-                            if (Jindu != 8)
-                            {
-                                Jindu = 8;
-                                SetPanelVisible();
-                            }
-                            FuJian.Focus();
-                            return false;
+                            Jindu = 8;
+                            SetPanelVisible();
                         }
-                        string fPath = frmMain.ProgramPath + "\\upload\\" + EditSQBH + "\\" + FuJianLX + "\\" + FuJian.Text.Trim();
-                        if (!System.IO.File.Exists(fPath) && !System.IO.File.Exists(FuJian.Text.Trim()))
-                        {
-                            MessageBox.Show("附件文件不存在");
-                            if (Jindu != 8)
-                            {
-                                Jindu = 8;
-                                SetPanelVisible();
-                            }
-                            FuJian.Focus();
-                            return false;
-                        }
+                        FuJian.Focus();
+                        return false;
                     }
                 }
                 // Once an attachment is given, its page count becomes mandatory. An empty count
