@@ -457,20 +457,6 @@ namespace BianGengSQ
             }
 
             ShowStepInfo();//显示相应的Step
-
-            // Prior is off only at step 1. Leaving any step other than 6 re-enables Next.
-            if (CurrentStep == 1)
-            {
-                this.btnPrior.Enabled = false;
-            }
-            else
-            {
-                this.btnPrior.Enabled = true;
-            }
-            if (CurrentStep != 6)
-            {
-                this.btnNext.Enabled = true;
-            }
         }
 
         private void btnNext_Click(object sender, EventArgs e)
@@ -526,20 +512,6 @@ namespace BianGengSQ
                 panel = ctrs[0] as Panel;
             }
             ShowStepInfo();
-
-            // Next is off only on the last step, 6.
-            if (CurrentStep == 6)
-            {
-                this.btnNext.Enabled = false;
-            }
-            else
-            {
-                this.btnNext.Enabled = true;
-            }
-            if (CurrentStep != 1)
-            {
-                this.btnPrior.Enabled = true;
-            }
         }
         /// <summary>
         /// "增加" gives the value as positive and "减少" gives it as negative; any other type gives 0.

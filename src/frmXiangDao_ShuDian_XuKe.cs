@@ -1110,20 +1110,6 @@ namespace BianGengSQ
                 currPanel = findXAControl[0] as Panel;
             }
             ShowStepInfo();
-            // Step 6 is the last step, so Next is turned off there. Prior stays turned on after
-            // any forward move.
-            if (CurrentStep == 6)
-            {
-                btnNext.Enabled = false;
-            }
-            else
-            {
-                btnNext.Enabled = true;
-            }
-            if (CurrentStep != 1)
-            {
-                btnPrior.Enabled = true;
-            }
         }
 
         private void btnPrior_Click(object sender, EventArgs e)
@@ -1140,18 +1126,6 @@ namespace BianGengSQ
                 currPanel = findXAControl[0] as Panel;
             }
             ShowStepInfo();
-            if (CurrentStep == 1)
-            {
-                btnPrior.Enabled = false;
-            }
-            else
-            {
-                btnPrior.Enabled = true;
-            }
-            if (CurrentStep != 6)
-            {
-                btnNext.Enabled = true;
-            }
         }
     }
 }
