@@ -846,7 +846,7 @@ namespace BianGengSQ
                         tmpItemSet.SuoZaiDZ = PublicFunction.NullToString(gvItemSub.Rows[item.Index].Cells[2].Value);
                         tmpItemSet.SuoYouR = PublicFunction.NullToString(gvItemSub.Rows[item.Index].Cells[3].Value);
                         tmpItemSet.JiZhuLX = PublicFunction.NullToString(gvItemSub.Rows[item.Index].Cells[4].Value);
-                        if (PublicFunction.ProofIsDouble(PublicFunction.NullToString(gvItemSub.Rows[item.Index].Cells[5].Value)))
+                        if (PublicFunction.NullToString(gvItemSub.Rows[item.Index].Cells[5].Value) != "" && PublicFunction.ProofIsDouble(PublicFunction.NullToString(gvItemSub.Rows[item.Index].Cells[5].Value)))
                         {
                             tmpItemSet.JiZhuRL = Convert.ToDouble(PublicFunction.ToDBC(gvItemSub.Rows[item.Index].Cells[5].Value.ToString()));
                         }

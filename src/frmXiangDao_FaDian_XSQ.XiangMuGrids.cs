@@ -59,9 +59,9 @@ namespace BianGengSQ
                         ItemN.SuoZaiDZ = PublicFunction.NullToString(gvItemSub.Rows[i.Index].Cells[2].Value);
                         ItemN.SuoYouR = PublicFunction.NullToString(gvItemSub.Rows[i.Index].Cells[3].Value);
                         ItemN.JiZhuLX = PublicFunction.NullToString(gvItemSub.Rows[i.Index].Cells[4].Value);
-                        // When the capacity is not a number, it is stored as 0, so a blank cell
-                        // and a real zero cannot be told apart afterwards.
-                        if (PublicFunction.ProofIsDouble(PublicFunction.ToDBC(PublicFunction.NullToString(gvItemSub.Rows[i.Index].Cells[5].Value))))
+                        // When the capacity is empty or not a number, it is stored as 0, so a blank
+                        // cell and a real zero cannot be told apart afterwards.
+                        if (PublicFunction.NullToString(gvItemSub.Rows[i.Index].Cells[5].Value) != "" && PublicFunction.ProofIsDouble(PublicFunction.ToDBC(PublicFunction.NullToString(gvItemSub.Rows[i.Index].Cells[5].Value))))
                         {
                             // ToDBC runs on the check as well as on the parse, so full-width
                             // digits are read as their number.
