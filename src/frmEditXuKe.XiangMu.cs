@@ -45,8 +45,8 @@ namespace BianGengSQ
                 }
             }
             // Units have been entered (more than the new-row placeholder), but the project grid's
-            // first row is still the placeholder, so the project name is reported as required.
-            if (gvSub.Rows.Count > 1 && gv.Rows[0].IsNewRow && (PublicFunction.NullToString(gv.Rows[0].Cells[1].Value) == "" && PublicFunction.NullToString(gv.Rows[0].Cells[3].Value) == "") && PublicFunction.NullToString(gv.Rows[0].Cells[4].Value) == "")
+            // first row is still empty, so the project name is reported as required.
+            if (gvSub.Rows.Count > 1 && (PublicFunction.NullToString(gv.Rows[0].Cells[1].Value) == "" && PublicFunction.NullToString(gv.Rows[0].Cells[3].Value) == "") && PublicFunction.NullToString(gv.Rows[0].Cells[4].Value) == "")
             {
                 if (tabControl1.SelectedIndex != 2)
                     tabControl1.SelectedIndex = 2;

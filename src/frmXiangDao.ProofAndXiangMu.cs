@@ -670,8 +670,8 @@ namespace BianGengSQ
                 }
             }
 
-            //判断项目信息是否是新行，并已经输入其他信息
-            if ((gvSub.Rows.Count > 1) && (gv.Rows[0].IsNewRow)
+            //判断项目信息是否为空，并已经输入其他信息
+            if ((gvSub.Rows.Count > 1)
                 && (PublicFunction.NullToString(gv.Rows[0].Cells[1].Value) == "")
                 && (PublicFunction.NullToString(gv.Rows[0].Cells[3].Value) == "")
                 && (PublicFunction.NullToString(gv.Rows[0].Cells[4].Value) == ""))

@@ -795,10 +795,10 @@ namespace BianGengSQ
                 }
             }
             // A sub-grid with more than one row holds at least one real unit besides its new-row
-            // placeholder. Only then is the project grid's first row inspected.
+            // placeholder. Only then is the project grid's first row inspected, if it has one.
             if (gvSub.Rows.Count > 1)
             {
-                if (gv.Rows[0].IsNewRow)
+                if (gv.Rows.Count > 0)
                 {
                     if (PublicFunction.NullToString(gv.Rows[0].Cells[1].Value) == ""
                         && PublicFunction.NullToString(gv.Rows[0].Cells[3].Value) == ""
