@@ -399,23 +399,6 @@ namespace BianGengSQ
             {
                 JinDu = SetJinDu(1);
                 SetPanel();
-                if (JinDu > 1)
-                {
-                    btnPrior.Enabled = true;
-                }
-
-                // Next is disabled and BaoCun enabled only on the last page, EndJinDu, so saving
-                // is possible only there.
-                if (JinDu == EndJinDu)
-                {
-                    btnNext.Enabled = false;
-                    btnBaoCun.Enabled = true;
-                }
-                else
-                {
-                    btnNext.Enabled = true;
-                    btnBaoCun.Enabled = false;
-                }
             }
 
         }

@@ -503,23 +503,8 @@ namespace BianGengSQ
         #endregion
         private void btnPrior_Click(object sender, EventArgs e)
         {
-            // Going back always disables Save and enables Next. Prior is managed only when
-            // frmState is 0, where it is off on page 1.
             JinDu = SetJinDu(-1);
-            btnNext.Enabled = true;
-            btnBaoCun.Enabled = false;
             this.SetPanel();
-            if (frmState == 0)
-            {
-                if (JinDu == 1)
-                {
-                    btnPrior.Enabled = false;
-                }
-                else
-                {
-                    btnPrior.Enabled = true;
-                }
-            }
         }
 
         private void btnDaoChu_Click(object sender, EventArgs e)

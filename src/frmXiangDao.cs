@@ -393,6 +393,11 @@ namespace BianGengSQ
                     break;
             }
 
+            // 上一步 is off on page 1; 下一步 is off and 保存 on only on the last page, EndJinDu,
+            // so saving is possible only there.
+            btnPrior.Enabled = JinDu > 1;
+            btnNext.Enabled = JinDu != EndJinDu;
+            btnBaoCun.Enabled = JinDu == EndJinDu;
         }
 
         private void SetButtonVisible()
