@@ -243,6 +243,28 @@ namespace BianGengSQ.Tests
         }
 
         [Fact]
+        public void UnitsUnderAnEmptyProjectAreRefusedAndAnEmptyCapacityIsSavedAsZero()
+        {
+            using (TestEnv env = new TestEnv())
+            {
+                frmXiangDao_FaDian_XSQ frm = Open();
+                Fill(env, frm, "");
+                DataGridView xm2 = Grid(frm, "gvXiangMu2");
+                xm2.Rows[0].Cells[1].Value = xm2.Rows[0].Cells[3].Value = xm2.Rows[0].Cells[4].Value = null;
+                Ui.Click(frm, "btnSave");
+                Assert.Equal(new[] { "项目名称不能为空！" }, Ui.Messages.ToArray());
+                Assert.Equal("plSeventh", Page(frm));
+                Assert.Equal(0, env.Query("select * from BG_BianGengSQJBXX").Rows.Count);
+
+                xm2.Rows[0].Selected = true;
+                Ui.Click(frm, "seventh_btnDeleteItem");
+                Ui.Click(frm, "btnSave");
+                Assert.Equal("0", env.Query("select JiZuRL from SQ_XiangMuZKJZQK where JiZuMC='1号机'").Rows[0][0].ToString());
+                Assert.Equal(2, env.Query("select * from SQ_XiangMuZKJZQK").Rows.Count);
+            }
+        }
+
+        [Fact]
         public void SavingAgainUpdatesTheApplicationInsteadOfAddingIt()
         {
             using (TestEnv env = new TestEnv())

@@ -210,6 +210,47 @@ namespace BianGengSQ.Tests
         }
 
         [Fact]
+        public void WizardSaveCheckShowsTheFailingPageWithItsButtonsAndAnEmptyCapacityIsSavedAsZero()
+        {
+            using (TestEnv env = new TestEnv())
+            {
+                Ui.Show(new frmMain());
+                frmXiangDao frm = new frmXiangDao();
+                frm.XuKeLX = "1";
+                frm.XuKeLXMC = "发电类";
+                frm.Show();
+                GroupBox grp = Ui.Get<GroupBox>(frm, "grpXuKe");
+                FillApplicant(frm);
+                Ui.Text(frm, "first_txtXuKeZ", "12a4567");
+                FillUnits(frm, true);
+                DataGridView gvXiangMu = Ui.Get<DataGridView>(frm, "third_gvXiangMu1");
+                gvXiangMu.Rows[0].Cells[1].Value = gvXiangMu.Rows[0].Cells[3].Value = gvXiangMu.Rows[0].Cells[4].Value = null;
+                Ui.Get<DataGridView>(frm, "third_gvJiZhuQK1").Rows[0].Cells[5].Value = null;
+                string[] buttons = { "btnPrior", "btnNext", "btnBaoCun" };
+                for (int i = 0; i < 5; i++) Ui.Click(frm, "btnNext");
+                Ui.Click(frm, "btnBaoCun");
+                Assert.Equal("基本信息一", grp.Text);
+                Assert.Equal(new[] { false, true, false }, System.Array.ConvertAll(buttons, b => Ui.Get<Button>(frm, b).Enabled));
+
+                Ui.Text(frm, "first_txtXuKeZ", "1234567");
+                for (int i = 0; i < 5; i++) Ui.Click(frm, "btnNext");
+                Ui.Click(frm, "btnBaoCun");
+                Assert.Contains("项目名称不能为空！", Ui.Messages);
+                Assert.Equal("新建、改建发电机组投入运营", grp.Text);
+                Assert.Equal(new[] { true, true, false }, System.Array.ConvertAll(buttons, b => Ui.Get<Button>(frm, b).Enabled));
+                Assert.Equal(0, env.Query("select * from BG_BianGengSQJBXX").Rows.Count);
+
+                gvXiangMu.Rows[0].Cells[1].Value = "甲电厂二期";
+                gvXiangMu.Rows[0].Cells[3].Value = "国家发改委";
+                gvXiangMu.Rows[0].Cells[4].Value = "环境保护部";
+                for (int i = 0; i < 3; i++) Ui.Click(frm, "btnNext");
+                Ui.Click(frm, "btnBaoCun");
+                Assert.Contains("保存成功！", Ui.Messages);
+                Assert.Equal("0", env.Query("select JiZuRL from BG_XinJianGJJZQK where JiZuMC='1号机组'").Rows[0][0].ToString());
+            }
+        }
+
+        [Fact]
         public void WizardExportSavesAndPacksTheChange()
         {
             using (TestEnv env = new TestEnv())
@@ -234,7 +275,7 @@ namespace BianGengSQ.Tests
         }
 
         [Fact]
-        public void EmptyApplicantNameIsRefusedAndNothingSaved()
+        public void EmptyApplicantOrProjectNameIsRefusedAndNothingSaved()
         {
             using (TestEnv env = new TestEnv())
             {
@@ -243,8 +284,15 @@ namespace BianGengSQ.Tests
                 FillApplicant(frm);
                 Ui.Text(frm, "first_txtFaRenMC", " ");
                 Ui.Click(frm, "btnBaoCun");
-
                 Assert.Contains("法人名称不能为空", Ui.Messages);
+
+                Ui.Text(frm, "first_txtFaRenMC", "测试发电公司");
+                SelectTab(frm, "tabPage7");
+                FillUnits(frm, false);
+                DataGridView gvXiangMu = Ui.Get<DataGridView>(frm, "third_gvXiangMu1");
+                gvXiangMu.Rows[0].Cells[1].Value = gvXiangMu.Rows[0].Cells[3].Value = gvXiangMu.Rows[0].Cells[4].Value = null;
+                Ui.Click(frm, "btnBaoCun");
+                Assert.Contains("项目名称不能为空！", Ui.Messages);
                 Assert.DoesNotContain("保存成功！", Ui.Messages);
                 Assert.Equal(0, env.Query("select * from BG_BianGengSQJBXX").Rows.Count);
             }
