@@ -31,6 +31,16 @@ namespace BianGengSQ.Tests
             return frm;
         }
 
+        /// <summary>Opens the wizard as frmSelectType does for 发电类.</summary>
+        private static frmXiangDao OpenWizard()
+        {
+            frmXiangDao frm = new frmXiangDao();
+            frm.frmState = 0;
+            frm.XuKeLX = "1";
+            frm.XuKeLXMC = "发电类";
+            return Ui.Show(frm);
+        }
+
         private static void FillApplicant(Form frm)
         {
             Ui.Text(frm, "first_txtFaRenMC", "测试发电公司");
@@ -170,11 +180,7 @@ namespace BianGengSQ.Tests
             using (TestEnv env = new TestEnv())
             {
                 Ui.Show(new frmMain());
-                frmXiangDao frm = new frmXiangDao();
-                frm.frmState = 0;
-                frm.XuKeLX = "1";
-                frm.XuKeLXMC = "发电类";
-                frm.Show();
+                frmXiangDao frm = OpenWizard();
                 GroupBox grp = Ui.Get<GroupBox>(frm, "grpXuKe");
                 FillApplicant(frm);
                 Ui.Click(frm, "btnNext");
@@ -215,10 +221,7 @@ namespace BianGengSQ.Tests
             using (TestEnv env = new TestEnv())
             {
                 Ui.Show(new frmMain());
-                frmXiangDao frm = new frmXiangDao();
-                frm.XuKeLX = "1";
-                frm.XuKeLXMC = "发电类";
-                frm.Show();
+                frmXiangDao frm = OpenWizard();
                 GroupBox grp = Ui.Get<GroupBox>(frm, "grpXuKe");
                 FillApplicant(frm);
                 Ui.Text(frm, "first_txtXuKeZ", "12a4567");
@@ -256,10 +259,7 @@ namespace BianGengSQ.Tests
             using (TestEnv env = new TestEnv())
             {
                 Ui.Show(new frmMain());
-                frmXiangDao frm = new frmXiangDao();
-                frm.XuKeLX = "1";
-                frm.XuKeLXMC = "发电类";
-                frm.Show();
+                frmXiangDao frm = OpenWizard();
                 // Each unit type is listed once.
                 Assert.Equal(PublicFunction.GetJiHeY("JiZhuLX", env.Dir).Count, Ui.Get<DataGridViewComboBoxColumn>(frm, "Column18").Items.Count);
                 FillApplicant(frm);
