@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Data.OleDb;
 using System.Data.SqlClient;
 using System.IO;
 using System.Windows.Forms;
@@ -46,8 +47,8 @@ namespace BianGengSQ
                 YingLiNS = first_txtYingLiNS.Text.Trim();
             }
             //修改变更申请基本信息
-            sql = "Update BG_BianGengSQJBXX set ShenQingRMC='" + first_txtFaRenMC.Text.Trim() + "',QiYeMC='" + first_txtQiYeMC.Text.Trim() + "',XuKeZBH ='" + first_txtXuKeZ.Text.Trim() + "-" + first_txtXuKeZ2.Text.Trim() + "',QiYeBLRYQZRQ='" + first_dtpShenQiSJ.Value.ToString("yyyy-MM-dd") + "',FaDingDBR='" + first_txtFaDingDBR.Text + "',FaRenSFZHM='" + first_txtFaRenSFZ.Text.Trim() + "',ZuZhiJGDM='" + first_txtZhuZhiJG.Text + "',ZongZiC='" + first_txtZongZiChan.Text.Trim() + "', ShiFouWGNSSGS='" + WaiZi + "',ZhiMuQCXYLNS=" + YingLiNS + ",LianXiR ='" + second_txtLianXiR.Text.Trim() + "',DianZiYX='" + second_txtDianZiYX.Text.Trim() + "',TongXunDZJYB='" + second_txtDiZhi.Text.Trim() + "',DianHua ='" + second_txtDianHua.Text.Trim() + "',ChuanZhen ='" + second_txtChuanZhen.Text.Trim() + "',XuKeZSDFS ='" + BZBL + "', ShiFouFRQY = '" + BZBLFS + "',XiuGaiSJ='" + System.DateTime.Now.ToString("yyyy-MM-dd") + "' where BianHao ='" + EditBGBH + "'";
-            cs.ExecNoQuery(sql);
+            sql = "Update BG_BianGengSQJBXX set ShenQingRMC=?,QiYeMC=?,XuKeZBH =?,QiYeBLRYQZRQ=?,FaDingDBR=?,FaRenSFZHM=?,ZuZhiJGDM=?,ZongZiC=?, ShiFouWGNSSGS=?,ZhiMuQCXYLNS=?,LianXiR =?,DianZiYX=?,TongXunDZJYB=?,DianHua =?,ChuanZhen =?,XuKeZSDFS =?, ShiFouFRQY = ?,XiuGaiSJ=? where BianHao =?";
+            cs.ExecNoQuery(sql, new OleDbParameter("@ShenQingRMC", first_txtFaRenMC.Text.Trim()), new OleDbParameter("@QiYeMC", first_txtQiYeMC.Text.Trim()), new OleDbParameter("@XuKeZBH", first_txtXuKeZ.Text.Trim() + "-" + first_txtXuKeZ2.Text.Trim()), new OleDbParameter("@QiYeBLRYQZRQ", first_dtpShenQiSJ.Value.ToString("yyyy-MM-dd")), new OleDbParameter("@FaDingDBR", first_txtFaDingDBR.Text), new OleDbParameter("@FaRenSFZHM", first_txtFaRenSFZ.Text.Trim()), new OleDbParameter("@ZuZhiJGDM", first_txtZhuZhiJG.Text), new OleDbParameter("@ZongZiC", first_txtZongZiChan.Text.Trim()), new OleDbParameter("@ShiFouWGNSSGS", WaiZi), new OleDbParameter("@ZhiMuQCXYLNS", YingLiNS), new OleDbParameter("@LianXiR", second_txtLianXiR.Text.Trim()), new OleDbParameter("@DianZiYX", second_txtDianZiYX.Text.Trim()), new OleDbParameter("@TongXunDZJYB", second_txtDiZhi.Text.Trim()), new OleDbParameter("@DianHua", second_txtDianHua.Text.Trim()), new OleDbParameter("@ChuanZhen", second_txtChuanZhen.Text.Trim()), new OleDbParameter("@XuKeZSDFS", BZBL), new OleDbParameter("@ShiFouFRQY", BZBLFS), new OleDbParameter("@XiuGaiSJ", System.DateTime.Now.ToString("yyyy-MM-dd")), new OleDbParameter("@BianHao", EditBGBH));
             if (first_txtFuJian.Text != "")
             {
                 sql = "select * from BG_BianGengFJ where BianGengSQXXBH='" + EditBGBH + "'";
@@ -85,20 +86,20 @@ namespace BianGengSQ
                 {
                     if (PublicFunction.NullToString(item.BianHao) != "")
                     {
-                        sql = "Update BG_JiZuXJGJ set XiangMuMC ='" + item.XiangMuMC + "',BenQIXMSFYYJZQDXK='" + item.ShiFouXK + "',HuanJingYXPJSPBM ='" + item.HuanJingSHBM + "',XiangMuHZHSPBM='" + item.XiangMuSHBM + "' where  BianHao='" + item.BianHao + "'";
-                        cs.ExecNoQuery(sql);
+                        sql = "Update BG_JiZuXJGJ set XiangMuMC =?,BenQIXMSFYYJZQDXK=?,HuanJingYXPJSPBM =?,XiangMuHZHSPBM=? where  BianHao=?";
+                        cs.ExecNoQuery(sql, new OleDbParameter("@XiangMuMC", item.XiangMuMC), new OleDbParameter("@BenQIXMSFYYJZQDXK", item.ShiFouXK), new OleDbParameter("@HuanJingYXPJSPBM", item.HuanJingSHBM), new OleDbParameter("@XiangMuHZHSPBM", item.XiangMuSHBM), new OleDbParameter("@BianHao", item.BianHao));
                         foreach (ItemSet iset in item.XiangMuJZ)
                         {
                             if (PublicFunction.NullToString(iset.BianHao) != "")
                             {
-                                sql = "Update BG_XinJianGJJZQK set JiZuMC ='" + iset.JiZhuMC + "',SuoZaiDCDZ='" + iset.SuoZaiDZ + "',SuoYouR='" + iset.SuoYouR + "',JiZuLX='" + PublicFunction.GetJiHeBH(JiZhuLXList, iset.JiZhuLX) + "',JiZuRL=" + iset.JiZhuRL + ",TouChanRQ='" + iset.TouChanRQ + "',SheJiSM=" + iset.SheJiSM + ",DiaoDuGX='" + iset.DiaoDuGX + "',SuoCanYDDLSC ='" + PublicFunction.GetJiHeBH(DianLiSCList, iset.DianLiSC) + "' where BianHao ='" + iset.BianHao + "'";
-                                cs.ExecNoQuery(sql);
+                                sql = "Update BG_XinJianGJJZQK set JiZuMC =?,SuoZaiDCDZ=?,SuoYouR=?,JiZuLX=?,JiZuRL=?,TouChanRQ=?,SheJiSM=?,DiaoDuGX=?,SuoCanYDDLSC =? where BianHao =?";
+                                cs.ExecNoQuery(sql, new OleDbParameter("@JiZuMC", iset.JiZhuMC), new OleDbParameter("@SuoZaiDCDZ", iset.SuoZaiDZ), new OleDbParameter("@SuoYouR", iset.SuoYouR), new OleDbParameter("@JiZuLX", PublicFunction.GetJiHeBH(JiZhuLXList, iset.JiZhuLX)), new OleDbParameter("@JiZuRL", iset.JiZhuRL), new OleDbParameter("@TouChanRQ", iset.TouChanRQ), new OleDbParameter("@SheJiSM", iset.SheJiSM), new OleDbParameter("@DiaoDuGX", iset.DiaoDuGX), new OleDbParameter("@SuoCanYDDLSC", PublicFunction.GetJiHeBH(DianLiSCList, iset.DianLiSC)), new OleDbParameter("@BianHao", iset.BianHao));
                             }
                             else
                             {
                                 BianHao = PublicFunction.GetBianHao("BG_XinJianGJJZQK", "XJQK");
-                                sql = "Insert Into BG_XinJianGJJZQK(BianHao,JiZuXJGJBH,JiZuMC,SuoZaiDCDZ,SuoYouR,JiZuLX,JiZuRL,TouChanRQ,SheJiSM,DiaoDuGX,SuoCanYDDLSC) values('" + BianHao + "','" + item.BianHao + "','" + iset.JiZhuMC + "','" + iset.SuoZaiDZ + "','" + iset.SuoYouR + "','" + PublicFunction.GetJiHeBH(JiZhuLXList, iset.JiZhuLX) + "'," + iset.JiZhuRL + ",'" + iset.TouChanRQ + "'," + iset.SheJiSM + ",'" + iset.DiaoDuGX + "','" + PublicFunction.GetJiHeBH(DianLiSCList, iset.DianLiSC) + "')";
-                                cs.ExecNoQuery(sql);
+                                sql = "Insert Into BG_XinJianGJJZQK(BianHao,JiZuXJGJBH,JiZuMC,SuoZaiDCDZ,SuoYouR,JiZuLX,JiZuRL,TouChanRQ,SheJiSM,DiaoDuGX,SuoCanYDDLSC) values(?,?,?,?,?,?,?,?,?,?,?)";
+                                cs.ExecNoQuery(sql, new OleDbParameter("@BianHao", BianHao), new OleDbParameter("@JiZuXJGJBH", item.BianHao), new OleDbParameter("@JiZuMC", iset.JiZhuMC), new OleDbParameter("@SuoZaiDCDZ", iset.SuoZaiDZ), new OleDbParameter("@SuoYouR", iset.SuoYouR), new OleDbParameter("@JiZuLX", PublicFunction.GetJiHeBH(JiZhuLXList, iset.JiZhuLX)), new OleDbParameter("@JiZuRL", iset.JiZhuRL), new OleDbParameter("@TouChanRQ", iset.TouChanRQ), new OleDbParameter("@SheJiSM", iset.SheJiSM), new OleDbParameter("@DiaoDuGX", iset.DiaoDuGX), new OleDbParameter("@SuoCanYDDLSC", PublicFunction.GetJiHeBH(DianLiSCList, iset.DianLiSC)));
                             }
                         }
                     }
@@ -107,13 +108,13 @@ namespace BianGengSQ
                         if (item.XiangMuMC != "")
                         {
                             string XiangMuBH = PublicFunction.GetBianHao("BG_JiZuXJGJ", "XJGJ");
-                            sql = "Insert into BG_JiZuXJGJ(BianHao,BianGengSQXXBH,XiangMuMC,BenQIXMSFYYJZQDXK,HuanJingYXPJSPBM,XiangMuHZHSPBM)values('" + XiangMuBH + "','" + EditBGBH + "','" + item.XiangMuMC + "','" + item.ShiFouXK + "','" + item.HuanJingSHBM + "','" + item.XiangMuSHBM + "')";
-                            cs.ExecNoQuery(sql);
+                            sql = "Insert into BG_JiZuXJGJ(BianHao,BianGengSQXXBH,XiangMuMC,BenQIXMSFYYJZQDXK,HuanJingYXPJSPBM,XiangMuHZHSPBM)values(?,?,?,?,?,?)";
+                            cs.ExecNoQuery(sql, new OleDbParameter("@BianHao", XiangMuBH), new OleDbParameter("@BianGengSQXXBH", EditBGBH), new OleDbParameter("@XiangMuMC", item.XiangMuMC), new OleDbParameter("@BenQIXMSFYYJZQDXK", item.ShiFouXK), new OleDbParameter("@HuanJingYXPJSPBM", item.HuanJingSHBM), new OleDbParameter("@XiangMuHZHSPBM", item.XiangMuSHBM));
                             foreach (ItemSet iset in item.XiangMuJZ)
                             {
                                 BianHao = PublicFunction.GetBianHao("BG_XinJianGJJZQK", "XJQK");
-                                sql = "Insert Into BG_XinJianGJJZQK(BianHao,JiZuXJGJBH,JiZuMC,SuoZaiDCDZ,SuoYouR,JiZuLX,JiZuRL,TouChanRQ,SheJiSM,DiaoDuGX,SuoCanYDDLSC) values('" + BianHao + "','" + XiangMuBH + "','" + iset.JiZhuMC + "','" + iset.SuoZaiDZ + "','" + iset.SuoYouR + "','" + PublicFunction.GetJiHeBH(JiZhuLXList, iset.JiZhuLX) + "'," + iset.JiZhuRL + ",'" + iset.TouChanRQ + "'," + iset.SheJiSM + ",'" + iset.DiaoDuGX + "','" + PublicFunction.GetJiHeBH(DianLiSCList, iset.DianLiSC) + "')";
-                                cs.ExecNoQuery(sql);
+                                sql = "Insert Into BG_XinJianGJJZQK(BianHao,JiZuXJGJBH,JiZuMC,SuoZaiDCDZ,SuoYouR,JiZuLX,JiZuRL,TouChanRQ,SheJiSM,DiaoDuGX,SuoCanYDDLSC) values(?,?,?,?,?,?,?,?,?,?,?)";
+                                cs.ExecNoQuery(sql, new OleDbParameter("@BianHao", BianHao), new OleDbParameter("@JiZuXJGJBH", XiangMuBH), new OleDbParameter("@JiZuMC", iset.JiZhuMC), new OleDbParameter("@SuoZaiDCDZ", iset.SuoZaiDZ), new OleDbParameter("@SuoYouR", iset.SuoYouR), new OleDbParameter("@JiZuLX", PublicFunction.GetJiHeBH(JiZhuLXList, iset.JiZhuLX)), new OleDbParameter("@JiZuRL", iset.JiZhuRL), new OleDbParameter("@TouChanRQ", iset.TouChanRQ), new OleDbParameter("@SheJiSM", iset.SheJiSM), new OleDbParameter("@DiaoDuGX", iset.DiaoDuGX), new OleDbParameter("@SuoCanYDDLSC", PublicFunction.GetJiHeBH(DianLiSCList, iset.DianLiSC)));
                             }
                         }
                     }
@@ -189,13 +190,13 @@ namespace BianGengSQ
                             if (PublicFunction.NullToString(fourth_gvQuDeYYJZ.Rows[i].Cells[0].Value) == "")
                             {
                                 BianHao = PublicFunction.GetBianHao("BG_JiZuYYYD", "YYYD");
-                                sql = "Insert Into BG_JiZuYYYD(BianHao,BianGengSQXXBH,XuHao,JiZuCRR,JiZuMC,ZhuanRangSJ,BianGengQSSXKZBH) values('" + BianHao + "','" + EditBGBH + "'," + PublicFunction.NullToString(fourth_gvQuDeYYJZ.Rows[i].Cells[1].Value) + ",'" + PublicFunction.NullToString(fourth_gvQuDeYYJZ.Rows[i].Cells[2].Value) + "','" + PublicFunction.NullToString(fourth_gvQuDeYYJZ.Rows[i].Cells[3].Value) + "','" + PublicFunction.NullToString(fourth_gvQuDeYYJZ.Rows[i].Cells[4].Value) + "','" + PublicFunction.NullToString(fourth_gvQuDeYYJZ.Rows[i].Cells[5].Value) + "')";
-                                cs.ExecNoQuery(sql);
+                                sql = "Insert Into BG_JiZuYYYD(BianHao,BianGengSQXXBH,XuHao,JiZuCRR,JiZuMC,ZhuanRangSJ,BianGengQSSXKZBH) values(?,?,?,?,?,?,?)";
+                                cs.ExecNoQuery(sql, new OleDbParameter("@BianHao", BianHao), new OleDbParameter("@BianGengSQXXBH", EditBGBH), new OleDbParameter("@XuHao", PublicFunction.NullToString(fourth_gvQuDeYYJZ.Rows[i].Cells[1].Value)), new OleDbParameter("@JiZuCRR", PublicFunction.NullToString(fourth_gvQuDeYYJZ.Rows[i].Cells[2].Value)), new OleDbParameter("@JiZuMC", PublicFunction.NullToString(fourth_gvQuDeYYJZ.Rows[i].Cells[3].Value)), new OleDbParameter("@ZhuanRangSJ", PublicFunction.NullToString(fourth_gvQuDeYYJZ.Rows[i].Cells[4].Value)), new OleDbParameter("@BianGengQSSXKZBH", PublicFunction.NullToString(fourth_gvQuDeYYJZ.Rows[i].Cells[5].Value)));
                             }
                             else
                             {
-                                sql = "Update BG_JiZuYYYD set XuHao =" + PublicFunction.NullToString(fourth_gvQuDeYYJZ.Rows[i].Cells[1].Value) + ",JiZuCRR='" + PublicFunction.NullToString(fourth_gvQuDeYYJZ.Rows[i].Cells[2].Value) + "',JiZuMC ='" + PublicFunction.NullToString(fourth_gvQuDeYYJZ.Rows[i].Cells[3].Value) + "',ZhuanRangSJ ='" + PublicFunction.NullToString(fourth_gvQuDeYYJZ.Rows[i].Cells[4].Value) + "',BianGengQSSXKZBH='" + PublicFunction.NullToString(fourth_gvQuDeYYJZ.Rows[i].Cells[5].Value) + "' where BianHao ='" + PublicFunction.NullToString(fourth_gvQuDeYYJZ.Rows[i].Cells[0].Value) + "'";
-                                cs.ExecNoQuery(sql);
+                                sql = "Update BG_JiZuYYYD set XuHao =?,JiZuCRR=?,JiZuMC =?,ZhuanRangSJ =?,BianGengQSSXKZBH=? where BianHao =?";
+                                cs.ExecNoQuery(sql, new OleDbParameter("@XuHao", PublicFunction.NullToString(fourth_gvQuDeYYJZ.Rows[i].Cells[1].Value)), new OleDbParameter("@JiZuCRR", PublicFunction.NullToString(fourth_gvQuDeYYJZ.Rows[i].Cells[2].Value)), new OleDbParameter("@JiZuMC", PublicFunction.NullToString(fourth_gvQuDeYYJZ.Rows[i].Cells[3].Value)), new OleDbParameter("@ZhuanRangSJ", PublicFunction.NullToString(fourth_gvQuDeYYJZ.Rows[i].Cells[4].Value)), new OleDbParameter("@BianGengQSSXKZBH", PublicFunction.NullToString(fourth_gvQuDeYYJZ.Rows[i].Cells[5].Value)), new OleDbParameter("@BianHao", PublicFunction.NullToString(fourth_gvQuDeYYJZ.Rows[i].Cells[0].Value)));
                             }
                         }
                         else
@@ -214,13 +215,13 @@ namespace BianGengSQ
                             if (PublicFunction.NullToString(fourth_gvJiBenQK.Rows[i].Cells[0].Value) == "")
                             {
                                 BianHao = PublicFunction.GetBianHao("BG_YiYunYJZQK", "YYQK");
-                                sql = "Insert into BG_YiYunYJZQK(BianHao,JiZuMC,SuoZaiDCDZ,SuoYouR,JiZuLX,JiZuRL,TouChanRQ,SheJiSM,DiaoDuGX,SuoCanYDDLSC,BianGengSQXXBH)values('" + BianHao + "','" + PublicFunction.NullToString(fourth_gvJiBenQK.Rows[i].Cells[1].Value) + "','" + PublicFunction.NullToString(fourth_gvJiBenQK.Rows[i].Cells[2].Value) + "','" + PublicFunction.NullToString(fourth_gvJiBenQK.Rows[i].Cells[3].Value) + "','" + PublicFunction.GetJiHeBH(JiZhuLXList, PublicFunction.NullToString(fourth_gvJiBenQK.Rows[i].Cells[4].Value)) + "'," + PublicFunction.ToDBC(PublicFunction.NullToString(fourth_gvJiBenQK.Rows[i].Cells[5].Value)) + ",'" + PublicFunction.NullToString(fourth_gvJiBenQK.Rows[i].Cells[6].Value) + "'," + PublicFunction.NullToString(fourth_gvJiBenQK.Rows[i].Cells[7].Value) + ",'" + PublicFunction.NullToString(fourth_gvJiBenQK.Rows[i].Cells[8].Value) + "','" + PublicFunction.GetJiHeBH(DianLiSCList, PublicFunction.NullToString(fourth_gvJiBenQK.Rows[i].Cells[9].Value)) + "','" + EditBGBH + "')";
-                                cs.ExecNoQuery(sql);
+                                sql = "Insert into BG_YiYunYJZQK(BianHao,JiZuMC,SuoZaiDCDZ,SuoYouR,JiZuLX,JiZuRL,TouChanRQ,SheJiSM,DiaoDuGX,SuoCanYDDLSC,BianGengSQXXBH)values(?,?,?,?,?,?,?,?,?,?,?)";
+                                cs.ExecNoQuery(sql, new OleDbParameter("@BianHao", BianHao), new OleDbParameter("@JiZuMC", PublicFunction.NullToString(fourth_gvJiBenQK.Rows[i].Cells[1].Value)), new OleDbParameter("@SuoZaiDCDZ", PublicFunction.NullToString(fourth_gvJiBenQK.Rows[i].Cells[2].Value)), new OleDbParameter("@SuoYouR", PublicFunction.NullToString(fourth_gvJiBenQK.Rows[i].Cells[3].Value)), new OleDbParameter("@JiZuLX", PublicFunction.GetJiHeBH(JiZhuLXList, PublicFunction.NullToString(fourth_gvJiBenQK.Rows[i].Cells[4].Value))), new OleDbParameter("@JiZuRL", PublicFunction.ToDBC(PublicFunction.NullToString(fourth_gvJiBenQK.Rows[i].Cells[5].Value))), new OleDbParameter("@TouChanRQ", PublicFunction.NullToString(fourth_gvJiBenQK.Rows[i].Cells[6].Value)), new OleDbParameter("@SheJiSM", PublicFunction.NullToString(fourth_gvJiBenQK.Rows[i].Cells[7].Value)), new OleDbParameter("@DiaoDuGX", PublicFunction.NullToString(fourth_gvJiBenQK.Rows[i].Cells[8].Value)), new OleDbParameter("@SuoCanYDDLSC", PublicFunction.GetJiHeBH(DianLiSCList, PublicFunction.NullToString(fourth_gvJiBenQK.Rows[i].Cells[9].Value))), new OleDbParameter("@BianGengSQXXBH", EditBGBH));
                             }
                             else
                             {
-                                sql = "Update BG_YiYunYJZQK set JiZuMC= '" + PublicFunction.NullToString(fourth_gvJiBenQK.Rows[i].Cells[1].Value) + "',SuoZaiDCDZ='" + PublicFunction.NullToString(fourth_gvJiBenQK.Rows[i].Cells[2].Value) + "',SuoYouR ='" + PublicFunction.NullToString(fourth_gvJiBenQK.Rows[i].Cells[3].Value) + "',JiZuLX ='" + PublicFunction.GetJiHeBH(JiZhuLXList, PublicFunction.NullToString(fourth_gvJiBenQK.Rows[i].Cells[4].Value)) + "',JiZuRL =" + PublicFunction.ToDBC(PublicFunction.NullToString(fourth_gvJiBenQK.Rows[i].Cells[5].Value)) + ",TouChanRQ ='" + PublicFunction.NullToString(fourth_gvJiBenQK.Rows[i].Cells[6].Value) + "',SheJiSM =" + PublicFunction.NullToString(fourth_gvJiBenQK.Rows[i].Cells[7].Value) + ",DiaoDuGX='" + PublicFunction.NullToString(fourth_gvJiBenQK.Rows[i].Cells[8].Value) + "',SuoCanYDDLSC='" + PublicFunction.GetJiHeBH(DianLiSCList, PublicFunction.NullToString(fourth_gvJiBenQK.Rows[i].Cells[9].Value)) + "' where  BianHao ='" + PublicFunction.NullToString(fourth_gvJiBenQK.Rows[i].Cells[0].Value) + "'";
-                                cs.ExecNoQuery(sql);
+                                sql = "Update BG_YiYunYJZQK set JiZuMC= ?,SuoZaiDCDZ=?,SuoYouR =?,JiZuLX =?,JiZuRL =?,TouChanRQ =?,SheJiSM =?,DiaoDuGX=?,SuoCanYDDLSC=? where  BianHao =?";
+                                cs.ExecNoQuery(sql, new OleDbParameter("@JiZuMC", PublicFunction.NullToString(fourth_gvJiBenQK.Rows[i].Cells[1].Value)), new OleDbParameter("@SuoZaiDCDZ", PublicFunction.NullToString(fourth_gvJiBenQK.Rows[i].Cells[2].Value)), new OleDbParameter("@SuoYouR", PublicFunction.NullToString(fourth_gvJiBenQK.Rows[i].Cells[3].Value)), new OleDbParameter("@JiZuLX", PublicFunction.GetJiHeBH(JiZhuLXList, PublicFunction.NullToString(fourth_gvJiBenQK.Rows[i].Cells[4].Value))), new OleDbParameter("@JiZuRL", PublicFunction.ToDBC(PublicFunction.NullToString(fourth_gvJiBenQK.Rows[i].Cells[5].Value))), new OleDbParameter("@TouChanRQ", PublicFunction.NullToString(fourth_gvJiBenQK.Rows[i].Cells[6].Value)), new OleDbParameter("@SheJiSM", PublicFunction.NullToString(fourth_gvJiBenQK.Rows[i].Cells[7].Value)), new OleDbParameter("@DiaoDuGX", PublicFunction.NullToString(fourth_gvJiBenQK.Rows[i].Cells[8].Value)), new OleDbParameter("@SuoCanYDDLSC", PublicFunction.GetJiHeBH(DianLiSCList, PublicFunction.NullToString(fourth_gvJiBenQK.Rows[i].Cells[9].Value))), new OleDbParameter("@BianHao", PublicFunction.NullToString(fourth_gvJiBenQK.Rows[i].Cells[0].Value)));
                             }
                         }
                         else
@@ -287,14 +288,14 @@ namespace BianGengSQ
                         {
                             if (PublicFunction.NullToString(fivths_gvZhuangRang.Rows[i].Cells[0].Value) != "")
                             {
-                                sql = "Update BG_JiZuZR set XuHao =" + PublicFunction.NullToString(fivths_gvZhuangRang.Rows[i].Cells[1].Value) + ",JiZuSRR ='" + PublicFunction.NullToString(fivths_gvZhuangRang.Rows[i].Cells[2].Value) + "',JiZuMC ='" + PublicFunction.NullToString(fivths_gvZhuangRang.Rows[i].Cells[3].Value) + "',JiZuRl=" + PublicFunction.ToDBC(PublicFunction.NullToString(fivths_gvZhuangRang.Rows[i].Cells[4].Value)) + ",ZhuanRangSJ='" + PublicFunction.NullToString(fivths_gvZhuangRang.Rows[i].Cells[5].Value) + "' where BianHao ='" + PublicFunction.NullToString(fivths_gvZhuangRang.Rows[i].Cells[0].Value) + "'";
-                                cs.ExecNoQuery(sql);
+                                sql = "Update BG_JiZuZR set XuHao =?,JiZuSRR =?,JiZuMC =?,JiZuRl=?,ZhuanRangSJ=? where BianHao =?";
+                                cs.ExecNoQuery(sql, new OleDbParameter("@XuHao", PublicFunction.NullToString(fivths_gvZhuangRang.Rows[i].Cells[1].Value)), new OleDbParameter("@JiZuSRR", PublicFunction.NullToString(fivths_gvZhuangRang.Rows[i].Cells[2].Value)), new OleDbParameter("@JiZuMC", PublicFunction.NullToString(fivths_gvZhuangRang.Rows[i].Cells[3].Value)), new OleDbParameter("@JiZuRl", PublicFunction.ToDBC(PublicFunction.NullToString(fivths_gvZhuangRang.Rows[i].Cells[4].Value))), new OleDbParameter("@ZhuanRangSJ", PublicFunction.NullToString(fivths_gvZhuangRang.Rows[i].Cells[5].Value)), new OleDbParameter("@BianHao", PublicFunction.NullToString(fivths_gvZhuangRang.Rows[i].Cells[0].Value)));
                             }
                             else
                             {
                                 BianHao = PublicFunction.GetBianHao("BG_JiZuZR", "JZZR");
-                                sql = "Insert Into BG_JiZuZR(BianHao,BianGengSQXXBH,XuHao,JiZuSRR,JiZuMC,JiZuRl,ZhuanRangSJ) values('" + BianHao + "','" + EditBGBH + "'," + PublicFunction.NullToString(fivths_gvZhuangRang.Rows[i].Cells[1].Value) + ",'" + PublicFunction.NullToString(fivths_gvZhuangRang.Rows[i].Cells[2].Value) + "','" + PublicFunction.NullToString(fivths_gvZhuangRang.Rows[i].Cells[3].Value) + "'," + PublicFunction.ToDBC(PublicFunction.NullToString(fivths_gvZhuangRang.Rows[i].Cells[4].Value)) + ",'" + PublicFunction.NullToString(fivths_gvZhuangRang.Rows[i].Cells[5].Value) + "')";
-                                cs.ExecNoQuery(sql);
+                                sql = "Insert Into BG_JiZuZR(BianHao,BianGengSQXXBH,XuHao,JiZuSRR,JiZuMC,JiZuRl,ZhuanRangSJ) values(?,?,?,?,?,?,?)";
+                                cs.ExecNoQuery(sql, new OleDbParameter("@BianHao", BianHao), new OleDbParameter("@BianGengSQXXBH", EditBGBH), new OleDbParameter("@XuHao", PublicFunction.NullToString(fivths_gvZhuangRang.Rows[i].Cells[1].Value)), new OleDbParameter("@JiZuSRR", PublicFunction.NullToString(fivths_gvZhuangRang.Rows[i].Cells[2].Value)), new OleDbParameter("@JiZuMC", PublicFunction.NullToString(fivths_gvZhuangRang.Rows[i].Cells[3].Value)), new OleDbParameter("@JiZuRl", PublicFunction.ToDBC(PublicFunction.NullToString(fivths_gvZhuangRang.Rows[i].Cells[4].Value))), new OleDbParameter("@ZhuanRangSJ", PublicFunction.NullToString(fivths_gvZhuangRang.Rows[i].Cells[5].Value)));
                             }
                         }
                         else
@@ -359,14 +360,14 @@ namespace BianGengSQ
                         {
                             if (PublicFunction.NullToString(sixth_gvTurYi.Rows[i].Cells[0].Value) != "")
                             {
-                                sql = "Update BG_JiZuTY set XuHao =" + PublicFunction.NullToString(sixth_gvTurYi.Rows[i].Cells[1].Value) + ",JiZuMC='" + PublicFunction.NullToString(sixth_gvTurYi.Rows[i].Cells[2].Value) + "',JiZuRL =" + PublicFunction.ToDBC(PublicFunction.NullToString(sixth_gvTurYi.Rows[i].Cells[3].Value)) + ", TuiYiSJ='" + PublicFunction.NullToString(sixth_gvTurYi.Rows[i].Cells[4].Value) + "' where BianHao ='" + PublicFunction.NullToString(sixth_gvTurYi.Rows[i].Cells[0].Value) + "'";
-                                cs.ExecNoQuery(sql);
+                                sql = "Update BG_JiZuTY set XuHao =?,JiZuMC=?,JiZuRL =?, TuiYiSJ=? where BianHao =?";
+                                cs.ExecNoQuery(sql, new OleDbParameter("@XuHao", PublicFunction.NullToString(sixth_gvTurYi.Rows[i].Cells[1].Value)), new OleDbParameter("@JiZuMC", PublicFunction.NullToString(sixth_gvTurYi.Rows[i].Cells[2].Value)), new OleDbParameter("@JiZuRL", PublicFunction.ToDBC(PublicFunction.NullToString(sixth_gvTurYi.Rows[i].Cells[3].Value))), new OleDbParameter("@TuiYiSJ", PublicFunction.NullToString(sixth_gvTurYi.Rows[i].Cells[4].Value)), new OleDbParameter("@BianHao", PublicFunction.NullToString(sixth_gvTurYi.Rows[i].Cells[0].Value)));
                             }
                             else
                             {
                                 BianHao = PublicFunction.GetBianHao("BG_JiZuTY", "JZTY");
-                                sql = "Insert Into BG_JiZuTY(BianHao,BianGengSQXXBH,XuHao,JiZuMC,JiZuRL,TuiYiSJ)values('" + BianHao + "','" + EditBGBH + "'," + PublicFunction.NullToString(sixth_gvTurYi.Rows[i].Cells[1].Value) + ",'" + PublicFunction.NullToString(sixth_gvTurYi.Rows[i].Cells[2].Value) + "'," + PublicFunction.ToDBC(PublicFunction.NullToString(sixth_gvTurYi.Rows[i].Cells[3].Value)) + ",'" + PublicFunction.NullToString(sixth_gvTurYi.Rows[i].Cells[4].Value) + "')";
-                                cs.ExecNoQuery(sql);
+                                sql = "Insert Into BG_JiZuTY(BianHao,BianGengSQXXBH,XuHao,JiZuMC,JiZuRL,TuiYiSJ)values(?,?,?,?,?,?)";
+                                cs.ExecNoQuery(sql, new OleDbParameter("@BianHao", BianHao), new OleDbParameter("@BianGengSQXXBH", EditBGBH), new OleDbParameter("@XuHao", PublicFunction.NullToString(sixth_gvTurYi.Rows[i].Cells[1].Value)), new OleDbParameter("@JiZuMC", PublicFunction.NullToString(sixth_gvTurYi.Rows[i].Cells[2].Value)), new OleDbParameter("@JiZuRL", PublicFunction.ToDBC(PublicFunction.NullToString(sixth_gvTurYi.Rows[i].Cells[3].Value))), new OleDbParameter("@TuiYiSJ", PublicFunction.NullToString(sixth_gvTurYi.Rows[i].Cells[4].Value)));
                             }
                         }
                         else
