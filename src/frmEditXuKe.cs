@@ -355,6 +355,9 @@ namespace BianGengSQ
 
            
             #region  项目核准
+            // Grids on a hidden tab page report Visible false, so the project page is brought
+            // forward first, as btnBaoCun_Click does before FillAllItemList.
+            if (tabControl1.SelectedIndex != 2) tabControl1.SelectedIndex = 2;
             // Only visible project grids are checked. Each grid is paired with the situation grid
             // of the same number.
             if (third_gvXiangMu1.Visible)
