@@ -152,11 +152,25 @@ namespace BianGengSQ.Tests
                     Assert.Contains(value, text);
                 }
 
+                // Text with a quote in a box, a project, a unit and each grid is saved as typed.
+                Ui.Text(edit, "second_txtLianXiR", "张'三");
+                Ui.Get<DataGridView>(edit, "third_gvXiangMu1").Rows[0].Cells[3].Value = "国家'发改委";
+                Ui.Get<DataGridView>(edit, "third_gvJiZhuQK1").Rows[0].Cells[2].Value = "河北省'甲县";
+                foreach (string grid in new[] { "fourth_gvQuDeYYJZ", "fourth_gvJiBenQK", "fivths_gvZhuangRang", "sixth_gvTurYi" })
+                {
+                    Ui.Get<DataGridView>(edit, grid).Rows[0].Cells[2].Value = "丙'" + grid;
+                }
                 string zip = Path.Combine(env.Dir, "out", "包.zip");
                 Directory.CreateDirectory(Path.GetDirectoryName(zip));
                 Ui.Files.Enqueue(zip);
                 Ui.Click(edit, "btnDaoChuYSB");
                 Assert.Contains("导出成功！", Ui.Messages);
+                Assert.Equal("张'三", env.Query("select LianXiR from BG_BianGengSQJBXX").Rows[0][0]);
+                Assert.Equal("国家'发改委", env.Query("select XiangMuHZHSPBM from BG_JiZuXJGJ").Rows[0][0]);
+                Assert.Equal(1, Count(env, "BG_XinJianGJJZQK", "SuoZaiDCDZ='河北省''甲县'"));
+                Assert.Equal("丙'fourth_gvQuDeYYJZ|丙'fourth_gvJiBenQK|丙'fivths_gvZhuangRang|丙'sixth_gvTurYi", string.Join("|",
+                    env.Query("select JiZuCRR from BG_JiZuYYYD").Rows[0][0], env.Query("select SuoZaiDCDZ from BG_YiYunYJZQK").Rows[0][0],
+                    env.Query("select JiZuSRR from BG_JiZuZR").Rows[0][0], env.Query("select JiZuMC from BG_JiZuTY").Rows[0][0]));
                 string dir = Path.Combine(env.Dir, "unzip");
                 new UnZipClass().UnZip(new[] { zip, dir });
                 Assert.Equal("批复", File.ReadAllText(Directory.GetFiles(dir, "退役批复.txt", SearchOption.AllDirectories)[0]));
@@ -168,7 +182,7 @@ namespace BianGengSQ.Tests
                     Assert.Equal("2号机组", book.GetSheet("BG_XinJianGJJZQK").GetRow(1).GetCell(2).StringCellValue);
                     Assert.Equal("乙电厂3号机组", book.GetSheet("BG_JiZuYYYD").GetRow(0).GetCell(4).StringCellValue);
                     Assert.Equal("丙电厂1号机组", book.GetSheet("BG_JiZuZR").GetRow(0).GetCell(4).StringCellValue);
-                    Assert.Equal("丁电厂1号机组", book.GetSheet("BG_JiZuTY").GetRow(0).GetCell(3).StringCellValue);
+                    Assert.Equal("丙'sixth_gvTurYi", book.GetSheet("BG_JiZuTY").GetRow(0).GetCell(3).StringCellValue);
                 }
                 Assert.Equal("1", env.Query("select ShiFouDFSYJ from BG_BianGengSQJBXX").Rows[0][0].ToString());
             }
@@ -293,6 +307,13 @@ namespace BianGengSQ.Tests
                 gvXiangMu.Rows[0].Cells[1].Value = gvXiangMu.Rows[0].Cells[3].Value = gvXiangMu.Rows[0].Cells[4].Value = null;
                 Ui.Click(frm, "btnBaoCun");
                 Assert.Contains("项目名称不能为空！", Ui.Messages);
+
+                // The same check holds when the save is pressed from another page.
+                Ui.Messages.Clear();
+                gvXiangMu.Rows[0].Cells[3].Value = "国家发改委";
+                SelectTab(frm, "tabPage1");
+                Ui.Click(frm, "btnBaoCun");
+                Assert.Contains("项目名称不能为空", string.Join("|", Ui.Messages));
                 Assert.DoesNotContain("保存成功！", Ui.Messages);
                 Assert.Equal(0, env.Query("select * from BG_BianGengSQJBXX").Rows.Count);
             }
