@@ -463,9 +463,9 @@ Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
                                       Type.Missing, XlSaveAsAccessMode.xlExclusive, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
 
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
-
+                    MessageBox.Show(ex.Message);
                 }
                 finally
                 {

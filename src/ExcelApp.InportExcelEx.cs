@@ -745,7 +745,8 @@ namespace BianGengSQ
                         else
                         {
                             #region 审批事项变更
-                            // This reads the same attachment sheet again after the block above.
+                            // This reads the same attachment sheet again after the block above, so
+                            // its first row is written here only when that block wrote no row.
                             // Here SqlNumber failures are not caught locally and end the import.
                             sheet = (Microsoft.Office.Interop.Excel._Worksheet)book1.Worksheets["SQ_ShenQingFJ"];
                             range = sheet.get_Range(sheet.Cells[1, 1], sheet.Cells[20, 6]);
@@ -759,6 +760,7 @@ namespace BianGengSQ
                             for (i = 1; i <= 1; i++)
                             {
                                 if (PublicFunction.NullToString(((System.Array)range.Value2).GetValue(i, 1)) == "") break;
+                                if (conn.GetDataSet("select BianHao from SQ_ShenQingFJ where ShenQingXXBH = ?", new System.Data.OleDb.OleDbParameter("@ShenQingXXBH", BianHao)).Tables[0].Rows.Count > 0) break;
                                 BianHao_ShenQingFJ = PublicFunction.GetBianHao("SQ_ShenQingFJ", "FJ");
                                 XuKeLX_ShenQingFJ = PublicFunction.NullToString(((System.Array)range.Value2).GetValue(i, 2));
                                 FuJianLX_ShenQingFJ = PublicFunction.NullToString(((System.Array)range.Value2).GetValue(i, 3));

@@ -258,9 +258,9 @@ namespace BianGengSQ
             }
             else
             {
-                // Nothing is removed unless a project follows the current one. For example, with
-                // Count 3 and DangQianXMS 3 this returns without removing anything.
-                if (this.ItemsList.Count <= this.DangQianXMS)
+                // Nothing is removed when the list holds no entry at DangQianXMS - 1. For example,
+                // with Count 3 and DangQianXMS 3 the third project is removed.
+                if (this.ItemsList.Count < this.DangQianXMS)
                     return;
                 // Only projects with a BianHao are queued in DeleteItemsList. Unsaved projects are
                 // simply dropped.
