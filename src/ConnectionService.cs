@@ -163,32 +163,7 @@ namespace BianGengSQ
             }
         }
 
-        //执行的sql值没有返回值
-        public bool ExecNoQuery(string strSql)
-        {
-            //创建命令对象
-            ConOpen();
-            try
-            {
-                OleDbCommand cmd = con.CreateCommand();
-                cmd.CommandText = strSql;
-
-                //执行sql
-                cmd.ExecuteNonQuery();
-                return true;
-            }
-            catch(Exception X)
-            {
-                MessageBox.Show(X.ToString());
-                return false;
-            }
-            finally
-            {
-                this.ConClose();
-            }
-        }
-
-        //执行带参数的sql，没有返回值；参数按顺序对应语句中的 ?
+        //执行的sql值没有返回值；参数按顺序对应语句中的 ?
         public bool ExecNoQuery(string strSql, params OleDbParameter[] parameters)
         {
             //创建命令对象
@@ -197,12 +172,9 @@ namespace BianGengSQ
             {
                 OleDbCommand cmd = con.CreateCommand();
                 cmd.CommandText = strSql;
-                if (parameters != null)
+                foreach (OleDbParameter p in parameters)
                 {
-                    foreach (OleDbParameter p in parameters)
-                    {
-                        cmd.Parameters.Add(p);
-                    }
+                    cmd.Parameters.Add(p);
                 }
 
                 //执行sql
