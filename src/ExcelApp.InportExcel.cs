@@ -34,6 +34,14 @@ namespace BianGengSQ
             return value;
         }
 
+        /// <summary>
+        /// As ToSqlNumber, but a blank cell, a figure left out, becomes NULL.
+        /// </summary>
+        private static string ToSqlNumberOrNull(string value)
+        {
+            return value == "" ? "null" : ToSqlNumber(value);
+        }
+
         public void InportExcel(string DaoRuFile, ref string msg)
         {
             // The Excel instance is created before the try block so that the finally block can
@@ -1463,10 +1471,10 @@ namespace BianGengSQ
                                 G10CD = PublicFunction.NullToString(((object[,])aRange.Value2)[j, 13]);
                                 G10RL = PublicFunction.NullToString(((object[,])aRange.Value2)[j, 14]);
                                 GongDianXLLX = PublicFunction.NullToString(((object[,])aRange.Value2)[j, 15]);
-                                // All twelve figures and the two totals pass through ToSqlNumber.
-                                // A single blank or non-numeric cell fails the whole file, and
-                                // records already inserted for this BianHao are kept.
-                                sSql = "Insert Into BG_YunYingGDSS(BianHao,BianGengSQXXBH,zongCD,zongRL,G220_CD,G220_RL,G110_CD,G110_RL,G66_CD,G66_RL,G35_CD,G35_RL,G10_CD,G10_RL,GongDianXLLX) values('" + GDHHBGBH + "','" + BianHao + "'," + ToSqlNumber(zongCD) + "," + ToSqlNumber(zongRL) + "," + ToSqlNumber(G220CD) + "," + ToSqlNumber(G220RL) + "," + ToSqlNumber(G110CD) + "," + ToSqlNumber(G110RL) + "," + ToSqlNumber(G66CD) + "," + ToSqlNumber(G66RL) + "," + ToSqlNumber(G35CD) + "," + ToSqlNumber(G35RL) + "," + ToSqlNumber(G10CD) + "," + ToSqlNumber(G10RL) + ",'" + ToSqlText(GongDianXLLX) + "')";
+                                // All twelve figures pass through ToSqlNumberOrNull: a blank cell
+                                // is stored as NULL, while a non-numeric cell fails the whole file,
+                                // and records already inserted for this BianHao are kept.
+                                sSql = "Insert Into BG_YunYingGDSS(BianHao,BianGengSQXXBH,zongCD,zongRL,G220_CD,G220_RL,G110_CD,G110_RL,G66_CD,G66_RL,G35_CD,G35_RL,G10_CD,G10_RL,GongDianXLLX) values('" + GDHHBGBH + "','" + BianHao + "'," + ToSqlNumberOrNull(zongCD) + "," + ToSqlNumberOrNull(zongRL) + "," + ToSqlNumberOrNull(G220CD) + "," + ToSqlNumberOrNull(G220RL) + "," + ToSqlNumberOrNull(G110CD) + "," + ToSqlNumberOrNull(G110RL) + "," + ToSqlNumberOrNull(G66CD) + "," + ToSqlNumberOrNull(G66RL) + "," + ToSqlNumberOrNull(G35CD) + "," + ToSqlNumberOrNull(G35RL) + "," + ToSqlNumberOrNull(G10CD) + "," + ToSqlNumberOrNull(G10RL) + ",'" + ToSqlText(GongDianXLLX) + "')";
                                 csd.ExecNoQuery(sSql);
                             }
                             wSheet = (Microsoft.Office.Interop.Excel._Worksheet)(wBook.Worksheets["BG_YunYingZGDYDJGDSS"]);

@@ -1221,11 +1221,11 @@ namespace BianGengSQ
                                 G10_CD_YunYingGDSS = PublicFunction.NullToString(((System.Array)range.Value2).GetValue(i, 13));
                                 G10_RL_YunYingGDSS = PublicFunction.NullToString(((System.Array)range.Value2).GetValue(i, 14));
                                 GongDianXLLX_YunYingGDSS = PublicFunction.NullToString(((System.Array)range.Value2).GetValue(i, 15));
-                                // All twelve length and capacity values pass through SqlNumber. A
-                                // single blank or non-numeric cell throws FormatException and ends
-                                // the whole import through the outer catch. Rows inserted before
-                                // it stay.
-                                InsertSQL = "Insert Into BG_YunYingGDSS(BianHao,BianGengSQXXBH,zongCD,zongRL,G220_CD,G220_RL,G110_CD,G110_RL,G66_CD,G66_RL,G35_CD,G35_RL,G10_CD,G10_RL,GongDianXLLX) values('" + BianHao_YunYingGDSS + "','" + BianHao + "'," + SqlNumber(ZongCD_YunYingGDSS) + "," + SqlNumber(ZongRL_YunYingGDSS) + "," + SqlNumber(G220_CD_YunYingGDSS) + "," + SqlNumber(G220_RL_YunYingGDSS) + "," + SqlNumber(G110_CD_YunYingGDSS) + "," + SqlNumber(G110_RL_YunYingGDSS) + "," + SqlNumber(G66_CD_YunYingGDSS) + "," + SqlNumber(G66_RL_YunYingGDSS) + "," + SqlNumber(G35_CD_YunYingGDSS) + "," + SqlNumber(G35_RL_YunYingGDSS) + "," + SqlNumber(G10_CD_YunYingGDSS) + "," + SqlNumber(G10_RL_YunYingGDSS) + ",'" + SqlText(GongDianXLLX_YunYingGDSS) + "')";
+                                // All twelve length and capacity values pass through
+                                // SqlNumberOrNull: a blank cell is stored as null, while a
+                                // non-numeric cell throws FormatException and ends the whole import
+                                // through the outer catch. Rows inserted before it stay.
+                                InsertSQL = "Insert Into BG_YunYingGDSS(BianHao,BianGengSQXXBH,zongCD,zongRL,G220_CD,G220_RL,G110_CD,G110_RL,G66_CD,G66_RL,G35_CD,G35_RL,G10_CD,G10_RL,GongDianXLLX) values('" + BianHao_YunYingGDSS + "','" + BianHao + "'," + SqlNumberOrNull(ZongCD_YunYingGDSS) + "," + SqlNumberOrNull(ZongRL_YunYingGDSS) + "," + SqlNumberOrNull(G220_CD_YunYingGDSS) + "," + SqlNumberOrNull(G220_RL_YunYingGDSS) + "," + SqlNumberOrNull(G110_CD_YunYingGDSS) + "," + SqlNumberOrNull(G110_RL_YunYingGDSS) + "," + SqlNumberOrNull(G66_CD_YunYingGDSS) + "," + SqlNumberOrNull(G66_RL_YunYingGDSS) + "," + SqlNumberOrNull(G35_CD_YunYingGDSS) + "," + SqlNumberOrNull(G35_RL_YunYingGDSS) + "," + SqlNumberOrNull(G10_CD_YunYingGDSS) + "," + SqlNumberOrNull(G10_RL_YunYingGDSS) + ",'" + SqlText(GongDianXLLX_YunYingGDSS) + "')";
                                 conn.ExecNoQuery(InsertSQL);
                             }
                             #endregion
@@ -1302,6 +1302,14 @@ namespace BianGengSQ
             if (!decimal.TryParse(value, NumberStyles.Float, CultureInfo.InvariantCulture, out number))
                 throw new FormatException("数值格式不正确：" + value);
             return number.ToString(CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>
+        /// As SqlNumber, but a blank cell, a figure left out, becomes null.
+        /// </summary>
+        private static string SqlNumberOrNull(string value)
+        {
+            return value == "" ? "null" : SqlNumber(value);
         }
     }
 }

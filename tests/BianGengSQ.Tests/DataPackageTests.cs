@@ -98,6 +98,27 @@ namespace BianGengSQ.Tests
         }
 
         [Fact]
+        public void SupplyChangePackageWithABlankFacilityCellImportsWhole()
+        {
+            using (TestEnv env = new TestEnv())
+            {
+                // The facility row leaves its 220 kV length empty; the highest-voltage facility
+                // after it must come in too.
+                env.Exec(Main + "'GD202612130001','甲','测试供电公司','1103','李四','2026-12-01','2026-12-02','王五','110101','2026-12-03','ZZ01','1000',3,'赵六',1,'3','2')",
+                    "Insert into BG_YunYingGDSS(BianHao,BianGengSQXXBH,zongCD,zongRL,G110_CD,GongDianXLLX) values('S1','GD202612130001',100,30,12.5,'1')",
+                    "Insert into BG_YunYingZGDYDJGDSS(BianHao,BianGengSQXXBH,XuHao,SheShiMC,SheShiGM,ShenPiBM) values('Z1','GD202612130001','1','某220千伏变电站','2×180兆伏安','省环保厅')");
+                frmMain main = Ui.Show(new frmMain());
+                new ExcelApp().ExportToExcel_XuKe_GongDian(env.Dir + "\\upload\\GD202612130001\\导出数据模板.xls", "GD202612130001");
+                string zip = Path.Combine(env.Dir, "供电.zip");
+                new ZipClass().ZipFileMainEx(new[] { Path.Combine(env.Dir, "upload", "GD202612130001"), zip });
+                Ui.Files.Enqueue(zip);
+                Ui.Click(main, "btnImport");
+                Assert.Equal(1, env.Query("select * from BG_YunYingGDSS where zongCD=100 and G110_CD=12.5 and G220_CD is null and BianGengSQXXBH<>'GD202612130001'").Rows.Count);
+                Assert.Equal(1, env.Query("select * from BG_YunYingZGDYDJGDSS where SheShiMC='某220千伏变电站' and BianGengSQXXBH<>'GD202612130001'").Rows.Count);
+            }
+        }
+
+        [Fact]
         public void PackageWithoutTheWorkbookImportsNothing()
         {
             using (TestEnv env = new TestEnv())
