@@ -357,8 +357,13 @@ namespace BianGengSQ
             finally
             {
 
-                // Quits Excel on both the success and error paths.
+                // Quits Excel on both the success and error paths, then drops the reference to
+                // it and finalizes those no longer held (workbook, sheets, cells), so that the
+                // Excel process ends.
                 Application.Quit();
+                Application = null;
+                GC.Collect();
+                GC.WaitForPendingFinalizers();
             }
         }
     }
